@@ -1,0 +1,4 @@
+using MonoMod.Cil;
+
+namespace IL.EntityStates.Toolbot {
+}

@@ -1,0 +1,152 @@
+using IL.EntityStates.ArtifactShell;
+using System;
+using System.ComponentModel;
+using System.Reflection;
+using On.RoR2.UI;
+using UnityEngine;
+using MonoMod.RuntimeDetour;
+using MonoMod.RuntimeDetour.HookGen;
+using MonoMod.Cil;
+using Mono.Cecil;
+using Mono.Cecil.Cil;
+using MonoMod.Utils;
+namespace On.EntityStates.ArtifactShell
+{
+    /// <summary>
+    /// Wrapping hooks for the Hurt state. A handler receives the original method as orig plus the
+    /// state instance and runs in its place, so a handler that never calls orig skips the original
+    /// body.
+    /// </summary>
+    public static class Hurt
+    {
+        /// <summary>
+        /// Hidden from completion lists but still public, so handler lambdas can be typed against
+        /// it. The order is orig first, then self.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_OnEnter(global::On.EntityStates.ArtifactShell.Hurt.orig_OnEnter orig, global::EntityStates.ArtifactShell.Hurt self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_OnEnter(global::EntityStates.ArtifactShell.Hurt self);
+
+        /// <summary>
+        /// Every add and remove repeats the lookup by name. If no method named OnEnter with no
+        /// parameters exists, GetMethod returns null.
+        /// </summary>
+        public static event hook_OnEnter OnEnter
+        {
+            add
+            {
+                HookEndpointManager.Add<hook_OnEnter>(typeof(global::EntityStates.ArtifactShell.Hurt).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+            }
+            remove
+            {
+                // Only a delegate equal to the one added is taken off, so keep the handler
+                // instance around to unsubscribe.
+                HookEndpointManager.Remove<hook_OnEnter>(typeof(global::EntityStates.ArtifactShell.Hurt).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+            }
+        }
+
+
+        /// <summary>
+        /// Same shape as hook_OnEnter. The handler wraps the per-tick update, so whatever it adds
+        /// runs on every tick the state is active.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_FixedUpdate(global::On.EntityStates.ArtifactShell.Hurt.orig_FixedUpdate orig, global::EntityStates.ArtifactShell.Hurt self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_FixedUpdate(global::EntityStates.ArtifactShell.Hurt self);
+
+        public static event hook_FixedUpdate FixedUpdate
+        {
+            add
+            {
+                HookEndpointManager.Add<hook_FixedUpdate>(typeof(global::EntityStates.ArtifactShell.Hurt).GetMethod("FixedUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+            }
+            remove
+            {
+                HookEndpointManager.Remove<hook_FixedUpdate>(typeof(global::EntityStates.ArtifactShell.Hurt).GetMethod("FixedUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+            }
+        }
+
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_cctor(global::On.EntityStates.ArtifactShell.Hurt.orig_cctor orig);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_cctor();
+
+
+        /// <summary>
+        /// orig_ctor takes self because the constructor runs on an object that already exists. A
+        /// handler can change its fields but cannot substitute another instance.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(global::On.EntityStates.ArtifactShell.Hurt.orig_ctor orig, global::EntityStates.ArtifactShell.Hurt self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::EntityStates.ArtifactShell.Hurt self);
+
+        public static event hook_ctor ctor
+        {
+            add
+            {
+                // With Instance and no parameter types, this targets only the parameterless
+                // instance constructor, never the static one.
+                HookEndpointManager.Add<hook_ctor>(typeof(global::EntityStates.ArtifactShell.Hurt).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+            }
+            remove
+            {
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::EntityStates.ArtifactShell.Hurt).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+            }
+        }
+    }
+}
+
+namespace IL.EntityStates.ArtifactShell
+{
+    /// <summary>
+    /// Same three targets as the wrapping hooks above, but a manipulator rewrites the method's
+    /// instructions in place. The type argument names the matching wrapping delegate for that
+    /// method.
+    /// </summary>
+    public static class Hurt
+    {
+        public static event ILContext.Manipulator OnEnter
+        {
+            add
+            {
+                HookEndpointManager.Modify<global::On.EntityStates.ArtifactShell.Hurt.hook_OnEnter>(typeof(global::EntityStates.ArtifactShell.Hurt).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+            }
+            remove
+            {
+                HookEndpointManager.Unmodify<global::On.EntityStates.ArtifactShell.Hurt.hook_OnEnter>(typeof(global::EntityStates.ArtifactShell.Hurt).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+            }
+        }
+
+        public static event ILContext.Manipulator FixedUpdate
+        {
+            add
+            {
+                HookEndpointManager.Modify<global::On.EntityStates.ArtifactShell.Hurt.hook_FixedUpdate>(typeof(global::EntityStates.ArtifactShell.Hurt).GetMethod("FixedUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+            }
+            remove
+            {
+                HookEndpointManager.Unmodify<global::On.EntityStates.ArtifactShell.Hurt.hook_FixedUpdate>(typeof(global::EntityStates.ArtifactShell.Hurt).GetMethod("FixedUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+            }
+        }
+
+        public static event ILContext.Manipulator ctor
+        {
+            add
+            {
+                HookEndpointManager.Modify<global::On.EntityStates.ArtifactShell.Hurt.hook_ctor>(typeof(global::EntityStates.ArtifactShell.Hurt).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+            }
+            remove
+            {
+                HookEndpointManager.Unmodify<global::On.EntityStates.ArtifactShell.Hurt.hook_ctor>(typeof(global::EntityStates.ArtifactShell.Hurt).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+            }
+        }
+    }
+}

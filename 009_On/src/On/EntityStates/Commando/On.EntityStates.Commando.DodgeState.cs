@@ -1,0 +1,166 @@
+namespace On.EntityStates.Commando
+{
+    /// <summary>
+    /// Provides hooks that run around the methods of <see cref="global::EntityStates.Commando.DodgeState"/>.
+    /// </summary>
+    public static class DodgeState
+    {
+        /// <summary>
+        /// Represents the original <see cref="global::EntityStates.Commando.DodgeState.OnEnter"/>.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnEnter(global::EntityStates.Commando.DodgeState self);
+        /// <summary>
+        /// Represents a hook on <see cref="global::EntityStates.Commando.DodgeState.OnEnter"/>.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnEnter(global::On.EntityStates.Commando.DodgeState.orig_OnEnter orig, global::EntityStates.Commando.DodgeState self);
+        /// <summary>
+        /// Occurs when <see cref="global::EntityStates.Commando.DodgeState.OnEnter"/> is called.
+        /// </summary>
+        public static event global::On.EntityStates.Commando.DodgeState.hook_OnEnter OnEnter
+        {
+            // The handler receives the original as orig and the state instance as self. A handler
+            // that never calls orig keeps the original OnEnter from running. The lookup asks for a
+            // parameterless instance method of any access.
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.EntityStates.Commando.DodgeState.hook_OnEnter>(typeof(global::EntityStates.Commando.DodgeState).GetMethod("OnEnter", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ }, null), value);
+            // Removal resolves the method again, and it must find the same one as the add accessor
+            // for the hook to be taken off.
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.EntityStates.Commando.DodgeState.hook_OnEnter>(typeof(global::EntityStates.Commando.DodgeState).GetMethod("OnEnter", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ }, null), value);
+        }
+
+        /// <summary>
+        /// Represents the original <see cref="global::EntityStates.Commando.DodgeState.RecalculateRollSpeed"/>.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_RecalculateRollSpeed(global::EntityStates.Commando.DodgeState self);
+        /// <summary>
+        /// Represents a hook on <see cref="global::EntityStates.Commando.DodgeState.RecalculateRollSpeed"/>.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_RecalculateRollSpeed(global::On.EntityStates.Commando.DodgeState.orig_RecalculateRollSpeed orig, global::EntityStates.Commando.DodgeState self);
+        /// <summary>
+        /// Occurs when <see cref="global::EntityStates.Commando.DodgeState.RecalculateRollSpeed"/> is called.
+        /// </summary>
+        public static event global::On.EntityStates.Commando.DodgeState.hook_RecalculateRollSpeed RecalculateRollSpeed
+        {
+            // Each subscription repeats the reflection lookup, and nothing is cached between add
+            // and remove.
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.EntityStates.Commando.DodgeState.hook_RecalculateRollSpeed>(typeof(global::EntityStates.Commando.DodgeState).GetMethod("RecalculateRollSpeed", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ }, null), value);
+            // The delegate passed here must be the same instance that was handed to add. A new
+            // lambda with the same body is a different delegate and will not match the one added.
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.EntityStates.Commando.DodgeState.hook_RecalculateRollSpeed>(typeof(global::EntityStates.Commando.DodgeState).GetMethod("RecalculateRollSpeed", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ }, null), value);
+        }
+
+        /// <summary>
+        /// Represents the original <see cref="global::EntityStates.Commando.DodgeState.FixedUpdate"/>.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_FixedUpdate(global::EntityStates.Commando.DodgeState self);
+        /// <summary>
+        /// Represents a hook on <see cref="global::EntityStates.Commando.DodgeState.FixedUpdate"/>.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_FixedUpdate(global::On.EntityStates.Commando.DodgeState.orig_FixedUpdate orig, global::EntityStates.Commando.DodgeState self);
+        /// <summary>
+        /// Occurs when <see cref="global::EntityStates.Commando.DodgeState.FixedUpdate"/> is called.
+        /// </summary>
+        public static event global::On.EntityStates.Commando.DodgeState.hook_FixedUpdate FixedUpdate
+        {
+            // FixedUpdate is matched by name with an empty parameter list, so only the
+            // parameterless overload is hooked.
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.EntityStates.Commando.DodgeState.hook_FixedUpdate>(typeof(global::EntityStates.Commando.DodgeState).GetMethod("FixedUpdate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.EntityStates.Commando.DodgeState.hook_FixedUpdate>(typeof(global::EntityStates.Commando.DodgeState).GetMethod("FixedUpdate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ }, null), value);
+        }
+
+        /// <summary>
+        /// Represents the original <see cref="global::EntityStates.Commando.DodgeState.OnExit"/>.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnExit(global::EntityStates.Commando.DodgeState self);
+        /// <summary>
+        /// Represents a hook on <see cref="global::EntityStates.Commando.DodgeState.OnExit"/>.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnExit(global::On.EntityStates.Commando.DodgeState.orig_OnExit orig, global::EntityStates.Commando.DodgeState self);
+        /// <summary>
+        /// Occurs when <see cref="global::EntityStates.Commando.DodgeState.OnExit"/> is called.
+        /// </summary>
+        public static event global::On.EntityStates.Commando.DodgeState.hook_OnExit OnExit
+        {
+            // Add wraps the call, unlike the Modify call in the IL class, which edits the compiled
+            // body. The two are separate entry points for the same OnExit.
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.EntityStates.Commando.DodgeState.hook_OnExit>(typeof(global::EntityStates.Commando.DodgeState).GetMethod("OnExit", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.EntityStates.Commando.DodgeState.hook_OnExit>(typeof(global::EntityStates.Commando.DodgeState).GetMethod("OnExit", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ }, null), value);
+        }
+
+        /// <summary>
+        /// Represents the original <see cref="global::EntityStates.Commando.DodgeState.OnSerialize"/>.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnSerialize(global::EntityStates.Commando.DodgeState self, UnityEngine.Networking.NetworkWriter writer);
+        /// <summary>
+        /// Represents a hook on <see cref="global::EntityStates.Commando.DodgeState.OnSerialize"/>.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnSerialize(global::On.EntityStates.Commando.DodgeState.orig_OnSerialize orig, global::EntityStates.Commando.DodgeState self, UnityEngine.Networking.NetworkWriter writer);
+        /// <summary>
+        /// Occurs when <see cref="global::EntityStates.Commando.DodgeState.OnSerialize"/> is called.
+        /// </summary>
+        public static event global::On.EntityStates.Commando.DodgeState.hook_OnSerialize OnSerialize
+        {
+            // The NetworkWriter in the type array must match the method's parameter exactly. The
+            // writer is sequential, so if a handler writes extra data and also calls orig with the
+            // same writer, that data lands before or after the original output depending on where
+            // the call sits.
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.EntityStates.Commando.DodgeState.hook_OnSerialize>(typeof(global::EntityStates.Commando.DodgeState).GetMethod("OnSerialize", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(UnityEngine.Networking.NetworkWriter) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.EntityStates.Commando.DodgeState.hook_OnSerialize>(typeof(global::EntityStates.Commando.DodgeState).GetMethod("OnSerialize", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(UnityEngine.Networking.NetworkWriter) }, null), value);
+        }
+
+        /// <summary>
+        /// Represents the original <see cref="global::EntityStates.Commando.DodgeState.OnDeserialize"/>.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnDeserialize(global::EntityStates.Commando.DodgeState self, UnityEngine.Networking.NetworkReader reader);
+        /// <summary>
+        /// Represents a hook on <see cref="global::EntityStates.Commando.DodgeState.OnDeserialize"/>.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnDeserialize(global::On.EntityStates.Commando.DodgeState.orig_OnDeserialize orig, global::EntityStates.Commando.DodgeState self, UnityEngine.Networking.NetworkReader reader);
+        /// <summary>
+        /// Occurs when <see cref="global::EntityStates.Commando.DodgeState.OnDeserialize"/> is called.
+        /// </summary>
+        public static event global::On.EntityStates.Commando.DodgeState.hook_OnDeserialize OnDeserialize
+        {
+            // A reader hook that reads extra data must read it at the same point relative to orig
+            // as the matching OnSerialize hook wrote it, since the reader consumes values in
+            // order.
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.EntityStates.Commando.DodgeState.hook_OnDeserialize>(typeof(global::EntityStates.Commando.DodgeState).GetMethod("OnDeserialize", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(UnityEngine.Networking.NetworkReader) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.EntityStates.Commando.DodgeState.hook_OnDeserialize>(typeof(global::EntityStates.Commando.DodgeState).GetMethod("OnDeserialize", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(UnityEngine.Networking.NetworkReader) }, null), value);
+        }
+
+        /// <summary>
+        /// Represents the original constructor of <see cref="global::EntityStates.Commando.DodgeState"/>.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::EntityStates.Commando.DodgeState self);
+        /// <summary>
+        /// Represents a hook on the constructor of <see cref="global::EntityStates.Commando.DodgeState"/>.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(global::On.EntityStates.Commando.DodgeState.orig_ctor orig, global::EntityStates.Commando.DodgeState self);
+        /// <summary>
+        /// Occurs when the constructor of <see cref="global::EntityStates.Commando.DodgeState"/> is called.
+        /// </summary>
+        public static event global::On.EntityStates.Commando.DodgeState.hook_ctor ctor
+        {
+            // The constructor hook gets self already allocated, and orig runs the constructor body
+            // on it, so fields set before calling orig can be overwritten by that body.
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.EntityStates.Commando.DodgeState.hook_ctor>(typeof(global::EntityStates.Commando.DodgeState).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ }, null), value);
+            // GetConstructor is needed rather than GetMethod, because constructors are not
+            // returned by a method lookup. The flags and the empty type array pick the
+            // parameterless instance constructor.
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.EntityStates.Commando.DodgeState.hook_ctor>(typeof(global::EntityStates.Commando.DodgeState).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ }, null), value);
+        }
+    }
+}

@@ -1,0 +1,42 @@
+using EntityStates;
+using EntityStates.Destructible;
+using MonoMod.RuntimeDetour;
+using System.ComponentModel;
+using UnityEngine;
+using UnityEngine.Networking;
+
+namespace On.EntityStates.Destructible
+{
+    /// <summary>
+    /// Hook delegates for TimeCrystalDeath, with the same method set as the other destructible
+    /// death states.
+    /// </summary>
+    public static class TimeCrystalDeath {
+        /// <summary>
+        /// A hook that does not call orig prevents the original Explode from running.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Explode(orig_Explode orig, global::EntityStates.Destructible.TimeCrystalDeath self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Explode(global::EntityStates.Destructible.TimeCrystalDeath self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_FixedUpdate(orig_FixedUpdate orig, global::EntityStates.Destructible.TimeCrystalDeath self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_FixedUpdate(global::EntityStates.Destructible.TimeCrystalDeath self);
+        /// <summary>
+        /// The hook's return value replaces the original minimum interrupt priority.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate InterruptPriority hook_GetMinimumInterruptPriority(orig_GetMinimumInterruptPriority orig, global::EntityStates.Destructible.TimeCrystalDeath self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate InterruptPriority orig_GetMinimumInterruptPriority(global::EntityStates.Destructible.TimeCrystalDeath self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_OnEnter(orig_OnEnter orig, global::EntityStates.Destructible.TimeCrystalDeath self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_OnEnter(global::EntityStates.Destructible.TimeCrystalDeath self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::EntityStates.Destructible.TimeCrystalDeath self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::EntityStates.Destructible.TimeCrystalDeath self);
+    }
+}

@@ -1,0 +1,27 @@
+namespace On.EntityStates.Engi.Mine
+{
+	/// <summary>
+	/// Hook signatures for the mine's WaitForStick state: physics update, entry and constructor.
+	/// </summary>
+	public static class WaitForStick
+	{
+        /// <summary>
+        /// Called every physics tick until the state changes, so a hook here adds work on each of
+        /// those ticks.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_FixedUpdate(global::EntityStates.Engi.Mine.WaitForStick self);
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_FixedUpdate(orig_FixedUpdate orig, global::EntityStates.Engi.Mine.WaitForStick self);
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_OnEnter(global::EntityStates.Engi.Mine.WaitForStick self);
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_OnEnter(orig_OnEnter orig, global::EntityStates.Engi.Mine.WaitForStick self);
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::EntityStates.Engi.Mine.WaitForStick self);
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::EntityStates.Engi.Mine.WaitForStick self);
+    }
+}
