@@ -184,6 +184,9 @@
 namespace Assets.RoR2.Scripts.GameBehaviors.UI {
   public class HUDSpeedometer { }
 }
+namespace BepInEx.Logging.LogLevel {
+  public class Warning { }
+}
 namespace BrileVo.Overtone {
   public class TTSNative {
     public class OvertoneResult { }
@@ -730,6 +733,13 @@ namespace EntityStates.ImpMonster.Weapon {
 namespace EntityStates.Interactables.GoldBeacon {
   public class Ready { }
 }
+namespace EntityStates.Interactables.MSObelisk {
+  public class EndingGame { }
+  public class ReadyToEndGame { }
+}
+namespace EntityStates.Interactables.StoneGate {
+  public class Opening { }
+}
 namespace EntityStates.JellyfishMonster {
   public class DeathState { }
   public class JellyNova { }
@@ -1106,6 +1116,8 @@ namespace EntityStates.Treebot.Weapon {
   public class AimMortar { }
   public class AimMortar2 { }
   public class AimMortarRain { }
+  public class ChargePlantSonicBoom { }
+  public class ChargeSonicBoom { }
   public class CreatePounder { }
   public class FireMortar { }
   public class FireMortar2 { }
@@ -1158,6 +1170,7 @@ namespace EntityStates.Wisp1Monster {
 }
 namespace Facepunch.Steamworks {
   public class BaseSteamworks { }
+  public class Client { }
   public class Leaderboard {
     public class Entry { }
   }
@@ -2240,6 +2253,9 @@ namespace RoR2.Achievements {
   public class FindTimedChestAchievement {
     public class FindTimedChestServerAchievement { }
   }
+  public class FreeMageAchievement {
+    public class FreeMageServerAchievement { }
+  }
   public class KillBossQuickAchievement {
     public class KillBossQuickServerAchievement { }
   }
@@ -2559,9 +2575,6 @@ namespace RoR2.Orbs {
   public class Orb { }
   public class OrbCatalog { }
   public class OrbEffect { }
-}
-namespace RoR2.PlatformSystems {
-  public class LocalUserManager { }
 }
 namespace RoR2.PostProcess {
   public class SobelCommandBuffer { }
@@ -3010,6 +3023,7 @@ namespace Strobotnik.Klattersynth.SpeechSynth {
   public class VoicingSource { }
 }
 namespace TMPro {
+  public class TMP_CharacterInfo { }
   public class TMP_TextInfo { }
   public class TextMeshProUGUI { }
 }
@@ -3023,6 +3037,7 @@ namespace Unity {
 namespace Unity.Netcode {
   public class FastBufferReader { }
   public class NetworkBehaviour { }
+  public class NetworkObject { }
   public class NetworkObjectReference { }
   public class __RpcParams { }
 }
@@ -3032,6 +3047,7 @@ namespace UnityEngine {
   public class AnimationEvent { }
   public class Animator { }
   public class AnimatorStateInfo { }
+  public class Bounds { }
   public class Camera { }
   public class Collider { }
   public class Collision { }
@@ -3053,6 +3069,7 @@ namespace UnityEngine {
   public class MonoBehaviour { }
   public class Object { }
   public class ParticleSystem { }
+  public class PhysicMaterial { }
   public class Quaternion { }
   public class QueryTriggerInteraction { }
   public class Ray { }
@@ -3106,6 +3123,9 @@ namespace UnityEngine.Rendering.PostProcessing {
     public class QualityPreset { }
   }
   public class PostProcessRenderContext { }
+}
+namespace UnityEngine.Rendering.PostProcessing.DepthOfField {
+  public class BlendMode { }
 }
 namespace UnityEngine.SceneManagement {
   public class Scene { }

@@ -45,13 +45,20 @@ def arity(text, i):
     return 0, i
 
 
-def references(text, refs, values, namespaces):
-    """Collects global::A.B.C<..>.D names as tuples of (segment, arity), and the game namespaces the On/IL namespaces mirror."""
+def namespaces_of(text, namespaces):
+    """Records the game namespaces that the On/IL namespaces mirror and that using lines open."""
     for m in re.finditer(r'\bnamespace\s+(?:On\.|IL\.)?([\w.]+)|\busing\s+(?:global::)?([\w.]+)\s*;', text):
         ns = parse_name(m.group(1) or m.group(2))
         namespaces.update(ns[:i] for i in range(1, len(ns) + 1))
-    for m in re.finditer(r'global::(' + NAME + r')', text):
-        segs, j = [(m.group(1), 0)], m.end()
+
+
+def references(text, refs, values, roots):
+    """Collects global::A.B.C<..>.D names, and A.B.C names whose root is a game namespace, as tuples of (segment, arity)."""
+    pattern = r'global::(' + NAME + r')|(?<![\w.:])(' + '|'.join(sorted(roots)) + r')(?=\.)'
+    for m in re.finditer(pattern, text):
+        if m.group(2) and re.search(r'\b(using|namespace)\s+$', text[max(0, m.start() - 12):m.start()]):
+            continue
+        segs, j = [(m.group(1) or m.group(2), 0)], m.end()
         while True:
             if j < len(text) and text[j] == '<':
                 n, k = arity(text, j)
@@ -133,11 +140,16 @@ def main():
     if os.path.exists(csproj):
         for m in re.finditer(r'<Compile\s+Remove="([^"]+)"', open(csproj, encoding='utf-8').read()):
             removed.add(os.path.normpath(os.path.join(HOOKS, m.group(1).replace('\\', '/'))))
+    texts = []
     for d, _, files in os.walk(os.path.join(HOOKS, 'src')):
         for f in files:
             p = os.path.normpath(os.path.join(d, f))
             if f.endswith('.cs') and p not in removed:
-                references(strip(open(p, encoding='utf-8-sig').read()), refs, values, namespaces)
+                texts.append(strip(open(p, encoding='utf-8-sig').read()))
+                namespaces_of(texts[-1], namespaces)
+    roots = {ns[0][0] for ns in namespaces} - SKIP_ROOTS
+    for text in texts:
+        references(text, refs, values, roots)
     for s in UNQUALIFIED:
         refs.add(parse_name(s))
     values |= {parse_name(s) for s in VALUE_TYPES}

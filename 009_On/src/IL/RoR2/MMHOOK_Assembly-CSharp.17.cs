@@ -254,7 +254,7 @@ namespace On.RoR2
     /// On hooks for RemapLightIntensityToParticleAlpha, covering its per-frame LateUpdate and its
     /// constructor.
     /// </summary>
-    public static class RemapLightIntensityToParticleAlpha
+    public static partial class RemapLightIntensityToParticleAlpha
     {
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_LateUpdate(global::RoR2.RemapLightIntensityToParticleAlpha self);

@@ -3,7 +3,7 @@ namespace IL.RoR2
     /// <summary>
     /// Detouring helper class for the Assembly-CSharp.dll 
     /// </summary>
-    public static class TetherVfxOrigin
+    public static partial class TetherVfxOrigin
     {
         /// <summary>
         /// Subscribing hands a Manipulator the compiled body of Awake so it can rewrite it in

@@ -56,41 +56,7 @@ namespace On.RoR2
     /// On-level hooks for RoR2.RemapLightIntensityToParticleAlpha. A handler receives the original
     /// as orig and decides whether, when and how often to call it.
     /// </summary>
-    public static class RemapLightIntensityToParticleAlpha
+    public static partial class RemapLightIntensityToParticleAlpha
     {
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_LateUpdate(global::RoR2.RemapLightIntensityToParticleAlpha self);
-        /// <summary>
-        /// A handler that never invokes orig skips the original LateUpdate and any handlers
-        /// registered before it.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_LateUpdate(orig_LateUpdate orig, global::RoR2.RemapLightIntensityToParticleAlpha self);
-        public static event hook_LateUpdate LateUpdate
-        {
-            add
-            {
-                HookEndpointManager.Add<hook_LateUpdate>(typeof(global::RoR2.RemapLightIntensityToParticleAlpha).GetMethod("LateUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
-            }
-            remove
-            {
-                HookEndpointManager.Remove<hook_LateUpdate>(typeof(global::RoR2.RemapLightIntensityToParticleAlpha).GetMethod("LateUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
-            }
-        }
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::RoR2.RemapLightIntensityToParticleAlpha self);
-        /// <summary>
-        /// The hook_ctor handler receives the instance before the original constructor body runs,
-        /// so fields are not initialised until orig(self) is called.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::RoR2.RemapLightIntensityToParticleAlpha self);
-        public static event hook_ctor ctor
-        {
-            add
-            {
-                HookEndpointManager.Add<hook_ctor>(typeof(global::RoR2.RemapLightIntensityToParticleAlpha).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
-            }
-            remove
-            {
-                HookEndpointManager.Remove<hook_ctor>(typeof(global::RoR2.RemapLightIntensityToParticleAlpha).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
-            }
-        }
     }
 }

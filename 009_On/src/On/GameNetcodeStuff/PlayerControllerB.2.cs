@@ -1,4 +1,5 @@
 namespace On.GameNetcodeStuff {
+    using Unity = global::Unity;
     public static partial class PlayerControllerB {
         /// <summary>
         /// Each orig delegate matches the signature of one original method on

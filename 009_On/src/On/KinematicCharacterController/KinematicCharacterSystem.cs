@@ -10,7 +10,7 @@ namespace On.KinematicCharacterController {
     /// HookEndpointManager, which does the patching; nothing in this class changes the engine
     /// routine directly.
     /// </summary>
-    public static class KinematicCharacterSystem {
+    public static partial class KinematicCharacterSystem {
         public static event hook_EnsureCreation EnsureCreation {
             add {
                 // This class shares its name with the engine class. The global:: prefix makes
@@ -191,104 +191,5 @@ namespace On.KinematicCharacterController {
                 HookEndpointManager.Remove<hook_ctor>(typeof(global::KinematicCharacterController.KinematicCharacterSystem).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), value);
             }
         }
-        /// <summary>
-        /// A hook signature is the routine's own parameters preceded by orig. Calling orig runs the
-        /// routine being replaced, and a hook that never calls it skips that routine entirely.
-        /// EditorBrowsable Never keeps these delegate types out of editor completion lists while
-        /// leaving them public.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Awake(orig_Awake orig, global::KinematicCharacterController.KinematicCharacterSystem self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_CustomInterpolationUpdate(orig_CustomInterpolationUpdate orig);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_EnsureCreation(orig_EnsureCreation orig);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_FixedUpdate(orig_FixedUpdate orig, global::KinematicCharacterController.KinematicCharacterSystem self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::KinematicCharacterController.KinematicCharacterSystem hook_GetInstance(orig_GetInstance orig);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_MoveActorsToDestination(orig_MoveActorsToDestination orig);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnDisable(orig_OnDisable orig, global::KinematicCharacterController.KinematicCharacterSystem self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_PostSimulationUpdate(orig_PostSimulationUpdate orig, float deltaTime);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_PreSimulationUpdate(orig_PreSimulationUpdate orig, float deltaTime);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_RegisterCharacterMotor(orig_RegisterCharacterMotor orig, global::KinematicCharacterController.KinematicCharacterMotor motor);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_RegisterPhysicsMover(orig_RegisterPhysicsMover orig, global::KinematicCharacterController.PhysicsMover mover);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SetCharacterMotorsCapacity(orig_SetCharacterMotorsCapacity orig, int capacity);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SetPhysicsMoversCapacity(orig_SetPhysicsMoversCapacity orig, int capacity);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Simulate_float(orig_Simulate_float orig, float deltaTime);
-        /// <summary>
-        /// The arguments follow the routine's order: deltaTime, motor array, motor count, mover
-        /// array, mover count. Swapping the two counts still compiles because both are int, so the
-        /// order has to be checked by eye.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Simulate_float_KinematicCharacterMotorArray_int_PhysicsMoverArray_int(orig_Simulate_float_KinematicCharacterMotorArray_int_PhysicsMoverArray_int orig, float deltaTime, global::KinematicCharacterController.KinematicCharacterMotor[] motors, int characterMotorsCount, global::KinematicCharacterController.PhysicsMover[] movers, int physicsMoversCount);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_UnregisterCharacterMotor(orig_UnregisterCharacterMotor orig, global::KinematicCharacterController.KinematicCharacterMotor motor);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_UnregisterPhysicsMover(orig_UnregisterPhysicsMover orig, global::KinematicCharacterController.PhysicsMover mover);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Update(orig_Update orig, global::KinematicCharacterController.KinematicCharacterSystem self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_cctor(orig_cctor orig);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::KinematicCharacterController.KinematicCharacterSystem self);
-        /// <summary>
-        /// Each orig delegate has the routine's exact signature, with self first for instance
-        /// methods. A hook invokes it to continue into the routine.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Awake(global::KinematicCharacterController.KinematicCharacterSystem self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_CustomInterpolationUpdate();
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_EnsureCreation();
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_FixedUpdate(global::KinematicCharacterController.KinematicCharacterSystem self);
-        /// <summary>
-        /// Because orig_GetInstance returns the instance, a hook can inspect or substitute the
-        /// result before passing it back.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::KinematicCharacterController.KinematicCharacterSystem orig_GetInstance();
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_MoveActorsToDestination();
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnDisable(global::KinematicCharacterController.KinematicCharacterSystem self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_PostSimulationUpdate(float deltaTime);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_PreSimulationUpdate(float deltaTime);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_RegisterCharacterMotor(global::KinematicCharacterController.KinematicCharacterMotor motor);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_RegisterPhysicsMover(global::KinematicCharacterController.PhysicsMover mover);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SetCharacterMotorsCapacity(int capacity);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SetPhysicsMoversCapacity(int capacity);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Simulate_float(float deltaTime);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Simulate_float_KinematicCharacterMotorArray_int_PhysicsMoverArray_int(float deltaTime, global::KinematicCharacterController.KinematicCharacterMotor[] motors, int characterMotorsCount, global::KinematicCharacterController.PhysicsMover[] movers, int physicsMoversCount);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_UnregisterCharacterMotor(global::KinematicCharacterController.KinematicCharacterMotor motor);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_UnregisterPhysicsMover(global::KinematicCharacterController.PhysicsMover mover);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Update(global::KinematicCharacterController.KinematicCharacterSystem self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::KinematicCharacterController.KinematicCharacterSystem self);
     }
 }

@@ -6,7 +6,7 @@ namespace On.KinematicCharacterController
 /// Holds the hook and orig types for KinematicCharacterSystem. Each method of that class has one
 /// pair, named after it.
 /// </summary>
-public static class KinematicCharacterSystem
+public static partial class KinematicCharacterSystem
 {
     /// <summary>
     /// Each hook type takes its matching orig type as the first parameter, followed by the hooked
@@ -132,7 +132,7 @@ namespace On.KinematicCharacterController
 /// <summary>
 /// Holds the hook and orig types for PhysicsMover. Instance methods take self right after orig.
 /// </summary>
-public static class PhysicsMover
+public static partial class PhysicsMover
 {
     /// <summary>
     /// The state is passed by value, so a hook can substitute a different state before handing it
@@ -214,70 +214,8 @@ namespace On.LeTai.Asset.TranslucentImage
 /// Holds the hook and orig types for TranslucentImage. Every method here is an instance method and
 /// receives self.
 /// </summary>
-public static class TranslucentImage
+public static partial class TranslucentImage
 {
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_LateUpdate(orig_LateUpdate orig, global::LeTai.Asset.TranslucentImage.TranslucentImage self);
-    /// <summary>
-    /// ModifyMesh has two overloads that are hooked independently. The suffix names the parameter
-    /// type each one receives.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ModifyMesh_Mesh(orig_ModifyMesh_Mesh orig, global::LeTai.Asset.TranslucentImage.TranslucentImage self, global::UnityEngine.Mesh mesh);
-    /// <summary>
-    /// The VertexHelper is passed by reference and shared with orig, so edits the hook makes before
-    /// or after calling orig are all kept.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ModifyMesh_VertexHelper(orig_ModifyMesh_VertexHelper orig, global::LeTai.Asset.TranslucentImage.TranslucentImage self, global::UnityEngine.UI.VertexHelper vh);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_OnDidApplyAnimationProperties(orig_OnDidApplyAnimationProperties orig, global::LeTai.Asset.TranslucentImage.TranslucentImage self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_OnDisable(orig_OnDisable orig, global::LeTai.Asset.TranslucentImage.TranslucentImage self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_OnEnable(orig_OnEnable orig, global::LeTai.Asset.TranslucentImage.TranslucentImage self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_PrepShader(orig_PrepShader orig, global::LeTai.Asset.TranslucentImage.TranslucentImage self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_Start(orig_Start orig, global::LeTai.Asset.TranslucentImage.TranslucentImage self);
-    /// <summary>
-    /// value and oldValue are by ref. Any writes the original makes to them are visible to the hook
-    /// after orig returns, and writes the hook makes before calling orig are what the original
-    /// sees.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_SyncMaterialProperty(orig_SyncMaterialProperty orig, global::LeTai.Asset.TranslucentImage.TranslucentImage self, int propId, ref float value, ref float oldValue);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_Update(orig_Update orig, global::LeTai.Asset.TranslucentImage.TranslucentImage self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::LeTai.Asset.TranslucentImage.TranslucentImage self);
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_LateUpdate(global::LeTai.Asset.TranslucentImage.TranslucentImage self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ModifyMesh_Mesh(global::LeTai.Asset.TranslucentImage.TranslucentImage self, global::UnityEngine.Mesh mesh);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ModifyMesh_VertexHelper(global::LeTai.Asset.TranslucentImage.TranslucentImage self, global::UnityEngine.UI.VertexHelper vh);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_OnDidApplyAnimationProperties(global::LeTai.Asset.TranslucentImage.TranslucentImage self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_OnDisable(global::LeTai.Asset.TranslucentImage.TranslucentImage self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_OnEnable(global::LeTai.Asset.TranslucentImage.TranslucentImage self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_PrepShader(global::LeTai.Asset.TranslucentImage.TranslucentImage self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_Start(global::LeTai.Asset.TranslucentImage.TranslucentImage self);
-    /// <summary>
-    /// Both float arguments must stay ref here as well, so the hook can forward its own references
-    /// rather than copies.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_SyncMaterialProperty(global::LeTai.Asset.TranslucentImage.TranslucentImage self, int propId, ref float value, ref float oldValue);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_Update(global::LeTai.Asset.TranslucentImage.TranslucentImage self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::LeTai.Asset.TranslucentImage.TranslucentImage self);
 }
 #pragma warning restore CS0626
 }
@@ -288,7 +226,7 @@ namespace On.LeTai.Asset.TranslucentImage
 /// <summary>
 /// Holds the hook and orig types for TranslucentImageSource.
 /// </summary>
-public static class TranslucentImageSource
+public static partial class TranslucentImageSource
 {
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_CreateNewBlurredScreen(orig_CreateNewBlurredScreen orig, global::LeTai.Asset.TranslucentImage.TranslucentImageSource self);

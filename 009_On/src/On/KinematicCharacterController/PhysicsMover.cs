@@ -20,16 +20,7 @@ namespace On.KinematicCharacterController {
     /// HookEndpointManager, so nothing here can raise or list the handlers.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public static class PhysicsMover {
-        /// <summary>
-        /// The type of the orig callback handed to hook_Reset. Invoking it runs the next handler in
-        /// the chain, or the original method.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Reset(global::KinematicCharacterController.PhysicsMover self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Reset(orig_Reset orig, global::KinematicCharacterController.PhysicsMover self);
+    public static partial class PhysicsMover {
 
         /// <summary>
         /// A handler keeps the original behaviour only by calling orig(self). Returning without
@@ -52,12 +43,6 @@ namespace On.KinematicCharacterController {
             }
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnValidate(global::KinematicCharacterController.PhysicsMover self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnValidate(orig_OnValidate orig, global::KinematicCharacterController.PhysicsMover self);
-
         /// <summary>
         /// Only runs when Unity sends the OnValidate message, so a handler here will not fire
         /// during ordinary frames.
@@ -72,12 +57,6 @@ namespace On.KinematicCharacterController {
                 }, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ValidateData(global::KinematicCharacterController.PhysicsMover self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ValidateData(orig_ValidateData orig, global::KinematicCharacterController.PhysicsMover self);
 
         /// <summary>
         /// Parameterless, like Reset. The same rules for matching the method and removing the
@@ -94,12 +73,6 @@ namespace On.KinematicCharacterController {
             }
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnEnable(global::KinematicCharacterController.PhysicsMover self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnEnable(orig_OnEnable orig, global::KinematicCharacterController.PhysicsMover self);
-
         /// <summary>
         /// Fires on every enable, not just the first, so a handler that sets state up here should
         /// expect repeat calls.
@@ -114,12 +87,6 @@ namespace On.KinematicCharacterController {
                 }, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnDisable(global::KinematicCharacterController.PhysicsMover self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnDisable(orig_OnDisable orig, global::KinematicCharacterController.PhysicsMover self);
 
         /// <summary>
         /// Pairs with OnEnable. A handler that skips orig here leaves undone whatever the original
@@ -136,12 +103,6 @@ namespace On.KinematicCharacterController {
             }
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Awake(global::KinematicCharacterController.PhysicsMover self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Awake(orig_Awake orig, global::KinematicCharacterController.PhysicsMover self);
-
         /// <summary>
         /// Unity finds Awake by name and calls it once per instance, before OnEnable. A detour
         /// fires whenever Unity makes that call.
@@ -156,16 +117,6 @@ namespace On.KinematicCharacterController {
                 }, null), value);
             }
         }
-
-        /// <summary>
-        /// Carries the position argument through unchanged unless the handler passes a different
-        /// value to orig.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SetPosition(global::KinematicCharacterController.PhysicsMover self, Vector3 position);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SetPosition(orig_SetPosition orig, global::KinematicCharacterController.PhysicsMover self, Vector3 position);
 
         /// <summary>
         /// Only the overload taking a single Vector3 is hooked. The Type array must change if the
@@ -184,12 +135,6 @@ namespace On.KinematicCharacterController {
             }
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SetRotation(global::KinematicCharacterController.PhysicsMover self, Quaternion rotation);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SetRotation(orig_SetRotation orig, global::KinematicCharacterController.PhysicsMover self, Quaternion rotation);
-
         /// <summary>
         /// Only the overload taking a single Quaternion is hooked.
         /// </summary>
@@ -205,12 +150,6 @@ namespace On.KinematicCharacterController {
                 }, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SetPositionAndRotation(global::KinematicCharacterController.PhysicsMover self, Vector3 position, Quaternion rotation);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SetPositionAndRotation(orig_SetPositionAndRotation orig, global::KinematicCharacterController.PhysicsMover self, Vector3 position, Quaternion rotation);
 
         /// <summary>
         /// The Type array must list Vector3 then Quaternion, in the method's parameter order, or no
@@ -231,12 +170,6 @@ namespace On.KinematicCharacterController {
             }
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::KinematicCharacterController.PhysicsMoverState orig_GetState(global::KinematicCharacterController.PhysicsMover self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::KinematicCharacterController.PhysicsMoverState hook_GetState(orig_GetState orig, global::KinematicCharacterController.PhysicsMover self);
-
         /// <summary>
         /// Whatever the handler returns becomes the snapshot the caller sees. A handler that skips
         /// orig must build a complete PhysicsMoverState itself.
@@ -251,12 +184,6 @@ namespace On.KinematicCharacterController {
                 }, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ApplyState(global::KinematicCharacterController.PhysicsMover self, global::KinematicCharacterController.PhysicsMoverState state);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ApplyState(orig_ApplyState orig, global::KinematicCharacterController.PhysicsMover self, global::KinematicCharacterController.PhysicsMoverState state);
 
         /// <summary>
         /// The handler can pass a different state to orig than the one it received, which changes
@@ -275,12 +202,6 @@ namespace On.KinematicCharacterController {
             }
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_VelocityUpdate(global::KinematicCharacterController.PhysicsMover self, float deltaTime);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_VelocityUpdate(orig_VelocityUpdate orig, global::KinematicCharacterController.PhysicsMover self, float deltaTime);
-
         /// <summary>
         /// The handler can rescale the step before passing it on. For example, calling orig(self,
         /// deltaTime * 0.5f) with deltaTime 0.02 makes the original logic advance by 0.01.
@@ -297,15 +218,6 @@ namespace On.KinematicCharacterController {
                 }, null), value);
             }
         }
-
-        /// <summary>
-        /// The constructor is detoured like an instance method, so it takes self and returns void.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::KinematicCharacterController.PhysicsMover self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::KinematicCharacterController.PhysicsMover self);
 
         /// <summary>
         /// GetConstructor is used here instead of GetMethod, and the empty array targets only the

@@ -78,7 +78,7 @@ namespace On.EntityStates.AncientWispMonster {
     /// in place of the game method and receives orig, which it calls to run the original body. If
     /// it never calls orig, the original body does not run.
     /// </summary>
-    public static class ChargeBomb {
+    public static partial class ChargeBomb {
         public static event On.EntityStates.AncientWispMonster.ChargeBomb.hook_OnEnter OnEnter {
             add {
                 // Add installs a detour that takes a hook delegate, whereas the IL events call
@@ -142,57 +142,6 @@ namespace On.EntityStates.AncientWispMonster {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.EntityStates.AncientWispMonster.ChargeBomb.hook_ctor>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::EntityStates.AncientWispMonster.ChargeBomb).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), (global::System.Delegate)value);
             }
         }
-        /// <summary>
-        /// EditorBrowsable(Never) only hides these delegates from completion lists. They stay
-        /// public and can still be named directly when writing a handler.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FixedUpdate(global::On.EntityStates.AncientWispMonster.ChargeBomb.orig_FixedUpdate orig, global::EntityStates.AncientWispMonster.ChargeBomb self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::EntityStates.InterruptPriority hook_GetMinimumInterruptPriority(global::On.EntityStates.AncientWispMonster.ChargeBomb.orig_GetMinimumInterruptPriority orig, global::EntityStates.AncientWispMonster.ChargeBomb self);
-        /// <summary>
-        /// Each hook delegate takes orig first and then the state instance. Its return type matches
-        /// the hooked method, void everywhere except GetMinimumInterruptPriority.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnEnter(global::On.EntityStates.AncientWispMonster.ChargeBomb.orig_OnEnter orig, global::EntityStates.AncientWispMonster.ChargeBomb self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnExit(global::On.EntityStates.AncientWispMonster.ChargeBomb.orig_OnExit orig, global::EntityStates.AncientWispMonster.ChargeBomb self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Update(global::On.EntityStates.AncientWispMonster.ChargeBomb.orig_Update orig, global::EntityStates.AncientWispMonster.ChargeBomb self);
-        /// <summary>
-        /// Takes only orig, because a static constructor has no instance to pass.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_cctor(global::On.EntityStates.AncientWispMonster.ChargeBomb.orig_cctor orig);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.EntityStates.AncientWispMonster.ChargeBomb.orig_ctor orig, global::EntityStates.AncientWispMonster.ChargeBomb self);
-        /// <summary>
-        /// Each orig delegate has the original method's signature with the instance moved into an
-        /// explicit first parameter. Calling it with self runs the original behaviour for that
-        /// instance.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_FixedUpdate(global::EntityStates.AncientWispMonster.ChargeBomb self);
-        /// <summary>
-        /// Whatever this returns is what the hook can pass through unchanged or alter before
-        /// returning it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::EntityStates.InterruptPriority orig_GetMinimumInterruptPriority(global::EntityStates.AncientWispMonster.ChargeBomb self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnEnter(global::EntityStates.AncientWispMonster.ChargeBomb self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnExit(global::EntityStates.AncientWispMonster.ChargeBomb self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Update(global::EntityStates.AncientWispMonster.ChargeBomb self);
-        /// <summary>
-        /// No self parameter, since this mirrors the static constructor.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::EntityStates.AncientWispMonster.ChargeBomb self);
     }
 }
 namespace IL.EntityStates.AncientWispMonster {

@@ -101,7 +101,7 @@ namespace On.EntityStates.BeetleQueenMonster
     /// original method as orig, plus the instance. Add and Remove register or drop the wrapper at
     /// runtime.
     /// </summary>
-    public static class SummonEggs
+    public static partial class SummonEggs
     {
         /// <summary>
         /// A hook_OnEnter that never calls orig keeps the original OnEnter body from running for
@@ -224,22 +224,6 @@ namespace On.EntityStates.BeetleQueenMonster
         }
 
         /// <summary>
-        /// EditorBrowsable(Never) hides these delegate types from IDE completion. They must stay
-        /// public because the events and mod hooks name them in their signatures.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnEnter(global::EntityStates.BeetleQueenMonster.SummonEggs self);
-
-        /// <summary>
-        /// This is the signature a mod writes for OnEnter. Calling orig(self) runs the original
-        /// method, and the hook may put its own code before or after that call.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnEnter(global::On.EntityStates.BeetleQueenMonster.SummonEggs.orig_OnEnter orig, global::EntityStates.BeetleQueenMonster.SummonEggs self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SummonEgg(global::EntityStates.BeetleQueenMonster.SummonEggs self);
-
-        /// <summary>
         /// orig_EggSpawned takes the instance and the SpawnResult. A hook may pass the result on
         /// unchanged or hand a different one to orig.
         /// </summary>
@@ -252,50 +236,6 @@ namespace On.EntityStates.BeetleQueenMonster
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_EggSpawned(global::On.EntityStates.BeetleQueenMonster.SummonEggs.orig_EggSpawned orig, global::EntityStates.BeetleQueenMonster.SummonEggs self, global::RoR2.SpawnCard.SpawnResult spawnResult);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SummonEgg(global::On.EntityStates.BeetleQueenMonster.SummonEggs.orig_SummonEgg orig, global::EntityStates.BeetleQueenMonster.SummonEggs self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_FixedUpdate(global::EntityStates.BeetleQueenMonster.SummonEggs self);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FixedUpdate(global::On.EntityStates.BeetleQueenMonster.SummonEggs.orig_FixedUpdate orig, global::EntityStates.BeetleQueenMonster.SummonEggs self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnExit(global::EntityStates.BeetleQueenMonster.SummonEggs self);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnExit(global::On.EntityStates.BeetleQueenMonster.SummonEggs.orig_OnExit orig, global::EntityStates.BeetleQueenMonster.SummonEggs self);
-        /// <summary>
-        /// The return type matches the wrapped method, so orig(self) gives the priority computed by
-        /// the original code.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::EntityStates.InterruptPriority orig_GetMinimumInterruptPriority(global::EntityStates.BeetleQueenMonster.SummonEggs self);
-
-        /// <summary>
-        /// The hook decides the final priority. To keep the original behaviour, return orig(self).
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::EntityStates.InterruptPriority hook_GetMinimumInterruptPriority(global::On.EntityStates.BeetleQueenMonster.SummonEggs.orig_GetMinimumInterruptPriority orig, global::EntityStates.BeetleQueenMonster.SummonEggs self);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_cctor(global::On.EntityStates.BeetleQueenMonster.SummonEggs.orig_cctor orig);
-        /// <summary>
-        /// orig_ctor takes the instance being constructed as self. The object already exists when
-        /// this delegate is invoked.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::EntityStates.BeetleQueenMonster.SummonEggs self);
-
-        /// <summary>
-        /// A constructor hook cannot swap the instance. It can only act on self before or after
-        /// calling orig.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.EntityStates.BeetleQueenMonster.SummonEggs.orig_ctor orig, global::EntityStates.BeetleQueenMonster.SummonEggs self);
     }
 }
 namespace IL.EntityStates.BeetleQueenMonster

@@ -118,50 +118,8 @@ namespace On.EntityStates.BeetleQueenMonster
 	/// On-style hooks for SpawnState. A hook_ delegate wraps the game method. It receives orig, the
 	/// original method as a callable delegate, followed by the same arguments.
 	/// </summary>
-	public static class SpawnState
+	public static partial class SpawnState
 	{
-		/// <summary>
-		/// Hidden from editor completion because subscribers normally pass a lambda and never name
-		/// the delegate type. The event is the intended entry point.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_FixedUpdate(orig_FixedUpdate orig, global::EntityStates.BeetleQueenMonster.SpawnState self);
-
-		/// <summary>
-		/// The hook must return an InterruptPriority. To keep the game's value it calls orig(self)
-		/// and returns that result. It may also return a different priority.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate global::EntityStates.InterruptPriority hook_GetMinimumInterruptPriority(orig_GetMinimumInterruptPriority orig, global::EntityStates.BeetleQueenMonster.SpawnState self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_OnEnter(orig_OnEnter orig, global::EntityStates.BeetleQueenMonster.SpawnState self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_cctor(orig_cctor orig);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::EntityStates.BeetleQueenMonster.SpawnState self);
-
-		/// <summary>
-		/// orig_ delegates repeat the game method's own signature, with the instance passed
-		/// explicitly as self. Calling orig inside a hook runs the original body and any hooks
-		/// applied beneath this one. Not calling it skips them.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_FixedUpdate(global::EntityStates.BeetleQueenMonster.SpawnState self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate global::EntityStates.InterruptPriority orig_GetMinimumInterruptPriority(global::EntityStates.BeetleQueenMonster.SpawnState self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_OnEnter(global::EntityStates.BeetleQueenMonster.SpawnState self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_cctor();
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::EntityStates.BeetleQueenMonster.SpawnState self);
 
 		public static event hook_OnEnter OnEnter
 		{
@@ -284,51 +242,8 @@ namespace On.EntityStates.BeetleQueenMonster
 	/// <summary>
 	/// On-style hooks for SpawnWards. The shape matches SpawnState, plus FireOrbs and OnExit.
 	/// </summary>
-	public static class SpawnWards
+	public static partial class SpawnWards
 	{
-		/// <summary>
-		/// FireOrbs is looked up with no parameters. A hook that skips orig stops the original
-		/// FireOrbs body and any hooks beneath it from running.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_FireOrbs(orig_FireOrbs orig, global::EntityStates.BeetleQueenMonster.SpawnWards self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_FixedUpdate(orig_FixedUpdate orig, global::EntityStates.BeetleQueenMonster.SpawnWards self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_OnEnter(orig_OnEnter orig, global::EntityStates.BeetleQueenMonster.SpawnWards self);
-
-		/// <summary>
-		/// OnExit runs when the state is left. A hook that skips orig prevents the original OnExit
-		/// body from running.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_OnExit(orig_OnExit orig, global::EntityStates.BeetleQueenMonster.SpawnWards self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_cctor(orig_cctor orig);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::EntityStates.BeetleQueenMonster.SpawnWards self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_FireOrbs(global::EntityStates.BeetleQueenMonster.SpawnWards self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_FixedUpdate(global::EntityStates.BeetleQueenMonster.SpawnWards self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_OnEnter(global::EntityStates.BeetleQueenMonster.SpawnWards self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_OnExit(global::EntityStates.BeetleQueenMonster.SpawnWards self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_cctor();
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::EntityStates.BeetleQueenMonster.SpawnWards self);
 
 		public static event hook_OnEnter OnEnter
 		{

@@ -4,7 +4,7 @@ namespace IL.EntityStates.HermitCrab
 	/// IL-manipulation events for BurrowOut, keyed by the On delegate types so both hook kinds
 	/// share endpoints.
 	/// </summary>
-	public static class BurrowOut
+	public static partial class BurrowOut
 	{
 		// EntityStates.HermitCrab.BurrowOut: Void OnEnter()
 		public static event MonoMod.Cil.ILContext.Manipulator OnEnter

@@ -4,7 +4,7 @@ namespace IL.RoR2.Projectile {
     /// CreateWalkers and the constructor. Each accessor resolves its target through reflection with
     /// both public and non-public binding, so private Unity message methods are found as well.
     /// </summary>
-    public static class ProjectileMageFirewallController {
+    public static partial class ProjectileMageFirewallController {
         public static event MonoMod.Cil.ILContext.Manipulator Awake {
             add {
                 // IL manipulators are passed to Modify, not Add. The generic argument is the

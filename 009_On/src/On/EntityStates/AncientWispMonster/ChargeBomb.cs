@@ -9,7 +9,7 @@ namespace On.EntityStates.AncientWispMonster {
     /// Hook signatures for ChargeBomb; unlike the AI states it has both Update and FixedUpdate,
     /// which run on separate loops.
     /// </summary>
-    public static class ChargeBomb {
+    public static partial class ChargeBomb {
 
         [EditorBrowsable(EditorBrowsableState.Never)] // This section is auto-generated.
         public delegate void orig_FixedUpdate(global::EntityStates.AncientWispMonster.ChargeBomb self);

@@ -17,17 +17,8 @@ namespace On.EntityStates.ArtifactShell
     /// state instance and runs in its place, so a handler that never calls orig skips the original
     /// body.
     /// </summary>
-    public static class Hurt
+    public static partial class Hurt
     {
-        /// <summary>
-        /// Hidden from completion lists but still public, so handler lambdas can be typed against
-        /// it. The order is orig first, then self.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnEnter(global::On.EntityStates.ArtifactShell.Hurt.orig_OnEnter orig, global::EntityStates.ArtifactShell.Hurt self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnEnter(global::EntityStates.ArtifactShell.Hurt self);
 
         /// <summary>
         /// Every add and remove repeats the lookup by name. If no method named OnEnter with no
@@ -47,17 +38,6 @@ namespace On.EntityStates.ArtifactShell
             }
         }
 
-
-        /// <summary>
-        /// Same shape as hook_OnEnter. The handler wraps the per-tick update, so whatever it adds
-        /// runs on every tick the state is active.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_FixedUpdate(global::On.EntityStates.ArtifactShell.Hurt.orig_FixedUpdate orig, global::EntityStates.ArtifactShell.Hurt self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_FixedUpdate(global::EntityStates.ArtifactShell.Hurt self);
-
         public static event hook_FixedUpdate FixedUpdate
         {
             add
@@ -69,24 +49,6 @@ namespace On.EntityStates.ArtifactShell
                 HookEndpointManager.Remove<hook_FixedUpdate>(typeof(global::EntityStates.ArtifactShell.Hurt).GetMethod("FixedUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
-
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_cctor(global::On.EntityStates.ArtifactShell.Hurt.orig_cctor orig);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
-
-
-        /// <summary>
-        /// orig_ctor takes self because the constructor runs on an object that already exists. A
-        /// handler can change its fields but cannot substitute another instance.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.EntityStates.ArtifactShell.Hurt.orig_ctor orig, global::EntityStates.ArtifactShell.Hurt self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::EntityStates.ArtifactShell.Hurt self);
 
         public static event hook_ctor ctor
         {

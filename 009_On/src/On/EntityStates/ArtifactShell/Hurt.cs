@@ -5,7 +5,7 @@ namespace On.EntityStates.ArtifactShell
     /// <summary>
     /// Interception signatures for the shell's Hurt state, including a static constructor hook.
     /// </summary>
-    public static class Hurt
+    public static partial class Hurt
     {
         /// <summary>
         /// A hook that omits orig skips the state's own per-tick handling for that tick.

@@ -16,17 +16,8 @@ namespace On.EntityStates.ArtifactShell
     /// Wrapping hooks for the WaitForIntro state, one event per target method. Each handler decides
     /// whether and when the original runs by calling orig with the same self.
     /// </summary>
-    public static class WaitForIntro
+    public static partial class WaitForIntro
     {
-        /// <summary>
-        /// Public so mod code can declare handlers of this exact shape, yet kept out of completion
-        /// lists. The first parameter is the original method, the second the state instance.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnEnter(global::On.EntityStates.ArtifactShell.WaitForIntro.orig_OnEnter orig, global::EntityStates.ArtifactShell.WaitForIntro self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnEnter(global::EntityStates.ArtifactShell.WaitForIntro self);
 
         /// <summary>
         /// The target is found by name and by an empty parameter list, so only a parameterless
@@ -46,16 +37,6 @@ namespace On.EntityStates.ArtifactShell
             }
         }
 
-        /// <summary>
-        /// Handlers wrap the per-tick update of this state. Code placed before or after the orig
-        /// call runs before or after the original logic on each tick.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_FixedUpdate(global::On.EntityStates.ArtifactShell.WaitForIntro.orig_FixedUpdate orig, global::EntityStates.ArtifactShell.WaitForIntro self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_FixedUpdate(global::EntityStates.ArtifactShell.WaitForIntro self);
-
         public static event hook_FixedUpdate FixedUpdate
         {
             add
@@ -67,24 +48,6 @@ namespace On.EntityStates.ArtifactShell
                 HookEndpointManager.Remove<hook_FixedUpdate>(typeof(global::EntityStates.ArtifactShell.WaitForIntro).GetMethod("FixedUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
-
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_cctor(global::On.EntityStates.ArtifactShell.WaitForIntro.orig_cctor orig);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
-
-
-        /// <summary>
-        /// Called with the instance being built. Calling orig runs the original constructor body on
-        /// it; skipping orig leaves the fields it would set at their defaults.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.EntityStates.ArtifactShell.WaitForIntro.orig_ctor orig, global::EntityStates.ArtifactShell.WaitForIntro self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::EntityStates.ArtifactShell.WaitForIntro self);
 
         public static event hook_ctor ctor
         {

@@ -5,7 +5,7 @@ namespace On.EntityStates.ArtifactShell
     /// <summary>
     /// Interception signatures for WaitForIntro.
     /// </summary>
-    public static class WaitForIntro
+    public static partial class WaitForIntro
     {
         /// <summary>
         /// Per-tick update. Replacing it without orig removes whatever check the state uses to move

@@ -17,13 +17,8 @@ namespace On.EntityStates.ArtifactShell
     /// Wrapping hooks for the WaitForKey state, including the key-purchase step. Each handler runs
     /// in place of its target and reaches the original only through orig.
     /// </summary>
-    public static class WaitForKey
+    public static partial class WaitForKey
     {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnEnter(global::On.EntityStates.ArtifactShell.WaitForKey.orig_OnEnter orig, global::EntityStates.ArtifactShell.WaitForKey self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnEnter(global::EntityStates.ArtifactShell.WaitForKey self);
 
         public static event hook_OnEnter OnEnter
         {
@@ -36,17 +31,6 @@ namespace On.EntityStates.ArtifactShell
                 HookEndpointManager.Remove<hook_OnEnter>(typeof(global::EntityStates.ArtifactShell.WaitForKey).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
-
-
-        /// <summary>
-        /// activator follows self, matching the target's single Interactor parameter. A handler
-        /// that calls orig must pass both through in that order.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnPurchase(global::On.EntityStates.ArtifactShell.WaitForKey.orig_OnPurchase orig, global::EntityStates.ArtifactShell.WaitForKey self, global::RoR2.Interactor activator);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnPurchase(global::EntityStates.ArtifactShell.WaitForKey self, global::RoR2.Interactor activator);
 
         /// <summary>
         /// Subscribing wraps the purchase step. A handler can inspect or replace the activator
@@ -73,13 +57,6 @@ namespace On.EntityStates.ArtifactShell
                 }, null), value);
             }
         }
-
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.EntityStates.ArtifactShell.WaitForKey.orig_ctor orig, global::EntityStates.ArtifactShell.WaitForKey self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::EntityStates.ArtifactShell.WaitForKey self);
 
         public static event hook_ctor ctor
         {

@@ -6,7 +6,7 @@ namespace On.EntityStates.ArtifactShell
     /// Interception signatures for WaitForKey, which declares its own OnPurchase apart from the
     /// base state's.
     /// </summary>
-    public static class WaitForKey
+    public static partial class WaitForKey
     {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_OnEnter(global::EntityStates.ArtifactShell.WaitForKey self);

@@ -4,7 +4,7 @@ using MonoMod.RuntimeDetour.HookGen;
 
 namespace On.EntityStates.Barrel
 {
-    public static class ActivateFan
+    public static partial class ActivateFan
     {
         /// <summary>
         /// Instance lookup only, covering public and non-public members.

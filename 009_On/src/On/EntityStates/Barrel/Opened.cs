@@ -4,7 +4,7 @@ using MonoMod.RuntimeDetour.HookGen;
 
 namespace On.EntityStates.Barrel
 {
-    public static class Opened
+    public static partial class Opened
     {
         /// <summary>
         /// Instance lookup covering public and non-public members. Static ones are excluded.

@@ -4,7 +4,7 @@ using MonoMod.RuntimeDetour.HookGen;
 
 namespace On.EntityStates.Barrel
 {
-    public static class Opening
+    public static partial class Opening
     {
         /// <summary>
         /// Instance members only, public or non-public. Static members are not matched.

@@ -6,7 +6,7 @@ namespace On.EntityStates.Barrel;
 /// Each event wraps one parameterless instance member of the game's OpeningLunar state. Subscribing
 /// installs a hook on that member, and unsubscribing takes the hook back out.
 /// </summary>
-public static class OpeningLunar
+public static partial class OpeningLunar
 {
     public static event hook_OnEnter OnEnter
     {

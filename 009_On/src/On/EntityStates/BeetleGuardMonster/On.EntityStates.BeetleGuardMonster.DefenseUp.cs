@@ -3,7 +3,7 @@ namespace On.EntityStates.BeetleGuardMonster {
     /// Hook points for DefenseUp. Each event wraps the parameterless instance method of the same
     /// name, or the instance constructor in the case of ctor.
     /// </summary>
-    public static class DefenseUp {
+    public static partial class DefenseUp {
         /// <summary>
         /// Has the wrapped method's signature, with the state passed first as self. If no hook
         /// calls orig, the state's own OnEnter never runs.

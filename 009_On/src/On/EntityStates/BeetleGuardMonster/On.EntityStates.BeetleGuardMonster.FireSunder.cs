@@ -3,7 +3,7 @@ namespace On.EntityStates.BeetleGuardMonster {
     /// Hook points for FireSunder. This is the only one of these states that also exposes OnExit,
     /// so it can be wrapped at both entry and exit.
     /// </summary>
-    public static class FireSunder {
+    public static partial class FireSunder {
         /// <summary>
         /// Has the wrapped method's signature, with the state passed first as self. Leaving it
         /// uncalled replaces FireSunder's own OnEnter.

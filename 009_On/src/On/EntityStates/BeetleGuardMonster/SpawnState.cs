@@ -4,7 +4,7 @@ using MonoMod.RuntimeDetour.HookGen;
 
 namespace On.EntityStates.BeetleGuardMonster
 {
-    public static class SpawnState
+    public static partial class SpawnState
     {
         /// <summary>
         /// Instance members only, public or not. Static is left out, so no lookup through these

@@ -10,7 +10,7 @@ namespace On.EntityStates.BeetleMonster
     /// game's HeadbuttState. Without the prefix, EntityStates would resolve to On.EntityStates and
     /// miss the game type.
     /// </summary>
-    public static class HeadbuttState
+    public static partial class HeadbuttState
     {
         /// <summary>
         /// Subscribing detours the game's OnEnter. Each handler receives orig and the state, and a
@@ -80,42 +80,5 @@ namespace On.EntityStates.BeetleMonster
                 }, null), value);
             }
         }
-
-        /// <summary>
-        /// This only hides the delegates from editor completion. They stay public, and handlers
-        /// must match these signatures.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnEnter(global::EntityStates.BeetleMonster.HeadbuttState self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnEnter(global::On.EntityStates.BeetleMonster.HeadbuttState.orig_OnEnter orig, global::EntityStates.BeetleMonster.HeadbuttState self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_FixedUpdate(global::EntityStates.BeetleMonster.HeadbuttState self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_FixedUpdate(global::On.EntityStates.BeetleMonster.HeadbuttState.orig_FixedUpdate orig, global::EntityStates.BeetleMonster.HeadbuttState self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::EntityStates.InterruptPriority orig_GetMinimumInterruptPriority(global::EntityStates.BeetleMonster.HeadbuttState self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::EntityStates.InterruptPriority hook_GetMinimumInterruptPriority(global::On.EntityStates.BeetleMonster.HeadbuttState.orig_GetMinimumInterruptPriority orig, global::EntityStates.BeetleMonster.HeadbuttState self);
-
-        /// <summary>
-        /// There is no self parameter, because a static constructor runs without an instance.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_cctor(global::On.EntityStates.BeetleMonster.HeadbuttState.orig_cctor orig);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::EntityStates.BeetleMonster.HeadbuttState self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.EntityStates.BeetleMonster.HeadbuttState.orig_ctor orig, global::EntityStates.BeetleMonster.HeadbuttState self);
     }
 }

@@ -9,7 +9,7 @@ namespace On.EntityStates.BeetleMonster
     /// This follows the same layout as the HeadbuttState hooks. The global:: prefixes keep
     /// EntityStates pointing at the game's namespace rather than at On.EntityStates.
     /// </summary>
-    public static class MainState
+    public static partial class MainState
     {
         public static event global::On.EntityStates.BeetleMonster.MainState.hook_OnEnter OnEnter
         {
@@ -63,27 +63,5 @@ namespace On.EntityStates.BeetleMonster
                 }, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnEnter(global::EntityStates.BeetleMonster.MainState self);
-
-        /// <summary>
-        /// orig comes first. Calling it runs the game's OnEnter, and not calling it skips that body
-        /// entirely.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnEnter(global::On.EntityStates.BeetleMonster.MainState.orig_OnEnter orig, global::EntityStates.BeetleMonster.MainState self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_FixedUpdate(global::EntityStates.BeetleMonster.MainState self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_FixedUpdate(global::On.EntityStates.BeetleMonster.MainState.orig_FixedUpdate orig, global::EntityStates.BeetleMonster.MainState self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::EntityStates.BeetleMonster.MainState self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.EntityStates.BeetleMonster.MainState.orig_ctor orig, global::EntityStates.BeetleMonster.MainState self);
     }
 }

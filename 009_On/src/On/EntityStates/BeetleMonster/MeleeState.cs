@@ -9,7 +9,7 @@ namespace On.EntityStates.BeetleMonster
     /// Every type here is written with global:: because this class shares its simple name with the
     /// game's MeleeState. Without the prefix, EntityStates would bind to On.EntityStates.
     /// </summary>
-    public static class MeleeState
+    public static partial class MeleeState
     {
         public static event global::On.EntityStates.BeetleMonster.MeleeState.hook_OnEnter OnEnter
         {
@@ -75,45 +75,5 @@ namespace On.EntityStates.BeetleMonster
                 }, null), value);
             }
         }
-
-        /// <summary>
-        /// This only hides the delegates from editor completion. They remain public and define the
-        /// shapes handlers must have.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnEnter(global::EntityStates.BeetleMonster.MeleeState self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnEnter(global::On.EntityStates.BeetleMonster.MeleeState.orig_OnEnter orig, global::EntityStates.BeetleMonster.MeleeState self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_FixedUpdate(global::EntityStates.BeetleMonster.MeleeState self);
-
-        /// <summary>
-        /// The handler runs once per FixedUpdate call, so code around orig repeats on every call.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_FixedUpdate(global::On.EntityStates.BeetleMonster.MeleeState.orig_FixedUpdate orig, global::EntityStates.BeetleMonster.MeleeState self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::EntityStates.InterruptPriority orig_GetMinimumInterruptPriority(global::EntityStates.BeetleMonster.MeleeState self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::EntityStates.InterruptPriority hook_GetMinimumInterruptPriority(global::On.EntityStates.BeetleMonster.MeleeState.orig_GetMinimumInterruptPriority orig, global::EntityStates.BeetleMonster.MeleeState self);
-
-        /// <summary>
-        /// There is no self parameter, because a static constructor has no instance.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_cctor(global::On.EntityStates.BeetleMonster.MeleeState.orig_cctor orig);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::EntityStates.BeetleMonster.MeleeState self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.EntityStates.BeetleMonster.MeleeState.orig_ctor orig, global::EntityStates.BeetleMonster.MeleeState self);
     }
 }

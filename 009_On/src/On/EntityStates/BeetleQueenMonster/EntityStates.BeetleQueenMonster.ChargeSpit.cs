@@ -8,7 +8,7 @@ using MonoMod.RuntimeDetour.HookGen;
 /// written with global:: because inside this namespace, EntityStates would otherwise resolve to
 /// On.EntityStates.
 /// </summary>
-public static class ChargeSpit
+public static partial class ChargeSpit
 {
 	public static event hook_OnEnter OnEnter
 	{
@@ -92,59 +92,4 @@ public static class ChargeSpit
 			HookEndpointManager.Remove<hook_ctor>(typeof(global::EntityStates.BeetleQueenMonster.ChargeSpit).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, global::System.Type.EmptyTypes, null), value);
 		}
 	}
-
-	/// <summary>
-	/// EditorBrowsable Never only hides these delegates from code completion. They stay public and
-	/// can still be named and called.
-	/// </summary>
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void orig_OnEnter(global::EntityStates.BeetleQueenMonster.ChargeSpit self);
-
-	/// <summary>
-	/// A hook gets orig as its first argument. Calling orig runs the rest of the chain, ending in
-	/// the original method, for the given instance. Code placed before or after that call runs
-	/// before or after the original, and leaving the call out skips the original logic.
-	/// </summary>
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_OnEnter(orig_OnEnter orig, global::EntityStates.BeetleQueenMonster.ChargeSpit self);
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void orig_OnExit(global::EntityStates.BeetleQueenMonster.ChargeSpit self);
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_OnExit(orig_OnExit orig, global::EntityStates.BeetleQueenMonster.ChargeSpit self);
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void orig_Update(global::EntityStates.BeetleQueenMonster.ChargeSpit self);
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_Update(orig_Update orig, global::EntityStates.BeetleQueenMonster.ChargeSpit self);
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void orig_FixedUpdate(global::EntityStates.BeetleQueenMonster.ChargeSpit self);
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_FixedUpdate(orig_FixedUpdate orig, global::EntityStates.BeetleQueenMonster.ChargeSpit self);
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate global::EntityStates.InterruptPriority orig_GetMinimumInterruptPriority(global::EntityStates.BeetleQueenMonster.ChargeSpit self);
-
-	/// <summary>
-	/// orig returns the original priority, so a hook can read that value and adjust it before
-	/// returning its own.
-	/// </summary>
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate global::EntityStates.InterruptPriority hook_GetMinimumInterruptPriority(orig_GetMinimumInterruptPriority orig, global::EntityStates.BeetleQueenMonster.ChargeSpit self);
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void orig_cctor();
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_cctor(orig_cctor orig);
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void orig_ctor(global::EntityStates.BeetleQueenMonster.ChargeSpit self);
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_ctor(orig_ctor orig, global::EntityStates.BeetleQueenMonster.ChargeSpit self);
 }

@@ -81,7 +81,7 @@ namespace On.EntityStates.BeetleQueenMonster
     /// Hook signatures for the spit-charging state. This state has both Update and FixedUpdate, so
     /// frame-rate work and physics-step work can be hooked separately.
     /// </summary>
-    public static class ChargeSpit
+    public static partial class ChargeSpit
     {
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_FixedUpdate(global::EntityStates.BeetleQueenMonster.ChargeSpit self);
@@ -141,7 +141,7 @@ namespace On.EntityStates.BeetleQueenMonster
     /// <summary>
     /// Hook signatures for the spit-firing state.
     /// </summary>
-    public static class FireSpit
+    public static partial class FireSpit
     {
         /// <summary>
         /// FireBlob receives the aim ray along with pitch, yaw and speed values. A hook can pass
@@ -198,7 +198,7 @@ namespace On.EntityStates.BeetleQueenMonster
     /// Hook signatures for the Beetle Queen spawn state. This class has no OnExit pair, so exit
     /// behaviour for this state cannot be hooked through this class.
     /// </summary>
-    public static class SpawnState
+    public static partial class SpawnState
     {
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_FixedUpdate(global::EntityStates.BeetleQueenMonster.SpawnState self);
@@ -234,7 +234,7 @@ namespace On.EntityStates.BeetleQueenMonster
     /// <summary>
     /// Hook signatures for the ward-spawning state.
     /// </summary>
-    public static class SpawnWards
+    public static partial class SpawnWards
     {
         /// <summary>
         /// FireOrbs takes only self, so any count or placement change has to come from state read
@@ -279,7 +279,7 @@ namespace On.EntityStates.BeetleQueenMonster
     /// <summary>
     /// Hook signatures for the egg-summoning state.
     /// </summary>
-    public static class SummonEggs
+    public static partial class SummonEggs
     {
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_FixedUpdate(global::EntityStates.BeetleQueenMonster.SummonEggs self);
@@ -342,7 +342,7 @@ namespace On.EntityStates.BeetleQueenMonster
     /// Hook signatures for the weakened state. This class has no cctor or OnExit pairs, only the
     /// members listed.
     /// </summary>
-    public static class WeakState
+    public static partial class WeakState
     {
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_FixedUpdate(global::EntityStates.BeetleQueenMonster.WeakState self);
@@ -375,37 +375,14 @@ namespace On.EntityStates.Bell
     /// Hook signatures for the Bell death state. It has no GetMinimumInterruptPriority pair, so
     /// interrupt rules for dying cannot be changed through this class.
     /// </summary>
-    public static class DeathState
+    public static partial class DeathState
     {
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_FixedUpdate(global::EntityStates.Bell.DeathState self);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FixedUpdate(orig_FixedUpdate orig, global::EntityStates.Bell.DeathState self);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnEnter(global::EntityStates.Bell.DeathState self);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnEnter(orig_OnEnter orig, global::EntityStates.Bell.DeathState self);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnExit(global::EntityStates.Bell.DeathState self);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnExit(orig_OnExit orig, global::EntityStates.Bell.DeathState self);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::EntityStates.Bell.DeathState self);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::EntityStates.Bell.DeathState self);
     }
     /// <summary>
     /// Hook signatures for the Bell spawn state. The class shares its name with the Beetle Queen
     /// SpawnState, so the two are told apart only by namespace.
     /// </summary>
-    public static class SpawnState
+    public static partial class SpawnState
     {
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_FixedUpdate(global::EntityStates.Bell.SpawnState self);
@@ -443,7 +420,7 @@ namespace On.EntityStates.Bell.BellWeapon
     /// <summary>
     /// Hook signatures for the Bell buff-beam state, including its network serialisation pair.
     /// </summary>
-    public static class BuffBeam
+    public static partial class BuffBeam
     {
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_FixedUpdate(global::EntityStates.Bell.BellWeapon.BuffBeam self);

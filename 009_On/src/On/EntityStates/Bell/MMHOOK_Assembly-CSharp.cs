@@ -18,28 +18,8 @@ namespace On.EntityStates.Bell
     /// EntityStates resolves to On.EntityStates, which is why every reference to the real type is
     /// spelled with global::.
     /// </summary>
-    public static class SpawnState
+    public static partial class SpawnState
     {
-        /// <summary>
-        /// The delegates are hidden from editor completion, which leaves the events as the visible
-        /// surface. A mod only names the delegate types when it writes a handler with an explicit
-        /// signature.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_cctor(orig_cctor orig);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::EntityStates.Bell.SpawnState self);
-
-        /// <summary>
-        /// A ctor hook receives the instance before the original constructor has run. Field
-        /// initializers and constructor code only take effect once the hook calls orig(self).
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::EntityStates.Bell.SpawnState self);
 
         public static event hook_ctor ctor
         {
@@ -60,16 +40,6 @@ namespace On.EntityStates.Bell
             }
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnEnter(global::EntityStates.Bell.SpawnState self);
-
-        /// <summary>
-        /// The hook replaces the method. The game's own code runs only if the hook calls
-        /// orig(self), and it can run before, after, or not at all.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnEnter(orig_OnEnter orig, global::EntityStates.Bell.SpawnState self);
-
         public static event hook_OnEnter OnEnter
         {
             add
@@ -86,12 +56,6 @@ namespace On.EntityStates.Bell
             }
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_FixedUpdate(global::EntityStates.Bell.SpawnState self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_FixedUpdate(orig_FixedUpdate orig, global::EntityStates.Bell.SpawnState self);
-
         public static event hook_FixedUpdate FixedUpdate
         {
             add
@@ -103,16 +67,6 @@ namespace On.EntityStates.Bell
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FixedUpdate>(typeof(global::EntityStates.Bell.SpawnState).GetMethod("FixedUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::EntityStates.InterruptPriority orig_GetMinimumInterruptPriority(global::EntityStates.Bell.SpawnState self);
-
-        /// <summary>
-        /// Callers see whatever the hook returns. Returning without calling orig replaces the
-        /// state's priority, and calling orig while returning a different value overrides it.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::EntityStates.InterruptPriority hook_GetMinimumInterruptPriority(orig_GetMinimumInterruptPriority orig, global::EntityStates.Bell.SpawnState self);
 
         /// <summary>
         /// The empty Type array pins the overload with no parameters. A same-named overload that
@@ -207,13 +161,8 @@ namespace On.EntityStates.Bell.BellWeapon
     /// The BuffBeam hooks follow the same pattern as the SpawnState hooks. The lookup, the
     /// add/remove pairing and the need to call orig apply to each member the same way.
     /// </summary>
-    public static class BuffBeam
+    public static partial class BuffBeam
     {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::EntityStates.Bell.BellWeapon.BuffBeam self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::EntityStates.Bell.BellWeapon.BuffBeam self);
 
         public static event hook_ctor ctor
         {
@@ -227,12 +176,6 @@ namespace On.EntityStates.Bell.BellWeapon
             }
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnEnter(global::EntityStates.Bell.BellWeapon.BuffBeam self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnEnter(orig_OnEnter orig, global::EntityStates.Bell.BellWeapon.BuffBeam self);
-
         public static event hook_OnEnter OnEnter
         {
             add
@@ -244,12 +187,6 @@ namespace On.EntityStates.Bell.BellWeapon
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnter>(typeof(global::EntityStates.Bell.BellWeapon.BuffBeam).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_UpdateHealBeamVisuals(global::EntityStates.Bell.BellWeapon.BuffBeam self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_UpdateHealBeamVisuals(orig_UpdateHealBeamVisuals orig, global::EntityStates.Bell.BellWeapon.BuffBeam self);
 
         /// <summary>
         /// UpdateHealBeamVisuals is looked up by name with no parameters. Renaming it in the game
@@ -267,12 +204,6 @@ namespace On.EntityStates.Bell.BellWeapon
             }
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Update(global::EntityStates.Bell.BellWeapon.BuffBeam self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Update(orig_Update orig, global::EntityStates.Bell.BellWeapon.BuffBeam self);
-
         /// <summary>
         /// Unity calls Update once per rendered frame, so a hook here runs at frame rate on every
         /// active instance. Work done inside it scales with both.
@@ -288,12 +219,6 @@ namespace On.EntityStates.Bell.BellWeapon
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>(typeof(global::EntityStates.Bell.BellWeapon.BuffBeam).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_FixedUpdate(global::EntityStates.Bell.BellWeapon.BuffBeam self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_FixedUpdate(orig_FixedUpdate orig, global::EntityStates.Bell.BellWeapon.BuffBeam self);
 
         /// <summary>
         /// FixedUpdate runs on the physics step, which is independent of frame rate. Per-tick logic
@@ -311,12 +236,6 @@ namespace On.EntityStates.Bell.BellWeapon
             }
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnExit(global::EntityStates.Bell.BellWeapon.BuffBeam self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnExit(orig_OnExit orig, global::EntityStates.Bell.BellWeapon.BuffBeam self);
-
         /// <summary>
         /// OnExit is where the state's teardown happens. A hook that skips orig also skips that
         /// teardown.
@@ -333,12 +252,6 @@ namespace On.EntityStates.Bell.BellWeapon
             }
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::EntityStates.InterruptPriority orig_GetMinimumInterruptPriority(global::EntityStates.Bell.BellWeapon.BuffBeam self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::EntityStates.InterruptPriority hook_GetMinimumInterruptPriority(orig_GetMinimumInterruptPriority orig, global::EntityStates.Bell.BellWeapon.BuffBeam self);
-
         public static event hook_GetMinimumInterruptPriority GetMinimumInterruptPriority
         {
             add
@@ -350,16 +263,6 @@ namespace On.EntityStates.Bell.BellWeapon
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetMinimumInterruptPriority>(typeof(global::EntityStates.Bell.BellWeapon.BuffBeam).GetMethod("GetMinimumInterruptPriority", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
-
-        /// <summary>
-        /// The writer is positioned mid-stream when the hook runs. Anything a hook writes is added
-        /// to the same message that OnDeserialize will read.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnSerialize(global::EntityStates.Bell.BellWeapon.BuffBeam self, NetworkWriter writer);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnSerialize(orig_OnSerialize orig, global::EntityStates.Bell.BellWeapon.BuffBeam self, NetworkWriter writer);
 
         /// <summary>
         /// Serialization and deserialization hooks have to be paired. Extra bytes written in
@@ -379,16 +282,6 @@ namespace On.EntityStates.Bell.BellWeapon
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnSerialize>(typeof(global::EntityStates.Bell.BellWeapon.BuffBeam).GetMethod("OnSerialize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Networking.NetworkWriter) }, null), value);
             }
         }
-
-        /// <summary>
-        /// The reader advances as values are read. A hook that reads before calling orig shifts
-        /// what the original method sees.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnDeserialize(global::EntityStates.Bell.BellWeapon.BuffBeam self, NetworkReader reader);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnDeserialize(orig_OnDeserialize orig, global::EntityStates.Bell.BellWeapon.BuffBeam self, NetworkReader reader);
 
         public static event hook_OnDeserialize OnDeserialize
         {

@@ -9,7 +9,7 @@ namespace On.EntityStates.Bison
     /// Hook delegate types for the Bison Charge state; orig_ signatures must match the target
     /// methods exactly, including extra parameters.
     /// </summary>
-    public static class Charge
+    public static partial class Charge
     {
         /// <summary>
         /// A hook that omits the orig call leaves fields set by the constructor at their defaults.

@@ -9,7 +9,7 @@ namespace On.EntityStates.Bison
     /// Hook delegate types for the Bison Headbutt state, in orig_ and hook_ pairs that share the
     /// self parameter.
     /// </summary>
-    public static class Headbutt
+    public static partial class Headbutt
     {
         [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::EntityStates.Bison.Headbutt self);

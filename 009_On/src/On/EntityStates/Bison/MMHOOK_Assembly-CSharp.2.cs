@@ -364,7 +364,7 @@ namespace On.EntityStates.Bell
     /// Hooks for the floating enemy's death state: OnEnter, FixedUpdate, OnExit and the
     /// parameterless constructor, with the same rules as the Bison classes.
     /// </summary>
-    public static class DeathState
+    public static partial class DeathState
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_OnEnter(orig_OnEnter orig, global::EntityStates.Bell.DeathState self);

@@ -5,7 +5,7 @@ namespace On.EntityStates.Bison
     /// hook runs in place of that method and receives the original as orig, so a hook that skips
     /// orig also skips the game's own body.
     /// </summary>
-    public static class Charge
+    public static partial class Charge
     {
         /// <summary>
         /// Each add or remove performs the reflection lookup afresh. The hook attaches to the
@@ -124,61 +124,6 @@ namespace On.EntityStates.Bison
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Charge.hook_ctor>(typeof(global::EntityStates.Bison.Charge).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
-
-        /// <summary>
-        /// EditorBrowsableState.Never only hides these delegate types from editor completion lists.
-        /// They stay public and are still the types that hook lambdas convert to.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnEnter(global::On.EntityStates.Bison.Charge.orig_OnEnter orig, global::EntityStates.Bison.Charge self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetSprintEffectActive(global::On.EntityStates.Bison.Charge.orig_SetSprintEffectActive orig, global::EntityStates.Bison.Charge self, bool active);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnExit(global::On.EntityStates.Bison.Charge.orig_OnExit orig, global::EntityStates.Bison.Charge self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FixedUpdate(global::On.EntityStates.Bison.Charge.orig_FixedUpdate orig, global::EntityStates.Bison.Charge self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ResetOverlapAttack(global::On.EntityStates.Bison.Charge.orig_ResetOverlapAttack orig, global::EntityStates.Bison.Charge self);
-
-        /// <summary>
-        /// Whatever this hook returns is the priority the caller sees. Returning orig(self) keeps
-        /// the game's value, and returning any other InterruptPriority replaces it for every Charge
-        /// instance.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::EntityStates.InterruptPriority hook_GetMinimumInterruptPriority(global::On.EntityStates.Bison.Charge.orig_GetMinimumInterruptPriority orig, global::EntityStates.Bison.Charge self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.EntityStates.Bison.Charge.orig_ctor orig, global::EntityStates.Bison.Charge self);
-
-        /// <summary>
-        /// Orig delegates take the instance explicitly as their first argument, because they stand
-        /// in for instance methods. Call them as orig(self) from inside the matching hook.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnEnter(global::EntityStates.Bison.Charge self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetSprintEffectActive(global::EntityStates.Bison.Charge self, bool active);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnExit(global::EntityStates.Bison.Charge self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_FixedUpdate(global::EntityStates.Bison.Charge self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ResetOverlapAttack(global::EntityStates.Bison.Charge self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::EntityStates.InterruptPriority orig_GetMinimumInterruptPriority(global::EntityStates.Bison.Charge self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::EntityStates.Bison.Charge self);
     }
 }
 
@@ -296,7 +241,7 @@ namespace On.EntityStates.Bison
     /// This class follows the same pattern as Charge, but only the members listed below can be
     /// hooked on EntityStates.Bison.Headbutt.
     /// </summary>
-    public static class Headbutt
+    public static partial class Headbutt
     {
         public static event Headbutt.hook_OnEnter OnEnter
         {
@@ -349,34 +294,6 @@ namespace On.EntityStates.Bison
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Headbutt.hook_ctor>(typeof(global::EntityStates.Bison.Headbutt).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnEnter(global::On.EntityStates.Bison.Headbutt.orig_OnEnter orig, global::EntityStates.Bison.Headbutt self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FixedUpdate(global::On.EntityStates.Bison.Headbutt.orig_FixedUpdate orig, global::EntityStates.Bison.Headbutt self);
-
-        /// <summary>
-        /// The value returned here replaces the result of Headbutt's GetMinimumInterruptPriority,
-        /// and calling orig(self) yields the game's own value.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::EntityStates.InterruptPriority hook_GetMinimumInterruptPriority(global::On.EntityStates.Bison.Headbutt.orig_GetMinimumInterruptPriority orig, global::EntityStates.Bison.Headbutt self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.EntityStates.Bison.Headbutt.orig_ctor orig, global::EntityStates.Bison.Headbutt self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnEnter(global::EntityStates.Bison.Headbutt self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_FixedUpdate(global::EntityStates.Bison.Headbutt self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::EntityStates.InterruptPriority orig_GetMinimumInterruptPriority(global::EntityStates.Bison.Headbutt self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::EntityStates.Bison.Headbutt self);
     }
 }
 

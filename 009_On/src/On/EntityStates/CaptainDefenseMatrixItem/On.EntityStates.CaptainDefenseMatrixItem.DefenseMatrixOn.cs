@@ -11,7 +11,7 @@ namespace On.EntityStates.CaptainDefenseMatrixItem
     /// These are wrapping hooks for the defence item state. Type names use global:: so they do not
     /// resolve inside this On namespace.
     /// </summary>
-    public static class DefenseMatrixOn
+    public static partial class DefenseMatrixOn
     {
         public static event hook_OnEnter OnEnter 
         {
@@ -20,10 +20,6 @@ namespace On.EntityStates.CaptainDefenseMatrixItem
             add => HookEndpointManager.Add<hook_OnEnter>(typeof(global::EntityStates.CaptainDefenseMatrixItem.DefenseMatrixOn).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             remove => HookEndpointManager.Remove<hook_OnEnter>(typeof(global::EntityStates.CaptainDefenseMatrixItem.DefenseMatrixOn).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnEnter(orig_OnEnter orig, global::EntityStates.CaptainDefenseMatrixItem.DefenseMatrixOn self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnEnter(global::EntityStates.CaptainDefenseMatrixItem.DefenseMatrixOn self);
         
 
         public static event hook_GetItemStack GetItemStack 
@@ -31,14 +27,6 @@ namespace On.EntityStates.CaptainDefenseMatrixItem
             add => HookEndpointManager.Add<hook_GetItemStack>(typeof(global::EntityStates.CaptainDefenseMatrixItem.DefenseMatrixOn).GetMethod("GetItemStack", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             remove => HookEndpointManager.Remove<hook_GetItemStack>(typeof(global::EntityStates.CaptainDefenseMatrixItem.DefenseMatrixOn).GetMethod("GetItemStack", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
-        /// <summary>
-        /// Whatever int this hook returns is the stack count the state gets from GetItemStack.
-        /// Returning a value without calling orig skips the original computation entirely.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_GetItemStack(orig_GetItemStack orig, global::EntityStates.CaptainDefenseMatrixItem.DefenseMatrixOn self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_GetItemStack(global::EntityStates.CaptainDefenseMatrixItem.DefenseMatrixOn self);
         
 
         public static event hook_FixedUpdate FixedUpdate 
@@ -46,10 +34,6 @@ namespace On.EntityStates.CaptainDefenseMatrixItem
             add => HookEndpointManager.Add<hook_FixedUpdate>(typeof(global::EntityStates.CaptainDefenseMatrixItem.DefenseMatrixOn).GetMethod("FixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             remove => HookEndpointManager.Remove<hook_FixedUpdate>(typeof(global::EntityStates.CaptainDefenseMatrixItem.DefenseMatrixOn).GetMethod("FixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_FixedUpdate(orig_FixedUpdate orig, global::EntityStates.CaptainDefenseMatrixItem.DefenseMatrixOn self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_FixedUpdate(global::EntityStates.CaptainDefenseMatrixItem.DefenseMatrixOn self);
         
 
         public static event hook_DeleteNearbyProjectile DeleteNearbyProjectile 
@@ -57,14 +41,6 @@ namespace On.EntityStates.CaptainDefenseMatrixItem
             add => HookEndpointManager.Add<hook_DeleteNearbyProjectile>(typeof(global::EntityStates.CaptainDefenseMatrixItem.DefenseMatrixOn).GetMethod("DeleteNearbyProjectile", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             remove => HookEndpointManager.Remove<hook_DeleteNearbyProjectile>(typeof(global::EntityStates.CaptainDefenseMatrixItem.DefenseMatrixOn).GetMethod("DeleteNearbyProjectile", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
-        /// <summary>
-        /// The bool returned reaches the caller in place of orig's result. A handler that returns
-        /// without calling orig skips the original method entirely.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_DeleteNearbyProjectile(orig_DeleteNearbyProjectile orig, global::EntityStates.CaptainDefenseMatrixItem.DefenseMatrixOn self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_DeleteNearbyProjectile(global::EntityStates.CaptainDefenseMatrixItem.DefenseMatrixOn self);
         
 
         public static event hook_ctor ctor 
@@ -74,12 +50,6 @@ namespace On.EntityStates.CaptainDefenseMatrixItem
             add => HookEndpointManager.Add<hook_ctor>(typeof(global::EntityStates.CaptainDefenseMatrixItem.DefenseMatrixOn).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::EntityStates.CaptainDefenseMatrixItem.DefenseMatrixOn).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::EntityStates.CaptainDefenseMatrixItem.DefenseMatrixOn self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::EntityStates.CaptainDefenseMatrixItem.DefenseMatrixOn self);
 
     }
 }

@@ -11,21 +11,7 @@ namespace On.EntityStates.CaptainSupplyDrop {
     /// Each event wraps one EntryState method with a detour. Subscribing adds the handler through
     /// HookEndpointManager.Add, and unsubscribing removes it with the same method lookup.
     /// </summary>
-    public static class EntryState {
-
-
-        /// <summary>
-        /// Calling this delegate runs the original FixedUpdate, or the next handler in the chain. A
-        /// handler that never calls it skips the original body.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_FixedUpdate(global::EntityStates.CaptainSupplyDrop.EntryState self);
-        /// <summary>
-        /// Handlers receive the orig delegate together with self, the instance the method was
-        /// called on.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_FixedUpdate(orig_FixedUpdate orig, global::EntityStates.CaptainSupplyDrop.EntryState self);
+    public static partial class EntryState {
         
         public static event hook_FixedUpdate FixedUpdate
         {
@@ -38,15 +24,6 @@ namespace On.EntityStates.CaptainSupplyDrop {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FixedUpdate>(typeof(global::EntityStates.CaptainSupplyDrop.EntryState).GetMethod("FixedUpdate", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {}, null), value);
             }
         }
-
-        /// <summary>
-        /// EditorBrowsable Never hides these delegate types from code completion. They stay public
-        /// because handler signatures must name them.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnEnter(global::EntityStates.CaptainSupplyDrop.EntryState self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnEnter(orig_OnEnter orig, global::EntityStates.CaptainSupplyDrop.EntryState self);
         
         public static event hook_OnEnter OnEnter
         {
@@ -59,11 +36,6 @@ namespace On.EntityStates.CaptainSupplyDrop {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnter>(typeof(global::EntityStates.CaptainSupplyDrop.EntryState).GetMethod("OnEnter", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {}, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::EntityStates.CaptainSupplyDrop.EntryState self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::EntityStates.CaptainSupplyDrop.EntryState self);
         
         /// <summary>
         /// Constructors are not visible to GetMethod, so the parameterless constructor is resolved

@@ -11,14 +11,7 @@ namespace On.EntityStates.CaptainSupplyDrop {
 	/// Contains methods for manipulating <see cref="T:EntityStates.CaptainSupplyDrop.EquipmentRestockMainState" /> instances.
 	/// </summary>
 	/// <seealso cref="T:EntityStates.CaptainSupplyDrop.EquipmentRestockMainState" />
-	public static class EquipmentRestockMainState {
-		/// <summary>
-		/// A delegate for hooking <see cref="M:EntityStates.CaptainSupplyDrop.EquipmentRestockMainState.GetContextString(RoR2.Interactor)" />.
-		/// </summary>
-		/// <seealso cref="M:EntityStates.CaptainSupplyDrop.EquipmentRestockMainState.GetContextString(RoR2.Interactor)" />
-		/// <seealso cref="E:On.EntityStates.CaptainSupplyDrop.EquipmentRestockMainState.GetContextString" />
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate string hook_GetContextString(orig_GetContextString orig, global::EntityStates.CaptainSupplyDrop.EquipmentRestockMainState self, global::RoR2.Interactor activator);
+	public static partial class EquipmentRestockMainState {
 		/// <summary>
 		/// An event to manipulate <see cref="M:EntityStates.CaptainSupplyDrop.EquipmentRestockMainState.GetContextString(RoR2.Interactor)" />.
 		/// </summary>
@@ -37,14 +30,6 @@ namespace On.EntityStates.CaptainSupplyDrop {
 				HookEndpointManager.Remove<hook_GetContextString>(typeof(global::EntityStates.CaptainSupplyDrop.EquipmentRestockMainState).GetMethod("GetContextString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoR2.Interactor) }, null), value);
 			}
 		}
-
-		/// <summary>
-		/// A delegate for hooking <see cref="M:EntityStates.CaptainSupplyDrop.EquipmentRestockMainState.GetInteractability(RoR2.Interactor)" />.
-		/// </summary>
-		/// <seealso cref="M:EntityStates.CaptainSupplyDrop.EquipmentRestockMainState.GetInteractability(RoR2.Interactor)" />
-		/// <seealso cref="E:On.EntityStates.CaptainSupplyDrop.EquipmentRestockMainState.GetInteractability" />
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate global::RoR2.Interactability hook_GetInteractability(orig_GetInteractability orig, global::EntityStates.CaptainSupplyDrop.EquipmentRestockMainState self, global::RoR2.Interactor activator);
 		/// <summary>
 		/// An event to manipulate <see cref="M:EntityStates.CaptainSupplyDrop.EquipmentRestockMainState.GetInteractability(RoR2.Interactor)" />.
 		/// </summary>
@@ -63,14 +48,6 @@ namespace On.EntityStates.CaptainSupplyDrop {
 				HookEndpointManager.Remove<hook_GetInteractability>(typeof(global::EntityStates.CaptainSupplyDrop.EquipmentRestockMainState).GetMethod("GetInteractability", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoR2.Interactor) }, null), value);
 			}
 		}
-
-		/// <summary>
-		/// A delegate for hooking <see cref="M:EntityStates.CaptainSupplyDrop.EquipmentRestockMainState.OnInteractionBegin(RoR2.Interactor)" />.
-		/// </summary>
-		/// <seealso cref="M:EntityStates.CaptainSupplyDrop.EquipmentRestockMainState.OnInteractionBegin(RoR2.Interactor)" />
-		/// <seealso cref="E:On.EntityStates.CaptainSupplyDrop.EquipmentRestockMainState.OnInteractionBegin" />
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_OnInteractionBegin(orig_OnInteractionBegin orig, global::EntityStates.CaptainSupplyDrop.EquipmentRestockMainState self, global::RoR2.Interactor activator);
 		/// <summary>
 		/// An event to manipulate <see cref="M:EntityStates.CaptainSupplyDrop.EquipmentRestockMainState.OnInteractionBegin(RoR2.Interactor)" />.
 		/// </summary>
@@ -90,14 +67,6 @@ namespace On.EntityStates.CaptainSupplyDrop {
 				HookEndpointManager.Remove<hook_OnInteractionBegin>(typeof(global::EntityStates.CaptainSupplyDrop.EquipmentRestockMainState).GetMethod("OnInteractionBegin", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoR2.Interactor) }, null), value);
 			}
 		}
-
-		/// <summary>
-		/// A delegate for hooking the constructor of <see cref="T:EntityStates.CaptainSupplyDrop.EquipmentRestockMainState" />.
-		/// </summary>
-		/// <seealso cref="T:EntityStates.CaptainSupplyDrop.EquipmentRestockMainState" />
-		/// <seealso cref="E:On.EntityStates.CaptainSupplyDrop.EquipmentRestockMainState.ctor" />
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::EntityStates.CaptainSupplyDrop.EquipmentRestockMainState self);
 		/// <summary>
 		/// An event to manipulate the constructor of <see cref="T:EntityStates.CaptainSupplyDrop.EquipmentRestockMainState" />.
 		/// </summary>
@@ -118,27 +87,6 @@ namespace On.EntityStates.CaptainSupplyDrop {
 				HookEndpointManager.Remove<hook_ctor>(typeof(global::EntityStates.CaptainSupplyDrop.EquipmentRestockMainState).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
 			}
 		}
-
-		/// <summary>
-		/// A delegate for calling the original <see cref="M:EntityStates.CaptainSupplyDrop.EquipmentRestockMainState.GetContextString(RoR2.Interactor)" />.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate string orig_GetContextString(global::EntityStates.CaptainSupplyDrop.EquipmentRestockMainState self, global::RoR2.Interactor activator);
-		/// <summary>
-		/// A delegate for calling the original <see cref="M:EntityStates.CaptainSupplyDrop.EquipmentRestockMainState.GetInteractability(RoR2.Interactor)" />.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate global::RoR2.Interactability orig_GetInteractability(global::EntityStates.CaptainSupplyDrop.EquipmentRestockMainState self, global::RoR2.Interactor activator);
-		/// <summary>
-		/// A delegate for calling the original <see cref="M:EntityStates.CaptainSupplyDrop.EquipmentRestockMainState.OnInteractionBegin(RoR2.Interactor)" />.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_OnInteractionBegin(global::EntityStates.CaptainSupplyDrop.EquipmentRestockMainState self, global::RoR2.Interactor activator);
-		/// <summary>
-		/// A delegate for calling the original constructor of <see cref="T:EntityStates.CaptainSupplyDrop.EquipmentRestockMainState" />.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::EntityStates.CaptainSupplyDrop.EquipmentRestockMainState self);
 	}
 }
 #pragma warning restore CS0067

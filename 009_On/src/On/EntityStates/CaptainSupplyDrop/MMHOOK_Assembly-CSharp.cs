@@ -8,7 +8,7 @@ namespace On.EntityStates.CaptainSupplyDrop {
     /// Events for wrapping the routines of the hacking-in-progress state. Each handler receives an
     /// orig delegate and decides whether and when the original body runs.
     /// </summary>
-    public static class HackingInProgressState {
+    public static partial class HackingInProgressState {
         public static event hook_OnEnter OnEnter {
             add {
                 // The empty Type array selects the overload with no parameters. The array must
@@ -74,61 +74,6 @@ namespace On.EntityStates.CaptainSupplyDrop {
                 HookEndpointManager.Remove<hook_ctor>(typeof(global::EntityStates.CaptainSupplyDrop.HackingInProgressState).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
             }
         }
-
-        /// <summary>
-        /// EditorBrowsable Never only hides these delegates from editor completion. They stay
-        /// public and usable from mod code.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnEnter(global::EntityStates.CaptainSupplyDrop.HackingInProgressState self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnEnter(orig_OnEnter orig, global::EntityStates.CaptainSupplyDrop.HackingInProgressState self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnExit(global::EntityStates.CaptainSupplyDrop.HackingInProgressState self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnExit(orig_OnExit orig, global::EntityStates.CaptainSupplyDrop.HackingInProgressState self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_FixedUpdate(global::EntityStates.CaptainSupplyDrop.HackingInProgressState self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_FixedUpdate(orig_FixedUpdate orig, global::EntityStates.CaptainSupplyDrop.HackingInProgressState self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnSerialize(global::EntityStates.CaptainSupplyDrop.HackingInProgressState self, global::UnityEngine.Networking.NetworkWriter writer);
-
-        /// <summary>
-        /// Anything a hook writes here beyond what orig writes must be read back by an
-        /// OnDeserialize hook in the same order and size. Writer and reader share one stream, so a
-        /// mismatch shifts every later field.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnSerialize(orig_OnSerialize orig, global::EntityStates.CaptainSupplyDrop.HackingInProgressState self, global::UnityEngine.Networking.NetworkWriter writer);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnDeserialize(global::EntityStates.CaptainSupplyDrop.HackingInProgressState self, global::UnityEngine.Networking.NetworkReader reader);
-
-        /// <summary>
-        /// Read exactly what the matching OnSerialize hook wrote, and in the same position relative
-        /// to the call to orig. Otherwise the remaining fields are read from the wrong offsets.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnDeserialize(orig_OnDeserialize orig, global::EntityStates.CaptainSupplyDrop.HackingInProgressState self, global::UnityEngine.Networking.NetworkReader reader);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::EntityStates.CaptainSupplyDrop.HackingInProgressState self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::EntityStates.CaptainSupplyDrop.HackingInProgressState self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_cctor(orig_cctor orig);
     }
 }
 

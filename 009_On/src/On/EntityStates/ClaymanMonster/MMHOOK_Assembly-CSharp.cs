@@ -7,20 +7,7 @@ namespace On.EntityStates.ClaymanMonster {
     /// and an event. Subscribing to the event installs the handler around the real method, and
     /// unsubscribing takes it out again.
     /// </summary>
-    public static class SpawnState {
-        /// <summary>
-        /// EditorBrowsable Never only hides these types from completion lists. They stay public
-        /// because the hook signatures and mod handlers name them.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnEnter(global::EntityStates.ClaymanMonster.SpawnState self);
-        /// <summary>
-        /// The handler receives orig and self. Calling orig(self) runs the original method along
-        /// with any handlers added before this one. Returning without calling it skips that body
-        /// for this call.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnEnter(orig_OnEnter orig, global::EntityStates.ClaymanMonster.SpawnState self);
+    public static partial class SpawnState {
 
         /// <summary>
         /// Removal matches by delegate equality. A handler that must be removed later should be
@@ -42,11 +29,6 @@ namespace On.EntityStates.ClaymanMonster {
             }
         }
 
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_FixedUpdate(global::EntityStates.ClaymanMonster.SpawnState self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FixedUpdate(orig_FixedUpdate orig, global::EntityStates.ClaymanMonster.SpawnState self);
-
         /// <summary>
         /// A FixedUpdate hook runs on every fixed tick for every live instance of the state. Any
         /// cost in the handler is multiplied by both.
@@ -63,11 +45,6 @@ namespace On.EntityStates.ClaymanMonster {
             }
         }
 
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::EntityStates.InterruptPriority orig_GetMinimumInterruptPriority(global::EntityStates.ClaymanMonster.SpawnState self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::EntityStates.InterruptPriority hook_GetMinimumInterruptPriority(orig_GetMinimumInterruptPriority orig, global::EntityStates.ClaymanMonster.SpawnState self);
-
         /// <summary>
         /// A handler on this event sees every priority query for the state, not only the first one.
         /// It should therefore return a value that stays consistent for as long as the state runs.
@@ -80,11 +57,6 @@ namespace On.EntityStates.ClaymanMonster {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetMinimumInterruptPriority>((global::System.Reflection.MethodBase)typeof(global::EntityStates.ClaymanMonster.SpawnState).GetMethod("GetMinimumInterruptPriority", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::EntityStates.ClaymanMonster.SpawnState self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::EntityStates.ClaymanMonster.SpawnState self);
 
         /// <summary>
         /// This detours the parameterless instance constructor. Calling orig(self) runs the field
@@ -160,11 +132,7 @@ namespace On.EntityStates.ClaymanMonster {
     /// Hook points for the Clayman swipe attack. They follow the same pattern as the spawn state,
     /// plus delegate shapes for the static constructor.
     /// </summary>
-    public static class SwipeForward {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnEnter(global::EntityStates.ClaymanMonster.SwipeForward self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnEnter(orig_OnEnter orig, global::EntityStates.ClaymanMonster.SwipeForward self);
+    public static partial class SwipeForward {
 
         public static event hook_OnEnter OnEnter {
             add {
@@ -175,11 +143,6 @@ namespace On.EntityStates.ClaymanMonster {
             }
         }
 
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_FixedUpdate(global::EntityStates.ClaymanMonster.SwipeForward self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FixedUpdate(orig_FixedUpdate orig, global::EntityStates.ClaymanMonster.SwipeForward self);
-
         public static event hook_FixedUpdate FixedUpdate {
             add {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FixedUpdate>((global::System.Reflection.MethodBase)typeof(global::EntityStates.ClaymanMonster.SwipeForward).GetMethod("FixedUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
@@ -189,11 +152,6 @@ namespace On.EntityStates.ClaymanMonster {
             }
         }
 
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::EntityStates.InterruptPriority orig_GetMinimumInterruptPriority(global::EntityStates.ClaymanMonster.SwipeForward self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::EntityStates.InterruptPriority hook_GetMinimumInterruptPriority(orig_GetMinimumInterruptPriority orig, global::EntityStates.ClaymanMonster.SwipeForward self);
-
         public static event hook_GetMinimumInterruptPriority GetMinimumInterruptPriority {
             add {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetMinimumInterruptPriority>((global::System.Reflection.MethodBase)typeof(global::EntityStates.ClaymanMonster.SwipeForward).GetMethod("GetMinimumInterruptPriority", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
@@ -202,24 +160,6 @@ namespace On.EntityStates.ClaymanMonster {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetMinimumInterruptPriority>((global::System.Reflection.MethodBase)typeof(global::EntityStates.ClaymanMonster.SwipeForward).GetMethod("GetMinimumInterruptPriority", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
         }
-
-        /// <summary>
-        /// A static constructor has no instance, so neither of these delegates carries a self
-        /// parameter.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_cctor(orig_cctor orig);
-
-        /// <summary>
-        /// This is the instance constructor, which is separate from the static one above. A hook
-        /// here runs once per constructed swipe state.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::EntityStates.ClaymanMonster.SwipeForward self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::EntityStates.ClaymanMonster.SwipeForward self);
 
         /// <summary>
         /// Same constructor rule as the spawn state: until orig(self) returns, the swipe state's
@@ -283,11 +223,7 @@ namespace On.EntityStates.ClayBruiserMonster {
     /// This is a separate type from the Clayman spawn state, even though the class name is the
     /// same. The namespace alone tells them apart, so a hook on one never touches the other.
     /// </summary>
-    public static class SpawnState {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnEnter(global::EntityStates.ClayBruiserMonster.SpawnState self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnEnter(orig_OnEnter orig, global::EntityStates.ClayBruiserMonster.SpawnState self);
+    public static partial class SpawnState {
 
         public static event hook_OnEnter OnEnter {
             add {
@@ -300,11 +236,6 @@ namespace On.EntityStates.ClayBruiserMonster {
             }
         }
 
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_FixedUpdate(global::EntityStates.ClayBruiserMonster.SpawnState self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FixedUpdate(orig_FixedUpdate orig, global::EntityStates.ClayBruiserMonster.SpawnState self);
-
         public static event hook_FixedUpdate FixedUpdate {
             add {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FixedUpdate>((global::System.Reflection.MethodBase)typeof(global::EntityStates.ClayBruiserMonster.SpawnState).GetMethod("FixedUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
@@ -314,11 +245,6 @@ namespace On.EntityStates.ClayBruiserMonster {
             }
         }
 
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::EntityStates.InterruptPriority orig_GetMinimumInterruptPriority(global::EntityStates.ClayBruiserMonster.SpawnState self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::EntityStates.InterruptPriority hook_GetMinimumInterruptPriority(orig_GetMinimumInterruptPriority orig, global::EntityStates.ClayBruiserMonster.SpawnState self);
-
         public static event hook_GetMinimumInterruptPriority GetMinimumInterruptPriority {
             add {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetMinimumInterruptPriority>((global::System.Reflection.MethodBase)typeof(global::EntityStates.ClayBruiserMonster.SpawnState).GetMethod("GetMinimumInterruptPriority", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
@@ -327,11 +253,6 @@ namespace On.EntityStates.ClayBruiserMonster {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetMinimumInterruptPriority>((global::System.Reflection.MethodBase)typeof(global::EntityStates.ClayBruiserMonster.SpawnState).GetMethod("GetMinimumInterruptPriority", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::EntityStates.ClayBruiserMonster.SpawnState self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::EntityStates.ClayBruiserMonster.SpawnState self);
 
         /// <summary>
         /// Same rule as the other constructors: this hook only affects instances built through the

@@ -11,7 +11,7 @@ namespace On.EntityStates.Commando
     /// argument; calling it runs the game's own method, and not calling it skips that behaviour
     /// entirely.
     /// </summary>
-    public static class DodgeState
+    public static partial class DodgeState
     {
         /// <summary>
         /// EditorBrowsable Never hides these delegates from IDE completion without changing what

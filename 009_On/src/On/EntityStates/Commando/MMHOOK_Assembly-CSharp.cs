@@ -15,7 +15,7 @@ namespace On.EntityStates.Commando
     /// orig_/hook_ delegate pair that matches the target's signature, with the instance passed
     /// explicitly as self.
     /// </summary>
-    public static class CombatDodge
+    public static partial class CombatDodge
     {
         /// <summary>
         /// Subscribing attaches a wrapper around CombatDodge.OnEnter at runtime, and unsubscribing
@@ -39,19 +39,6 @@ namespace On.EntityStates.Commando
             }
         }
 
-        /// <summary>
-        /// Hidden from editor completion but kept public, because the event signatures need this
-        /// type.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnEnter(global::EntityStates.Commando.CombatDodge self);
-        /// <summary>
-        /// A handler receives the original routine as orig. Calling orig(self) runs the game's
-        /// code, and returning without calling it skips that code for this call.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnEnter(CombatDodge.orig_OnEnter orig, global::EntityStates.Commando.CombatDodge self);
-
         public static event CombatDodge.hook_FixedUpdate FixedUpdate
         {
             add
@@ -64,11 +51,6 @@ namespace On.EntityStates.Commando
             }
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_FixedUpdate(global::EntityStates.Commando.CombatDodge self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_FixedUpdate(CombatDodge.orig_FixedUpdate orig, global::EntityStates.Commando.CombatDodge self);
-
         public static event CombatDodge.hook_PickNextTarget PickNextTarget
         {
             add
@@ -80,15 +62,6 @@ namespace On.EntityStates.Commando
                 HookEndpointManager.Remove<CombatDodge.hook_PickNextTarget>(typeof(global::EntityStates.Commando.CombatDodge).GetMethod("PickNextTarget", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::RoR2.HurtBox orig_PickNextTarget(global::EntityStates.Commando.CombatDodge self);
-        /// <summary>
-        /// Whatever the handler returns is what the caller of PickNextTarget receives. A handler
-        /// can replace the chosen HurtBox or pass through the value orig returns.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::RoR2.HurtBox hook_PickNextTarget(CombatDodge.orig_PickNextTarget orig, global::EntityStates.Commando.CombatDodge self);
 
         public static event CombatDodge.hook_FireBullet FireBullet
         {
@@ -105,15 +78,6 @@ namespace On.EntityStates.Commando
             }
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_FireBullet(global::EntityStates.Commando.CombatDodge self, string targetMuzzle);
-        /// <summary>
-        /// A handler may pass a different targetMuzzle to orig to change the argument the original
-        /// routine receives.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_FireBullet(CombatDodge.orig_FireBullet orig, global::EntityStates.Commando.CombatDodge self, string targetMuzzle);
-
         public static event CombatDodge.hook_ctor ctor
         {
             add
@@ -127,20 +91,6 @@ namespace On.EntityStates.Commando
                 HookEndpointManager.Remove<CombatDodge.hook_ctor>(typeof(global::EntityStates.Commando.CombatDodge).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::EntityStates.Commando.CombatDodge self);
-        /// <summary>
-        /// Skipping orig here means the constructor body never runs for that instance, so any
-        /// initialisation it performs is lost.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(CombatDodge.orig_ctor orig, global::EntityStates.Commando.CombatDodge self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_cctor(CombatDodge.orig_cctor orig);
     }
 }
 

@@ -5,7 +5,7 @@ namespace On.EntityStates.Commando
     /// PlayDeathAnimation, which takes a float, and GetMinimumInterruptPriority, which returns a
     /// value.
     /// </summary>
-    public static class DeathState
+    public static partial class DeathState
     {
         public static event DeathState.hook_OnEnter OnEnter
         {
@@ -81,50 +81,5 @@ namespace On.EntityStates.Commando
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<DeathState.hook_ctor>(typeof(global::EntityStates.Commando.DeathState).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
             }
         }
-
-        /// <summary>
-        /// This only hides the delegate from editor completion; the delegate types stay public.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FixedUpdate(global::On.EntityStates.Commando.DeathState.orig_FixedUpdate orig, global::EntityStates.Commando.DeathState self);
-
-        /// <summary>
-        /// Whatever the handler returns becomes the result callers see. Return orig(self) to keep
-        /// the game's value, or compare against it to raise or lower it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::EntityStates.InterruptPriority hook_GetMinimumInterruptPriority(global::On.EntityStates.Commando.DeathState.orig_GetMinimumInterruptPriority orig, global::EntityStates.Commando.DeathState self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnEnter(global::On.EntityStates.Commando.DeathState.orig_OnEnter orig, global::EntityStates.Commando.DeathState self);
-
-        /// <summary>
-        /// The handler receives crossfadeDuration, and orig needs a value for it as its second
-        /// argument. A hook can change it before forwarding, for example by passing 0f instead of
-        /// the incoming value.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_PlayDeathAnimation(global::On.EntityStates.Commando.DeathState.orig_PlayDeathAnimation orig, global::EntityStates.Commando.DeathState self, float crossfadeDuration);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.EntityStates.Commando.DeathState.orig_ctor orig, global::EntityStates.Commando.DeathState self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_FixedUpdate(global::EntityStates.Commando.DeathState self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::EntityStates.InterruptPriority orig_GetMinimumInterruptPriority(global::EntityStates.Commando.DeathState self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnEnter(global::EntityStates.Commando.DeathState self);
-
-        /// <summary>
-        /// The original takes self first and then the float, in the same order as the game method.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_PlayDeathAnimation(global::EntityStates.Commando.DeathState self, float crossfadeDuration);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::EntityStates.Commando.DeathState self);
     }
 }

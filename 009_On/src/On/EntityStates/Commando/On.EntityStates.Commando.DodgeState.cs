@@ -3,18 +3,8 @@ namespace On.EntityStates.Commando
     /// <summary>
     /// Provides hooks that run around the methods of <see cref="global::EntityStates.Commando.DodgeState"/>.
     /// </summary>
-    public static class DodgeState
+    public static partial class DodgeState
     {
-        /// <summary>
-        /// Represents the original <see cref="global::EntityStates.Commando.DodgeState.OnEnter"/>.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnEnter(global::EntityStates.Commando.DodgeState self);
-        /// <summary>
-        /// Represents a hook on <see cref="global::EntityStates.Commando.DodgeState.OnEnter"/>.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnEnter(global::On.EntityStates.Commando.DodgeState.orig_OnEnter orig, global::EntityStates.Commando.DodgeState self);
         /// <summary>
         /// Occurs when <see cref="global::EntityStates.Commando.DodgeState.OnEnter"/> is called.
         /// </summary>
@@ -28,17 +18,6 @@ namespace On.EntityStates.Commando
             // for the hook to be taken off.
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.EntityStates.Commando.DodgeState.hook_OnEnter>(typeof(global::EntityStates.Commando.DodgeState).GetMethod("OnEnter", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ }, null), value);
         }
-
-        /// <summary>
-        /// Represents the original <see cref="global::EntityStates.Commando.DodgeState.RecalculateRollSpeed"/>.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_RecalculateRollSpeed(global::EntityStates.Commando.DodgeState self);
-        /// <summary>
-        /// Represents a hook on <see cref="global::EntityStates.Commando.DodgeState.RecalculateRollSpeed"/>.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_RecalculateRollSpeed(global::On.EntityStates.Commando.DodgeState.orig_RecalculateRollSpeed orig, global::EntityStates.Commando.DodgeState self);
         /// <summary>
         /// Occurs when <see cref="global::EntityStates.Commando.DodgeState.RecalculateRollSpeed"/> is called.
         /// </summary>
@@ -51,17 +30,6 @@ namespace On.EntityStates.Commando
             // lambda with the same body is a different delegate and will not match the one added.
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.EntityStates.Commando.DodgeState.hook_RecalculateRollSpeed>(typeof(global::EntityStates.Commando.DodgeState).GetMethod("RecalculateRollSpeed", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ }, null), value);
         }
-
-        /// <summary>
-        /// Represents the original <see cref="global::EntityStates.Commando.DodgeState.FixedUpdate"/>.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_FixedUpdate(global::EntityStates.Commando.DodgeState self);
-        /// <summary>
-        /// Represents a hook on <see cref="global::EntityStates.Commando.DodgeState.FixedUpdate"/>.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FixedUpdate(global::On.EntityStates.Commando.DodgeState.orig_FixedUpdate orig, global::EntityStates.Commando.DodgeState self);
         /// <summary>
         /// Occurs when <see cref="global::EntityStates.Commando.DodgeState.FixedUpdate"/> is called.
         /// </summary>
@@ -72,17 +40,6 @@ namespace On.EntityStates.Commando
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.EntityStates.Commando.DodgeState.hook_FixedUpdate>(typeof(global::EntityStates.Commando.DodgeState).GetMethod("FixedUpdate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.EntityStates.Commando.DodgeState.hook_FixedUpdate>(typeof(global::EntityStates.Commando.DodgeState).GetMethod("FixedUpdate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ }, null), value);
         }
-
-        /// <summary>
-        /// Represents the original <see cref="global::EntityStates.Commando.DodgeState.OnExit"/>.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnExit(global::EntityStates.Commando.DodgeState self);
-        /// <summary>
-        /// Represents a hook on <see cref="global::EntityStates.Commando.DodgeState.OnExit"/>.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnExit(global::On.EntityStates.Commando.DodgeState.orig_OnExit orig, global::EntityStates.Commando.DodgeState self);
         /// <summary>
         /// Occurs when <see cref="global::EntityStates.Commando.DodgeState.OnExit"/> is called.
         /// </summary>
@@ -93,17 +50,6 @@ namespace On.EntityStates.Commando
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.EntityStates.Commando.DodgeState.hook_OnExit>(typeof(global::EntityStates.Commando.DodgeState).GetMethod("OnExit", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.EntityStates.Commando.DodgeState.hook_OnExit>(typeof(global::EntityStates.Commando.DodgeState).GetMethod("OnExit", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ }, null), value);
         }
-
-        /// <summary>
-        /// Represents the original <see cref="global::EntityStates.Commando.DodgeState.OnSerialize"/>.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnSerialize(global::EntityStates.Commando.DodgeState self, UnityEngine.Networking.NetworkWriter writer);
-        /// <summary>
-        /// Represents a hook on <see cref="global::EntityStates.Commando.DodgeState.OnSerialize"/>.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnSerialize(global::On.EntityStates.Commando.DodgeState.orig_OnSerialize orig, global::EntityStates.Commando.DodgeState self, UnityEngine.Networking.NetworkWriter writer);
         /// <summary>
         /// Occurs when <see cref="global::EntityStates.Commando.DodgeState.OnSerialize"/> is called.
         /// </summary>
@@ -116,17 +62,6 @@ namespace On.EntityStates.Commando
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.EntityStates.Commando.DodgeState.hook_OnSerialize>(typeof(global::EntityStates.Commando.DodgeState).GetMethod("OnSerialize", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(UnityEngine.Networking.NetworkWriter) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.EntityStates.Commando.DodgeState.hook_OnSerialize>(typeof(global::EntityStates.Commando.DodgeState).GetMethod("OnSerialize", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(UnityEngine.Networking.NetworkWriter) }, null), value);
         }
-
-        /// <summary>
-        /// Represents the original <see cref="global::EntityStates.Commando.DodgeState.OnDeserialize"/>.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnDeserialize(global::EntityStates.Commando.DodgeState self, UnityEngine.Networking.NetworkReader reader);
-        /// <summary>
-        /// Represents a hook on <see cref="global::EntityStates.Commando.DodgeState.OnDeserialize"/>.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnDeserialize(global::On.EntityStates.Commando.DodgeState.orig_OnDeserialize orig, global::EntityStates.Commando.DodgeState self, UnityEngine.Networking.NetworkReader reader);
         /// <summary>
         /// Occurs when <see cref="global::EntityStates.Commando.DodgeState.OnDeserialize"/> is called.
         /// </summary>
@@ -138,17 +73,6 @@ namespace On.EntityStates.Commando
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.EntityStates.Commando.DodgeState.hook_OnDeserialize>(typeof(global::EntityStates.Commando.DodgeState).GetMethod("OnDeserialize", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(UnityEngine.Networking.NetworkReader) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.EntityStates.Commando.DodgeState.hook_OnDeserialize>(typeof(global::EntityStates.Commando.DodgeState).GetMethod("OnDeserialize", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(UnityEngine.Networking.NetworkReader) }, null), value);
         }
-
-        /// <summary>
-        /// Represents the original constructor of <see cref="global::EntityStates.Commando.DodgeState"/>.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::EntityStates.Commando.DodgeState self);
-        /// <summary>
-        /// Represents a hook on the constructor of <see cref="global::EntityStates.Commando.DodgeState"/>.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.EntityStates.Commando.DodgeState.orig_ctor orig, global::EntityStates.Commando.DodgeState self);
         /// <summary>
         /// Occurs when the constructor of <see cref="global::EntityStates.Commando.DodgeState"/> is called.
         /// </summary>

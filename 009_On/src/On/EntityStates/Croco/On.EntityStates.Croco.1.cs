@@ -4,7 +4,7 @@ namespace On.EntityStates.Croco
     /// Hook events for the WakeUp state. Unlike Spawn it also exposes Update, so this class has
     /// five targets.
     /// </summary>
-    public static class WakeUp
+    public static partial class WakeUp
     {
         /// <summary>
         /// Every accessor looks up its target again by string name. The string must match the game
@@ -79,49 +79,5 @@ namespace On.EntityStates.Croco
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<WakeUp.hook_ctor>(typeof(global::EntityStates.Croco.WakeUp).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
             }
         }
-
-        /// <summary>
-        /// Each hook_ delegate has its orig_ delegate's signature with orig placed first.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FixedUpdate(global::On.EntityStates.Croco.WakeUp.orig_FixedUpdate orig, global::EntityStates.Croco.WakeUp self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnEnter(global::On.EntityStates.Croco.WakeUp.orig_OnEnter orig, global::EntityStates.Croco.WakeUp self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnExit(global::On.EntityStates.Croco.WakeUp.orig_OnExit orig, global::EntityStates.Croco.WakeUp self);
-
-        /// <summary>
-        /// A handler that returns without calling orig leaves WakeUp.Update's body unrun for that
-        /// call. Calling orig twice runs it twice.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Update(global::On.EntityStates.Croco.WakeUp.orig_Update orig, global::EntityStates.Croco.WakeUp self);
-
-        /// <summary>
-        /// self is already allocated when this hook runs. The constructor body runs only when orig
-        /// is called.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.EntityStates.Croco.WakeUp.orig_ctor orig, global::EntityStates.Croco.WakeUp self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_FixedUpdate(global::EntityStates.Croco.WakeUp self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnEnter(global::EntityStates.Croco.WakeUp self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnExit(global::EntityStates.Croco.WakeUp self);
-
-        /// <summary>
-        /// Calling orig invokes the game's Update, or the next hook registered on it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Update(global::EntityStates.Croco.WakeUp self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::EntityStates.Croco.WakeUp self);
     }
 }

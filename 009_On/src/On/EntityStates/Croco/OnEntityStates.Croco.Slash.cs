@@ -23,7 +23,7 @@ namespace On.EntityStates.Croco {
     /// again. Keep the method lookup in add and remove identical, because removal has to resolve
     /// the same MethodBase that was hooked.
     /// </summary>
-    public static class Slash {
+    public static partial class Slash {
         /// <summary>
         /// A hook receives orig followed by the target's own arguments. Calling orig runs the
         /// remaining hooks and then the game method. Not calling it skips the game's behaviour for

@@ -10,7 +10,7 @@ namespace On.EntityStates.Croco
     /// <summary>
     /// Hook delegates for the Croco Spawn state's lifecycle methods and constructor.
     /// </summary>
-    public static class Spawn {
+    public static partial class Spawn {
         /// <summary>
         /// FixedUpdate runs every physics step, so work in this hook is repeated each tick while
         /// the state is active.

@@ -11,7 +11,7 @@ namespace On.EntityStates.Croco
     /// Hook delegates for the Croco WakeUp state, which has both a per-frame Update and a
     /// per-physics-step FixedUpdate.
     /// </summary>
-    public static class WakeUp {
+    public static partial class WakeUp {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_FixedUpdate(orig_FixedUpdate orig, global::EntityStates.Croco.WakeUp self);
         [EditorBrowsable(EditorBrowsableState.Never)]

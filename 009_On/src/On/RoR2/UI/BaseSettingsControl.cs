@@ -11,7 +11,7 @@ namespace On.RoR2.UI {
     /// hook decides whether, and when, to call orig, so skipping that call stops the original
     /// method from running.
     /// </summary>
-    public static class BaseSettingsControl {
+    public static partial class BaseSettingsControl {
     
     
         /// <summary>

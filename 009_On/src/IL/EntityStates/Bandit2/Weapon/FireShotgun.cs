@@ -68,17 +68,8 @@ namespace On.EntityStates.Bandit2.Weapon
     /// the next hook in line, and hook_ is the handler that receives it. A handler that never calls
     /// orig skips the original body.
     /// </summary>
-    public static class EnterReload
+    public static partial class EnterReload
     {
-		/// <summary>
-		/// EditorBrowsable Never only hides these delegate types from code completion. They must
-		/// stay public because the public events below are typed by them, and C# rejects an event
-		/// less accessible than its delegate.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_OnEnter(global::EntityStates.Bandit2.Weapon.EnterReload self);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_OnEnter(global::On.EntityStates.Bandit2.Weapon.EnterReload.orig_OnEnter orig, global::EntityStates.Bandit2.Weapon.EnterReload self);
 
 		/// <summary>
 		/// Custom add and remove with no backing field mean the event cannot be raised or tested
@@ -99,10 +90,6 @@ namespace On.EntityStates.Bandit2.Weapon
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.EntityStates.Bandit2.Weapon.EnterReload.hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::EntityStates.Bandit2.Weapon.EnterReload).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
 			}
 		}
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_FixedUpdate(global::EntityStates.Bandit2.Weapon.EnterReload self);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_FixedUpdate(global::On.EntityStates.Bandit2.Weapon.EnterReload.orig_FixedUpdate orig, global::EntityStates.Bandit2.Weapon.EnterReload self);
 
 		public static event global::On.EntityStates.Bandit2.Weapon.EnterReload.hook_FixedUpdate FixedUpdate
         {
@@ -115,14 +102,6 @@ namespace On.EntityStates.Bandit2.Weapon
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.EntityStates.Bandit2.Weapon.EnterReload.hook_FixedUpdate>((global::System.Reflection.MethodBase)typeof(global::EntityStates.Bandit2.Weapon.EnterReload).GetMethod("FixedUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
 			}
 		}
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::EntityStates.InterruptPriority orig_GetMinimumInterruptPriority(global::EntityStates.Bandit2.Weapon.EnterReload self);
-		/// <summary>
-		/// Because the target returns InterruptPriority, a handler must return a value itself,
-		/// either what orig(self) gives back or one of its own.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::EntityStates.InterruptPriority hook_GetMinimumInterruptPriority(global::On.EntityStates.Bandit2.Weapon.EnterReload.orig_GetMinimumInterruptPriority orig, global::EntityStates.Bandit2.Weapon.EnterReload self);
 
 		public static event global::On.EntityStates.Bandit2.Weapon.EnterReload.hook_GetMinimumInterruptPriority GetMinimumInterruptPriority
         {
@@ -135,10 +114,6 @@ namespace On.EntityStates.Bandit2.Weapon
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.EntityStates.Bandit2.Weapon.EnterReload.hook_GetMinimumInterruptPriority>((global::System.Reflection.MethodBase)typeof(global::EntityStates.Bandit2.Weapon.EnterReload).GetMethod("GetMinimumInterruptPriority", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
 			}
 		}
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::EntityStates.Bandit2.Weapon.EnterReload self);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(global::On.EntityStates.Bandit2.Weapon.EnterReload.orig_ctor orig, global::EntityStates.Bandit2.Weapon.EnterReload self);
 
 		/// <summary>
 		/// Hooks the parameterless constructor. The handler runs when an EnterReload is
@@ -223,12 +198,8 @@ namespace On.EntityStates.Bandit2.Weapon
     /// <summary>
     /// Same detour pattern for Reload, which also exposes OnExit and GiveStock.
     /// </summary>
-    public static class Reload
+    public static partial class Reload
     {
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_OnEnter(global::EntityStates.Bandit2.Weapon.Reload self);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_OnEnter(global::On.EntityStates.Bandit2.Weapon.Reload.orig_OnEnter orig, global::EntityStates.Bandit2.Weapon.Reload self);
 
 		public static event global::On.EntityStates.Bandit2.Weapon.Reload.hook_OnEnter OnEnter
         {
@@ -244,10 +215,6 @@ namespace On.EntityStates.Bandit2.Weapon
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.EntityStates.Bandit2.Weapon.Reload.hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::EntityStates.Bandit2.Weapon.Reload).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
 			}
 		}
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_FixedUpdate(global::EntityStates.Bandit2.Weapon.Reload self);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_FixedUpdate(global::On.EntityStates.Bandit2.Weapon.Reload.orig_FixedUpdate orig, global::EntityStates.Bandit2.Weapon.Reload self);
 
 		public static event global::On.EntityStates.Bandit2.Weapon.Reload.hook_FixedUpdate FixedUpdate
         {
@@ -260,10 +227,6 @@ namespace On.EntityStates.Bandit2.Weapon
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.EntityStates.Bandit2.Weapon.Reload.hook_FixedUpdate>((global::System.Reflection.MethodBase)typeof(global::EntityStates.Bandit2.Weapon.Reload).GetMethod("FixedUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
 			}
 		}
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_OnExit(global::EntityStates.Bandit2.Weapon.Reload self);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_OnExit(global::On.EntityStates.Bandit2.Weapon.Reload.orig_OnExit orig, global::EntityStates.Bandit2.Weapon.Reload self);
 
 		public static event global::On.EntityStates.Bandit2.Weapon.Reload.hook_OnExit OnExit
         {
@@ -276,10 +239,6 @@ namespace On.EntityStates.Bandit2.Weapon
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.EntityStates.Bandit2.Weapon.Reload.hook_OnExit>((global::System.Reflection.MethodBase)typeof(global::EntityStates.Bandit2.Weapon.Reload).GetMethod("OnExit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
 			}
 		}
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_GiveStock(global::EntityStates.Bandit2.Weapon.Reload self);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_GiveStock(global::On.EntityStates.Bandit2.Weapon.Reload.orig_GiveStock orig, global::EntityStates.Bandit2.Weapon.Reload self);
 
 		/// <summary>
 		/// GiveStock is matched by name with no parameters. A handler wraps the whole call, so it
@@ -296,10 +255,6 @@ namespace On.EntityStates.Bandit2.Weapon
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.EntityStates.Bandit2.Weapon.Reload.hook_GiveStock>((global::System.Reflection.MethodBase)typeof(global::EntityStates.Bandit2.Weapon.Reload).GetMethod("GiveStock", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
 			}
 		}
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::EntityStates.InterruptPriority orig_GetMinimumInterruptPriority(global::EntityStates.Bandit2.Weapon.Reload self);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::EntityStates.InterruptPriority hook_GetMinimumInterruptPriority(global::On.EntityStates.Bandit2.Weapon.Reload.orig_GetMinimumInterruptPriority orig, global::EntityStates.Bandit2.Weapon.Reload self);
 
 		/// <summary>
 		/// As with EnterReload, the handler's return value becomes the priority the caller sees, so
@@ -316,10 +271,6 @@ namespace On.EntityStates.Bandit2.Weapon
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.EntityStates.Bandit2.Weapon.Reload.hook_GetMinimumInterruptPriority>((global::System.Reflection.MethodBase)typeof(global::EntityStates.Bandit2.Weapon.Reload).GetMethod("GetMinimumInterruptPriority", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
 			}
 		}
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::EntityStates.Bandit2.Weapon.Reload self);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(global::On.EntityStates.Bandit2.Weapon.Reload.orig_ctor orig, global::EntityStates.Bandit2.Weapon.Reload self);
 
 		/// <summary>
 		/// Constructor hook for Reload. If the handler skips orig, the constructor body never runs

@@ -15,7 +15,7 @@ namespace IL.EntityStates.ClayBruiser.Weapon
     /// This class holds instruction-level manipulators for MinigunFire, one event per method. Each
     /// event resolves its target by reflection on every add and remove.
     /// </summary>
-    public static class MinigunFire
+    public static partial class MinigunFire
     {
         /// <summary>
         /// Manipulator events change the IL body of the game method itself rather than wrapping it.
@@ -135,15 +135,8 @@ namespace On.EntityStates.ClayBruiser.Weapon
     /// This class holds wrap-style hooks for FireSonicBoom. Each event is paired with a hook
     /// delegate that receives the original, and an orig delegate that calls it.
     /// </summary>
-    public static class FireSonicBoom
+    public static partial class FireSonicBoom
     {
-        /// <summary>
-        /// A hook receives the original method first, then the instance. The game's AddDebuff runs
-        /// only if the hook calls orig(self, body). Returning without that call replaces the
-        /// behaviour for every caller.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_AddDebuff(orig_AddDebuff orig, global::EntityStates.ClayBruiser.Weapon.FireSonicBoom self, global::RoR2.CharacterBody body);
         /// <summary>
         /// Add and Remove attach a detour that wraps the game method. Several hooks added to one
         /// method can each wrap it, so each one should call orig unless it means to suppress the
@@ -160,21 +153,6 @@ namespace On.EntityStates.ClayBruiser.Weapon
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AddDebuff>((MethodBase)typeof(global::EntityStates.ClayBruiser.Weapon.FireSonicBoom).GetMethod("AddDebuff", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(global::RoR2.CharacterBody) }, null), (Delegate)value);
             }
         }
-
-        /// <summary>
-        /// The instance the method would run on is passed explicitly as self, so an orig delegate
-        /// can be invoked like a static call. The parameter order must stay the same as in the hook
-        /// delegate after orig.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_AddDebuff(global::EntityStates.ClayBruiser.Weapon.FireSonicBoom self, global::RoR2.CharacterBody body);
-
-        /// <summary>
-        /// EditorBrowsable Never only hides these delegates from code completion. They stay public,
-        /// and hook code must still name them.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnEnter(orig_OnEnter orig, global::EntityStates.ClayBruiser.Weapon.FireSonicBoom self);
         public static event hook_OnEnter OnEnter
         {
             add
@@ -188,12 +166,6 @@ namespace On.EntityStates.ClayBruiser.Weapon
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnter>((MethodBase)typeof(global::EntityStates.ClayBruiser.Weapon.FireSonicBoom).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), (Delegate)value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnEnter(global::EntityStates.ClayBruiser.Weapon.FireSonicBoom self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnExit(orig_OnExit orig, global::EntityStates.ClayBruiser.Weapon.FireSonicBoom self);
         public static event hook_OnExit OnExit
         {
             add
@@ -205,12 +177,6 @@ namespace On.EntityStates.ClayBruiser.Weapon
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnExit>((MethodBase)typeof(global::EntityStates.ClayBruiser.Weapon.FireSonicBoom).GetMethod("OnExit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), (Delegate)value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnExit(global::EntityStates.ClayBruiser.Weapon.FireSonicBoom self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::EntityStates.ClayBruiser.Weapon.FireSonicBoom self);
         public static event hook_ctor ctor
         {
             add
@@ -225,9 +191,6 @@ namespace On.EntityStates.ClayBruiser.Weapon
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::EntityStates.ClayBruiser.Weapon.FireSonicBoom).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), (Delegate)value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::EntityStates.ClayBruiser.Weapon.FireSonicBoom self);
     }
 }
 namespace IL.EntityStates.ClayBruiser.Weapon
@@ -298,10 +261,8 @@ namespace On.EntityStates.ClaymanMonster
     /// Wrap-style hooks for Leap. They cover FixedUpdate, OnEnter, OnExit and the parameterless
     /// constructor, and no other members.
     /// </summary>
-    public static class Leap
+    public static partial class Leap
     {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FixedUpdate(orig_FixedUpdate orig, global::EntityStates.ClaymanMonster.Leap self);
         public static event hook_FixedUpdate FixedUpdate
         {
             add
@@ -316,12 +277,6 @@ namespace On.EntityStates.ClaymanMonster
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FixedUpdate>((MethodBase)typeof(global::EntityStates.ClaymanMonster.Leap).GetMethod("FixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), (Delegate)value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_FixedUpdate(global::EntityStates.ClaymanMonster.Leap self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnEnter(orig_OnEnter orig, global::EntityStates.ClaymanMonster.Leap self);
         public static event hook_OnEnter OnEnter
         {
             add
@@ -333,12 +288,6 @@ namespace On.EntityStates.ClaymanMonster
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnter>((MethodBase)typeof(global::EntityStates.ClaymanMonster.Leap).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), (Delegate)value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnEnter(global::EntityStates.ClaymanMonster.Leap self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnExit(orig_OnExit orig, global::EntityStates.ClaymanMonster.Leap self);
         public static event hook_OnExit OnExit
         {
             add
@@ -350,12 +299,6 @@ namespace On.EntityStates.ClaymanMonster
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnExit>((MethodBase)typeof(global::EntityStates.ClaymanMonster.Leap).GetMethod("OnExit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), (Delegate)value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnExit(global::EntityStates.ClaymanMonster.Leap self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::EntityStates.ClaymanMonster.Leap self);
         public static event hook_ctor ctor
         {
             add
@@ -367,9 +310,6 @@ namespace On.EntityStates.ClaymanMonster
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::EntityStates.ClaymanMonster.Leap).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), (Delegate)value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::EntityStates.ClaymanMonster.Leap self);
     }
 }
 namespace IL.EntityStates.ClaymanMonster

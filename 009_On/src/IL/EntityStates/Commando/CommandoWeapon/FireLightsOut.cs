@@ -71,7 +71,7 @@ namespace On.EntityStates.Commando.CommandoWeapon {
     /// chain, together with the instance and the original arguments. A hook that does not call orig
     /// skips the rest of the chain and the original body.
     /// </summary>
-    public static class FirePistol2 {
+    public static partial class FirePistol2 {
         /// <summary>
         /// Delegate type for hooking RoR2.Skills.SteppedSkillDef.IStepSetter.SetStep.
         /// <br/>

@@ -53,7 +53,7 @@ namespace On.EntityStates.Commando.CommandoWeapon {
 	/// name through reflection each time it is called, so a renamed or removed target method is
 	/// only detected at subscription time.
 	/// </summary>
-	public static class FireRocket {
+	public static partial class FireRocket {
 		/// <summary>
 		/// Public, NonPublic and Instance together let the lookup reach protected or private
 		/// overrides, but never static methods.
@@ -81,34 +81,6 @@ namespace On.EntityStates.Commando.CommandoWeapon {
 			add => HookEndpointManager.Add<hook_ctor>(typeof(global::EntityStates.Commando.CommandoWeapon.FireRocket).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), value);
 			remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::EntityStates.Commando.CommandoWeapon.FireRocket).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), value);
 		}
-		/// <summary>
-		/// Hidden from editor completion so that only the events show up. The delegate types remain
-		/// public and usable by name.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_OnEnter(global::EntityStates.Commando.CommandoWeapon.FireRocket self);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_OnEnter(global::On.EntityStates.Commando.CommandoWeapon.FireRocket.orig_OnEnter orig, global::EntityStates.Commando.CommandoWeapon.FireRocket self);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_OnExit(global::EntityStates.Commando.CommandoWeapon.FireRocket self);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_OnExit(global::On.EntityStates.Commando.CommandoWeapon.FireRocket.orig_OnExit orig, global::EntityStates.Commando.CommandoWeapon.FireRocket self);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_FixedUpdate(global::EntityStates.Commando.CommandoWeapon.FireRocket self);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_FixedUpdate(global::On.EntityStates.Commando.CommandoWeapon.FireRocket.orig_FixedUpdate orig, global::EntityStates.Commando.CommandoWeapon.FireRocket self);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate global::EntityStates.InterruptPriority orig_GetMinimumInterruptPriority(global::EntityStates.Commando.CommandoWeapon.FireRocket self);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate global::EntityStates.InterruptPriority hook_GetMinimumInterruptPriority(global::On.EntityStates.Commando.CommandoWeapon.FireRocket.orig_GetMinimumInterruptPriority orig, global::EntityStates.Commando.CommandoWeapon.FireRocket self);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_cctor();
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_cctor(global::On.EntityStates.Commando.CommandoWeapon.FireRocket.orig_cctor orig);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::EntityStates.Commando.CommandoWeapon.FireRocket self);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(global::On.EntityStates.Commando.CommandoWeapon.FireRocket.orig_ctor orig, global::EntityStates.Commando.CommandoWeapon.FireRocket self);
 	}
 }
 
@@ -147,7 +119,7 @@ namespace On.EntityStates.Commando.CommandoWeapon {
 	/// Same layout as On.FireRocket, aimed at the FireShotgun state. Its delegate types take
 	/// FireShotgun as self and cannot be used interchangeably with FireRocket's.
 	/// </summary>
-	public static class FireShotgun {
+	public static partial class FireShotgun {
 		public static event hook_OnEnter OnEnter {
 			// Same subscription rule as the other On events: removal needs the exact delegate
 			// instance that was added.
@@ -172,29 +144,5 @@ namespace On.EntityStates.Commando.CommandoWeapon {
 			add => HookEndpointManager.Add<hook_ctor>(typeof(global::EntityStates.Commando.CommandoWeapon.FireShotgun).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), value);
 			remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::EntityStates.Commando.CommandoWeapon.FireShotgun).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), value);
 		}
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_OnEnter(global::EntityStates.Commando.CommandoWeapon.FireShotgun self);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_OnEnter(global::On.EntityStates.Commando.CommandoWeapon.FireShotgun.orig_OnEnter orig, global::EntityStates.Commando.CommandoWeapon.FireShotgun self);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_OnExit(global::EntityStates.Commando.CommandoWeapon.FireShotgun self);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_OnExit(global::On.EntityStates.Commando.CommandoWeapon.FireShotgun.orig_OnExit orig, global::EntityStates.Commando.CommandoWeapon.FireShotgun self);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_FixedUpdate(global::EntityStates.Commando.CommandoWeapon.FireShotgun self);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_FixedUpdate(global::On.EntityStates.Commando.CommandoWeapon.FireShotgun.orig_FixedUpdate orig, global::EntityStates.Commando.CommandoWeapon.FireShotgun self);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate global::EntityStates.InterruptPriority orig_GetMinimumInterruptPriority(global::EntityStates.Commando.CommandoWeapon.FireShotgun self);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate global::EntityStates.InterruptPriority hook_GetMinimumInterruptPriority(global::On.EntityStates.Commando.CommandoWeapon.FireShotgun.orig_GetMinimumInterruptPriority orig, global::EntityStates.Commando.CommandoWeapon.FireShotgun self);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_cctor();
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_cctor(global::On.EntityStates.Commando.CommandoWeapon.FireShotgun.orig_cctor orig);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::EntityStates.Commando.CommandoWeapon.FireShotgun self);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(global::On.EntityStates.Commando.CommandoWeapon.FireShotgun.orig_ctor orig, global::EntityStates.Commando.CommandoWeapon.FireShotgun self);
 	}
 }

@@ -74,7 +74,7 @@ namespace On.EntityStates.Engi.Mine
     /// around the named game method, and the delegate types that give handlers their signatures are
     /// declared at the bottom of the class.
     /// </summary>
-    public static class PreDetonate
+    public static partial class PreDetonate
     {
         public static event global::On.EntityStates.Engi.Mine.PreDetonate.hook_OnEnter OnEnter
         {
@@ -126,36 +126,6 @@ namespace On.EntityStates.Engi.Mine
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.EntityStates.Engi.Mine.PreDetonate.hook_ctor>(typeof(global::EntityStates.Engi.Mine.PreDetonate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), (global::System.Delegate)value);
             }
         }
-
-        /// <summary>
-        /// EditorBrowsable(Never) only hides these delegates from editor completion lists. They
-        /// stay public and are still the types handlers must match.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_FixedUpdate(global::EntityStates.Engi.Mine.PreDetonate self);
-
-        /// <summary>
-        /// A hook delegate takes the orig delegate first and then the state instance. The orig
-        /// delegate's signature is the hooked method's, with self as its first parameter.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FixedUpdate(global::On.EntityStates.Engi.Mine.PreDetonate.orig_FixedUpdate orig, global::EntityStates.Engi.Mine.PreDetonate self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnEnter(global::EntityStates.Engi.Mine.PreDetonate self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnEnter(global::On.EntityStates.Engi.Mine.PreDetonate.orig_OnEnter orig, global::EntityStates.Engi.Mine.PreDetonate self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::EntityStates.Engi.Mine.PreDetonate self);
-
-        /// <summary>
-        /// orig_ctor takes self, so the object already exists when the handler runs. Fields the
-        /// constructor assigns keep their default values until orig(self) returns.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.EntityStates.Engi.Mine.PreDetonate.orig_ctor orig, global::EntityStates.Engi.Mine.PreDetonate self);
     }
 }
 namespace IL.EntityStates.Engi.Mine
@@ -216,7 +186,7 @@ namespace On.EntityStates.Engi.Mine
     /// Wrapping hook points for the mine's detonation state. Besides OnEnter and the constructor,
     /// it exposes Explode, which the other mine states here do not.
     /// </summary>
-    public static class Detonate
+    public static partial class Detonate
     {
         public static event global::On.EntityStates.Engi.Mine.Detonate.hook_OnEnter OnEnter
         {
@@ -257,32 +227,6 @@ namespace On.EntityStates.Engi.Mine
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.EntityStates.Engi.Mine.Detonate.hook_ctor>(typeof(global::EntityStates.Engi.Mine.Detonate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), (global::System.Delegate)value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Explode(global::EntityStates.Engi.Mine.Detonate self);
-
-        /// <summary>
-        /// The handler decides whether the game's Explode body runs at all, by calling or skipping
-        /// orig(self).
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Explode(global::On.EntityStates.Engi.Mine.Detonate.orig_Explode orig, global::EntityStates.Engi.Mine.Detonate self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnEnter(global::EntityStates.Engi.Mine.Detonate self);
-
-        /// <summary>
-        /// Calling orig(self) more than once runs the game's OnEnter more than once for the same
-        /// state.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnEnter(global::On.EntityStates.Engi.Mine.Detonate.orig_OnEnter orig, global::EntityStates.Engi.Mine.Detonate self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::EntityStates.Engi.Mine.Detonate self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.EntityStates.Engi.Mine.Detonate.orig_ctor orig, global::EntityStates.Engi.Mine.Detonate self);
     }
 }
 namespace IL.EntityStates.Engi.Mine
@@ -338,7 +282,7 @@ namespace On.EntityStates.Engi.EngiWeapon
     /// Wrapping hook points for the engineer's grenade-charging attack state. They cover entry,
     /// exit, per-step update, interrupt priority and the constructor.
     /// </summary>
-    public static class ChargeGrenades
+    public static partial class ChargeGrenades
     {
         public static event global::On.EntityStates.Engi.EngiWeapon.ChargeGrenades.hook_OnEnter OnEnter
         {
@@ -412,50 +356,5 @@ namespace On.EntityStates.Engi.EngiWeapon
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.EntityStates.Engi.EngiWeapon.ChargeGrenades.hook_ctor>(typeof(global::EntityStates.Engi.EngiWeapon.ChargeGrenades).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), (global::System.Delegate)value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_FixedUpdate(global::EntityStates.Engi.EngiWeapon.ChargeGrenades self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FixedUpdate(global::On.EntityStates.Engi.EngiWeapon.ChargeGrenades.orig_FixedUpdate orig, global::EntityStates.Engi.EngiWeapon.ChargeGrenades self);
-
-        /// <summary>
-        /// The orig delegate returns the game's own priority for the state passed as self.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::EntityStates.InterruptPriority orig_GetMinimumInterruptPriority(global::EntityStates.Engi.EngiWeapon.ChargeGrenades self);
-
-        /// <summary>
-        /// The value this handler returns becomes GetMinimumInterruptPriority's result. Returning
-        /// orig(self) keeps the game's priority; returning anything else replaces it without
-        /// calling the original.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::EntityStates.InterruptPriority hook_GetMinimumInterruptPriority(global::On.EntityStates.Engi.EngiWeapon.ChargeGrenades.orig_GetMinimumInterruptPriority orig, global::EntityStates.Engi.EngiWeapon.ChargeGrenades self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnEnter(global::EntityStates.Engi.EngiWeapon.ChargeGrenades self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnEnter(global::On.EntityStates.Engi.EngiWeapon.ChargeGrenades.orig_OnEnter orig, global::EntityStates.Engi.EngiWeapon.ChargeGrenades self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnExit(global::EntityStates.Engi.EngiWeapon.ChargeGrenades self);
-
-        /// <summary>
-        /// hook_OnExit has the same shape as the other void hooks: orig first, then the
-        /// ChargeGrenades instance.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnExit(global::On.EntityStates.Engi.EngiWeapon.ChargeGrenades.orig_OnExit orig, global::EntityStates.Engi.EngiWeapon.ChargeGrenades self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::EntityStates.Engi.EngiWeapon.ChargeGrenades self);
-
-        /// <summary>
-        /// orig_ctor must be called for the game's constructor body to run on self.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.EntityStates.Engi.EngiWeapon.ChargeGrenades.orig_ctor orig, global::EntityStates.Engi.EngiWeapon.ChargeGrenades self);
     }
 }

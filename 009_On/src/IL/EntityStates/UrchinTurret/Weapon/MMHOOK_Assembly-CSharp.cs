@@ -129,7 +129,7 @@ namespace On.LeTai.Asset.TranslucentImage
     /// The original body runs only if the hook calls orig. A hook that never calls it replaces the
     /// method for every instance while it stays subscribed.
     /// </summary>
-    public static class TranslucentImage
+    public static partial class TranslucentImage
     {
         public static event hook_Start Start
         {

@@ -9,7 +9,7 @@ namespace IL.RoR2.UI.SkinControllers
     /// method by reflection on every add and remove, so a renamed or re-signed game method makes
     /// GetMethod return null and the hook cannot attach.
     /// </summary>
-    public static class ButtonSkinController
+    public static partial class ButtonSkinController
     {
         /// <summary>
         /// Modify registers an ILContext.Manipulator that rewrites the target's compiled body. The
@@ -22,11 +22,6 @@ namespace IL.RoR2.UI.SkinControllers
             // Remove must pass the same delegate instance that was added. A fresh lambda here
             // matches no registration, and the change stays in place.
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.RoR2.UI.SkinControllers.ButtonSkinController.hook_CacheComponents>(typeof(global::RoR2.UI.SkinControllers.ButtonSkinController).GetMethod("CacheComponents", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
-        }
-        public static event ILContext.Manipulator Awake
-        {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.RoR2.UI.SkinControllers.ButtonSkinController.hook_Awake>(typeof(global::RoR2.UI.SkinControllers.ButtonSkinController).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.RoR2.UI.SkinControllers.ButtonSkinController.hook_Awake>(typeof(global::RoR2.UI.SkinControllers.ButtonSkinController).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
         }
         /// <summary>
         /// Init and StaticUpdate are looked up with BindingFlags.Static and not Instance. Swapping
@@ -79,15 +74,6 @@ namespace IL.RoR2.UI.SkinControllers
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.RoR2.UI.SkinControllers.ButtonSkinController.hook_OnValidate>(typeof(global::RoR2.UI.SkinControllers.ButtonSkinController).GetMethod("OnValidate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.RoR2.UI.SkinControllers.ButtonSkinController.hook_OnValidate>(typeof(global::RoR2.UI.SkinControllers.ButtonSkinController).GetMethod("OnValidate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
-        }
-        /// <summary>
-        /// GetConstructor with an empty type array picks only the parameterless instance
-        /// constructor, so a manipulator here edits construction code.
-        /// </summary>
-        public static event ILContext.Manipulator ctor
-        {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.RoR2.UI.SkinControllers.ButtonSkinController.hook_ctor>(typeof(global::RoR2.UI.SkinControllers.ButtonSkinController).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.RoR2.UI.SkinControllers.ButtonSkinController.hook_ctor>(typeof(global::RoR2.UI.SkinControllers.ButtonSkinController).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
         }
     }
 }

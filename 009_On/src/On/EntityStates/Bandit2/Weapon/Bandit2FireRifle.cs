@@ -5,7 +5,7 @@ namespace On.EntityStates.Bandit2.Weapon
 	/// <summary>
 	/// Hook pairs for the rifle fire state's overrides.
 	/// </summary>
-	public static class Bandit2FireRifle
+	public static partial class Bandit2FireRifle
 	{
 		/// <summary>
 		/// Changes to bulletAttack after calling orig take precedence over the original

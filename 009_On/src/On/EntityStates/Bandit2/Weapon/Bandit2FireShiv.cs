@@ -5,7 +5,7 @@ namespace On.EntityStates.Bandit2.Weapon
 	/// <summary>
 	/// Hook pairs for the knife throw state, one per overridden step.
 	/// </summary>
-	public static class Bandit2FireShiv
+	public static partial class Bandit2FireShiv
 	{
 		/// <summary>
 		/// Not calling orig skips all original entry behaviour for the throw.

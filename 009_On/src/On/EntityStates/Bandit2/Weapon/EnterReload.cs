@@ -5,7 +5,7 @@ namespace On.EntityStates.Bandit2.Weapon
 	/// <summary>
 	/// Hook pairs for the state that begins a reload.
 	/// </summary>
-	public static class EnterReload
+	public static partial class EnterReload
 	{
 		/// <summary>
 		/// Skipping orig means the original reload entry never runs.

@@ -5,7 +5,7 @@ namespace On.EntityStates.Bandit2.Weapon
 	/// <summary>
 	/// Hook pairs for the shotgun fire state.
 	/// </summary>
-	public static class FireShotgun2
+	public static partial class FireShotgun2
 	{
 		/// <summary>
 		/// aimRay is a struct passed by value, so changing it inside the hook affects only what is

@@ -5,7 +5,7 @@ namespace On.EntityStates.Bandit2.Weapon
     /// delegate types describe the handler signature, and the orig_ delegate types describe the
     /// call that handlers forward to.
     /// </summary>
-    public static class Bandit2FireRifle
+    public static partial class Bandit2FireRifle
     {
         /// <summary>
         /// Each handler added to this event is wrapped around Bandit2FireRifle.ModifyBullet for
@@ -49,27 +49,6 @@ namespace On.EntityStates.Bandit2.Weapon
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.EntityStates.Bandit2.Weapon.Bandit2FireRifle.hook_ctor>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::EntityStates.Bandit2.Weapon.Bandit2FireRifle).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
             }
         }
-
-        /// <summary>
-        /// The orig argument runs the original ModifyBullet, or the next hook if several are
-        /// attached. Self is the rifle state whose bullet is being set up. Code placed before the
-        /// orig call sees the bullet before the original changes it; code placed after sees the
-        /// result. Not calling orig at all skips the original changes.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ModifyBullet(global::On.EntityStates.Bandit2.Weapon.Bandit2FireRifle.orig_ModifyBullet orig, global::EntityStates.Bandit2.Weapon.Bandit2FireRifle self, global::RoR2.BulletAttack bulletAttack);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.EntityStates.Bandit2.Weapon.Bandit2FireRifle.orig_ctor orig, global::EntityStates.Bandit2.Weapon.Bandit2FireRifle self);
-
-        /// <summary>
-        /// This is the instance method as a delegate, with the instance passed explicitly as the
-        /// first parameter. Its parameters are those of hook_ModifyBullet without orig, and that
-        /// correspondence has to hold for the hook to be callable.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ModifyBullet(global::EntityStates.Bandit2.Weapon.Bandit2FireRifle self, global::RoR2.BulletAttack bulletAttack);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::EntityStates.Bandit2.Weapon.Bandit2FireRifle self);
     }
 }
 namespace IL.EntityStates.Bandit2.Weapon
@@ -127,7 +106,7 @@ namespace On.EntityStates.Bandit2.Weapon
     /// itself, and the interrupt priority query. Each event targets the parameterless instance
     /// method whose name it carries.
     /// </summary>
-    public static class Bandit2FireShiv
+    public static partial class Bandit2FireShiv
     {
         public static event global::On.EntityStates.Bandit2.Weapon.Bandit2FireShiv.hook_OnEnter OnEnter
         {
@@ -218,55 +197,6 @@ namespace On.EntityStates.Bandit2.Weapon
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.EntityStates.Bandit2.Weapon.Bandit2FireShiv.hook_ctor>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::EntityStates.Bandit2.Weapon.Bandit2FireShiv).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
             }
         }
-
-        /// <summary>
-        /// Each hook delegate takes orig first and the state instance second, and returns what the
-        /// original returns. The IL events below refer to these hook types by name, so renaming one
-        /// breaks both classes.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FireShiv(global::On.EntityStates.Bandit2.Weapon.Bandit2FireShiv.orig_FireShiv orig, global::EntityStates.Bandit2.Weapon.Bandit2FireShiv self);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FixedUpdate(global::On.EntityStates.Bandit2.Weapon.Bandit2FireShiv.orig_FixedUpdate orig, global::EntityStates.Bandit2.Weapon.Bandit2FireShiv self);
-        /// <summary>
-        /// The priority this hook returns is what the caller receives. Returning a value without
-        /// calling orig replaces the original priority outright, and calling orig and then
-        /// returning something else overrides it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::EntityStates.InterruptPriority hook_GetMinimumInterruptPriority(global::On.EntityStates.Bandit2.Weapon.Bandit2FireShiv.orig_GetMinimumInterruptPriority orig, global::EntityStates.Bandit2.Weapon.Bandit2FireShiv self);
-        /// <summary>
-        /// If OnEnter is hooked and the hook does not call orig, setup that the original performs
-        /// is skipped. Later calls to FixedUpdate and OnExit then run on a state that was never
-        /// initialised.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnEnter(global::On.EntityStates.Bandit2.Weapon.Bandit2FireShiv.orig_OnEnter orig, global::EntityStates.Bandit2.Weapon.Bandit2FireShiv self);
-        /// <summary>
-        /// Skipping orig here skips the original exit logic, including whatever OnEnter set up that
-        /// is meant to be undone on exit.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnExit(global::On.EntityStates.Bandit2.Weapon.Bandit2FireShiv.orig_OnExit orig, global::EntityStates.Bandit2.Weapon.Bandit2FireShiv self);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.EntityStates.Bandit2.Weapon.Bandit2FireShiv.orig_ctor orig, global::EntityStates.Bandit2.Weapon.Bandit2FireShiv self);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_FireShiv(global::EntityStates.Bandit2.Weapon.Bandit2FireShiv self);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_FixedUpdate(global::EntityStates.Bandit2.Weapon.Bandit2FireShiv self);
-        /// <summary>
-        /// The orig delegate returns the original priority, so a hook can read it first and then
-        /// decide whether to keep or change it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::EntityStates.InterruptPriority orig_GetMinimumInterruptPriority(global::EntityStates.Bandit2.Weapon.Bandit2FireShiv self);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnEnter(global::EntityStates.Bandit2.Weapon.Bandit2FireShiv self);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnExit(global::EntityStates.Bandit2.Weapon.Bandit2FireShiv self);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::EntityStates.Bandit2.Weapon.Bandit2FireShiv self);
     }
 }
 namespace IL.EntityStates.Bandit2.Weapon
@@ -360,7 +290,7 @@ namespace On.EntityStates.Bandit2.Weapon
     /// The events here cover the shotgun state: aiming and firing one bullet along a ray, tweaking
     /// the bullet, and construction.
     /// </summary>
-    public static class FireShotgun2
+    public static partial class FireShotgun2
     {
         /// <summary>
         /// This event shares its name with the rifle's ModifyBullet event but targets FireShotgun2.
@@ -407,35 +337,5 @@ namespace On.EntityStates.Bandit2.Weapon
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.EntityStates.Bandit2.Weapon.FireShotgun2.hook_ctor>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::EntityStates.Bandit2.Weapon.FireShotgun2).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
             }
         }
-
-        /// <summary>
-        /// Ray is a Unity struct and is passed by value. A hook can hand a changed ray to orig
-        /// without altering the caller's copy, and changes made inside orig are not seen by the
-        /// hook afterwards.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FireBullet(global::On.EntityStates.Bandit2.Weapon.FireShotgun2.orig_FireBullet orig, global::EntityStates.Bandit2.Weapon.FireShotgun2 self, global::UnityEngine.Ray aimRay);
-        /// <summary>
-        /// The orig argument runs the shotgun's original bullet changes. Calling it before or after
-        /// your own edits decides which changes win where both set the same fields.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ModifyBullet(global::On.EntityStates.Bandit2.Weapon.FireShotgun2.orig_ModifyBullet orig, global::EntityStates.Bandit2.Weapon.FireShotgun2 self, global::RoR2.BulletAttack bulletAttack);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.EntityStates.Bandit2.Weapon.FireShotgun2.orig_ctor orig, global::EntityStates.Bandit2.Weapon.FireShotgun2 self);
-
-        /// <summary>
-        /// Self comes first and the ray follows, mirroring hook_FireBullet without orig.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_FireBullet(global::EntityStates.Bandit2.Weapon.FireShotgun2 self, global::UnityEngine.Ray aimRay);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ModifyBullet(global::EntityStates.Bandit2.Weapon.FireShotgun2 self, global::RoR2.BulletAttack bulletAttack);
-        /// <summary>
-        /// The orig constructor delegate takes only the instance. The hook must call it for the
-        /// object's field initialisers to run.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::EntityStates.Bandit2.Weapon.FireShotgun2 self);
     }
 }

@@ -14,7 +14,7 @@ namespace On.EntityStates.Bandit2.Weapon {
     /// update, exit and interrupt priority. Each receives orig and the state instance. Not calling
     /// orig skips the original body together with any handler it would call on to.
     /// </summary>
-    public static class SlashBlade {
+    public static partial class SlashBlade {
 
         public static event SlashBlade.hook_OnEnter OnEnter {
             // OnEnter is resolved with no parameters and wraps the state's setup. Code placed

@@ -184,7 +184,7 @@ namespace On.EntityStates.Captain.Weapon
     /// <summary>
     /// The priority hook's return value replaces the original one for this type only.
     /// </summary>
-    public static class CallAirstrikeAltEnter
+    public static partial class CallAirstrikeAltEnter
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::EntityStates.InterruptPriority orig_GetMinimumInterruptPriority(global::EntityStates.Captain.Weapon.CallAirstrikeAltEnter self);
@@ -213,7 +213,7 @@ namespace On.EntityStates.Captain.Weapon
     /// own method of the same name, such as CallAirstrikeAlt, keeps a separate body that these
     /// hooks do not reach.
     /// </summary>
-    public static class CallAirstrikeBase
+    public static partial class CallAirstrikeBase
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_FixedUpdate(global::EntityStates.Captain.Weapon.CallAirstrikeBase self);
@@ -283,7 +283,7 @@ namespace On.EntityStates.Captain.Weapon
 
 namespace On.EntityStates.Captain.Weapon
 {
-    public static class CallAirstrikeEnter
+    public static partial class CallAirstrikeEnter
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_OnEnter(global::EntityStates.Captain.Weapon.CallAirstrikeEnter self);
@@ -425,7 +425,7 @@ namespace On.EntityStates.Captain.Weapon
 
 namespace On.EntityStates.Captain.Weapon
 {
-    public static class CallSupplyDropShocking
+    public static partial class CallSupplyDropShocking
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::EntityStates.Captain.Weapon.CallSupplyDropShocking self);
@@ -441,7 +441,7 @@ namespace On.EntityStates.Captain.Weapon
     /// This class has hook signatures for both Update and FixedUpdate. A hook on one does not run
     /// when the other is called.
     /// </summary>
-    public static class ChargeCaptainShotgun
+    public static partial class ChargeCaptainShotgun
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_FixedUpdate(global::EntityStates.Captain.Weapon.ChargeCaptainShotgun self);
@@ -483,7 +483,7 @@ namespace On.EntityStates.Captain.Weapon
 
 namespace On.EntityStates.Captain.Weapon
 {
-    public static class FireCaptainShotgun
+    public static partial class FireCaptainShotgun
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_FixedUpdate(global::EntityStates.Captain.Weapon.FireCaptainShotgun self);
@@ -531,7 +531,7 @@ namespace On.EntityStates.Captain.Weapon
     /// Fire is separate from OnEnter and FixedUpdate. Hooking Fire affects the firing step without
     /// touching entry or per-tick logic.
     /// </summary>
-    public static class FireTazer
+    public static partial class FireTazer
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_Fire(global::EntityStates.Captain.Weapon.FireTazer self);

@@ -8,7 +8,7 @@ namespace On.EntityStates.Captain.Weapon
   /// Each event below wraps one instance method of the charging state. Handlers chain: the most
   /// recently attached handler's orig leads to the earlier handlers and finally to the real method.
   /// </summary>
-  public static class ChargeCaptainShotgun
+  public static partial class ChargeCaptainShotgun
   {
     /// <summary>
     /// Handlers must call orig(self) to keep the state's own setup. Skipping it drops every earlier
@@ -61,74 +61,5 @@ namespace On.EntityStates.Captain.Weapon
       add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.EntityStates.Captain.Weapon.ChargeCaptainShotgun.hook_ctor>((MethodBase) typeof (global::EntityStates.Captain.Weapon.ChargeCaptainShotgun).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
       remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.EntityStates.Captain.Weapon.ChargeCaptainShotgun.hook_ctor>((MethodBase) typeof (global::EntityStates.Captain.Weapon.ChargeCaptainShotgun).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
     }
-
-    /// <summary>
-    /// The orig delegates take self explicitly because the wrapped methods are instance methods.
-    /// Pass the same self through unless a different instance is intended.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_OnEnter(global::EntityStates.Captain.Weapon.ChargeCaptainShotgun self);
-
-    /// <summary>
-    /// Signature is orig first, then the target's own parameters. It must stay in step with
-    /// orig_OnEnter, or handlers no longer bind to the method.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_OnEnter(
-      ChargeCaptainShotgun.orig_OnEnter orig,
-      global::EntityStates.Captain.Weapon.ChargeCaptainShotgun self);
-
-    [global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_OnExit(global::EntityStates.Captain.Weapon.ChargeCaptainShotgun self);
-
-    [global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_OnExit(
-      ChargeCaptainShotgun.orig_OnExit orig,
-      global::EntityStates.Captain.Weapon.ChargeCaptainShotgun self);
-
-    [global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_Update(global::EntityStates.Captain.Weapon.ChargeCaptainShotgun self);
-
-    [global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_Update(
-      ChargeCaptainShotgun.orig_Update orig,
-      global::EntityStates.Captain.Weapon.ChargeCaptainShotgun self);
-
-    [global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_FixedUpdate(global::EntityStates.Captain.Weapon.ChargeCaptainShotgun self);
-
-    [global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_FixedUpdate(
-      ChargeCaptainShotgun.orig_FixedUpdate orig,
-      global::EntityStates.Captain.Weapon.ChargeCaptainShotgun self);
-
-    /// <summary>
-    /// Returns the priority from the real method, or from whatever earlier handlers returned in its
-    /// place.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::EntityStates.InterruptPriority orig_GetMinimumInterruptPriority(
-      global::EntityStates.Captain.Weapon.ChargeCaptainShotgun self);
-
-    /// <summary>
-    /// Whatever the handler returns is what callers of GetMinimumInterruptPriority see. Returning
-    /// orig(self) keeps the original result.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::EntityStates.InterruptPriority hook_GetMinimumInterruptPriority(
-      ChargeCaptainShotgun.orig_GetMinimumInterruptPriority orig,
-      global::EntityStates.Captain.Weapon.ChargeCaptainShotgun self);
-
-    /// <summary>
-    /// Calling this runs the constructor body on an object that already exists. It is never used to
-    /// allocate a new one.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::EntityStates.Captain.Weapon.ChargeCaptainShotgun self);
-
-    [global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ctor(
-      ChargeCaptainShotgun.orig_ctor orig,
-      global::EntityStates.Captain.Weapon.ChargeCaptainShotgun self);
   }
 }

@@ -9,7 +9,7 @@ namespace On.EntityStates.Captain.Weapon
   /// Wraps the firing state's methods. Handler order and the need to call orig match the charging
   /// state's hooks.
   /// </summary>
-  public static class FireCaptainShotgun
+  public static partial class FireCaptainShotgun
   {
     public static event FireCaptainShotgun.hook_OnEnter OnEnter
     {
@@ -96,55 +96,5 @@ namespace On.EntityStates.Captain.Weapon
         HookEndpointManager.Remove<FireCaptainShotgun.hook_ctor>((MethodBase) typeof (global::EntityStates.Captain.Weapon.FireCaptainShotgun).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
       }
     }
-
-    [global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_OnEnter(global::EntityStates.Captain.Weapon.FireCaptainShotgun self);
-
-    [global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_OnEnter(
-      FireCaptainShotgun.orig_OnEnter orig,
-      global::EntityStates.Captain.Weapon.FireCaptainShotgun self);
-
-    /// <summary>
-    /// bulletAttack is passed through as given. The same object reaches orig and the handler, so
-    /// changes made by either are seen by the other.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ModifyBullet(global::EntityStates.Captain.Weapon.FireCaptainShotgun self, global::RoR2.BulletAttack bulletAttack);
-
-    /// <summary>
-    /// The handler takes orig, self and the bullet, in that order. The order must match
-    /// orig_ModifyBullet for the hook to bind.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ModifyBullet(
-      FireCaptainShotgun.orig_ModifyBullet orig,
-      global::EntityStates.Captain.Weapon.FireCaptainShotgun self,
-      global::RoR2.BulletAttack bulletAttack);
-
-    [global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_FixedUpdate(global::EntityStates.Captain.Weapon.FireCaptainShotgun self);
-
-    [global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_FixedUpdate(
-      FireCaptainShotgun.orig_FixedUpdate orig,
-      global::EntityStates.Captain.Weapon.FireCaptainShotgun self);
-
-    [global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::EntityStates.InterruptPriority orig_GetMinimumInterruptPriority(
-      global::EntityStates.Captain.Weapon.FireCaptainShotgun self);
-
-    [global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::EntityStates.InterruptPriority hook_GetMinimumInterruptPriority(
-      FireCaptainShotgun.orig_GetMinimumInterruptPriority orig,
-      global::EntityStates.Captain.Weapon.FireCaptainShotgun self);
-
-    [global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::EntityStates.Captain.Weapon.FireCaptainShotgun self);
-
-    [global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ctor(
-      FireCaptainShotgun.orig_ctor orig,
-      global::EntityStates.Captain.Weapon.FireCaptainShotgun self);
   }
 }

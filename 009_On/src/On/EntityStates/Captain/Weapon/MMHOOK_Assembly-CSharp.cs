@@ -10,7 +10,7 @@ namespace On.EntityStates.Captain.Weapon
     /// never invokes orig skips the replaced method's body entirely, and its return value becomes
     /// the method's result.
     /// </summary>
-    public static class SetupAirstrike
+    public static partial class SetupAirstrike
     {
         /// <summary>
         /// Hidden from editor completion so that only the On events, not these raw delegate types,
@@ -60,7 +60,7 @@ namespace On.EntityStates.Captain.Weapon
     /// Same hook shapes as SetupAirstrike, bound to the separate SetupAirstrikeAlt type. A hook on
     /// one class never fires for the other.
     /// </summary>
-    public static class SetupAirstrikeAlt
+    public static partial class SetupAirstrikeAlt
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_FixedUpdate(global::EntityStates.Captain.Weapon.SetupAirstrikeAlt self);
@@ -94,7 +94,7 @@ namespace On.EntityStates.Captain.Weapon
     /// This class adds hooks for a static placement query, Update, and an interrupt-priority query,
     /// and nests the hooks for the PlacementInfo struct.
     /// </summary>
-    public static class SetupSupplyDrop
+    public static partial class SetupSupplyDrop
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_FixedUpdate(global::EntityStates.Captain.Weapon.SetupSupplyDrop self);
@@ -158,7 +158,7 @@ namespace On.EntityStates.Captain.Weapon
         /// PlacementInfo is a struct, which is why its hooks take self by ref. Writes through that
         /// ref change the caller's value, not a copy.
         /// </summary>
-        public static class PlacementInfo
+        public static partial class PlacementInfo
         {
             /// <summary>
             /// Deserialize must consume exactly the fields that Serialize writes, in the same
@@ -189,7 +189,7 @@ namespace On.EntityStates.CaptainDefenseMatrixItem
     /// These hooks belong to a state in a separate namespace, so they are unrelated to the
     /// Captain.Weapon classes above.
     /// </summary>
-    public static class DefenseMatrixOn
+    public static partial class DefenseMatrixOn
     {
         /// <summary>
         /// Returns bool, and a hook's return value replaces the original's result for the caller.
@@ -237,7 +237,7 @@ namespace On.EntityStates.CaptainSupplyDrop
     /// ProxyInteraction. Hooking only one of the pair leaves calls that go through the other one
     /// unchanged.
     /// </summary>
-    public static class BaseCaptainSupplyDropState
+    public static partial class BaseCaptainSupplyDropState
     {
         /// <summary>
         /// Returns the context string for the given activator. Covering both the public form and
@@ -412,7 +412,7 @@ namespace On.EntityStates.CaptainSupplyDrop
 
 namespace On.EntityStates.CaptainSupplyDrop
 {
-    public static class EntryState
+    public static partial class EntryState
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_FixedUpdate(global::EntityStates.CaptainSupplyDrop.EntryState self);
@@ -440,7 +440,7 @@ namespace On.EntityStates.CaptainSupplyDrop
     /// These signatures take EquipmentRestockMainState itself. Even where the base class declares a
     /// method with the same name, each type's method is hooked on its own.
     /// </summary>
-    public static class EquipmentRestockMainState
+    public static partial class EquipmentRestockMainState
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate string orig_GetContextString(global::EntityStates.CaptainSupplyDrop.EquipmentRestockMainState self, global::RoR2.Interactor activator);
@@ -474,7 +474,7 @@ namespace On.EntityStates.CaptainSupplyDrop
     /// This state has OnSerialize and OnDeserialize hooks. Both sides must agree on the data that
     /// is written and read.
     /// </summary>
-    public static class HackingInProgressState
+    public static partial class HackingInProgressState
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_FixedUpdate(global::EntityStates.CaptainSupplyDrop.HackingInProgressState self);

@@ -8,7 +8,7 @@ namespace On.EntityStates.Captain.Weapon
     /// Detour hooks for CallAirstrikeAltEnter. Unlike CallAirstrikeEnter, this class also exposes
     /// GetMinimumInterruptPriority.
     /// </summary>
-    public static class CallAirstrikeAltEnter
+    public static partial class CallAirstrikeAltEnter
     {
         public static event CallAirstrikeAltEnter.hook_OnEnter OnEnter
         {
@@ -48,37 +48,5 @@ namespace On.EntityStates.Captain.Weapon
                 HookEndpointManager.Remove<CallAirstrikeAltEnter.hook_ctor>(typeof(global::EntityStates.Captain.Weapon.CallAirstrikeAltEnter).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnEnter(global::EntityStates.Captain.Weapon.CallAirstrikeAltEnter self);
-
-        /// <summary>
-        /// If a handler skips orig here, the state's entry logic never runs.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnEnter(CallAirstrikeAltEnter.orig_OnEnter orig, global::EntityStates.Captain.Weapon.CallAirstrikeAltEnter self);
-
-        /// <summary>
-        /// Returns the priority that the original method, or an earlier hook, would give.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::EntityStates.InterruptPriority orig_GetMinimumInterruptPriority(global::EntityStates.Captain.Weapon.CallAirstrikeAltEnter self);
-
-        /// <summary>
-        /// A handler must return an InterruptPriority. Returning orig(self) keeps the normal value,
-        /// while any other value overrides it for every instance.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::EntityStates.InterruptPriority hook_GetMinimumInterruptPriority(CallAirstrikeAltEnter.orig_GetMinimumInterruptPriority orig, global::EntityStates.Captain.Weapon.CallAirstrikeAltEnter self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::EntityStates.Captain.Weapon.CallAirstrikeAltEnter self);
-
-        /// <summary>
-        /// Code after orig(self) sees the fully constructed state. Code before it sees fields not
-        /// yet initialised.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(CallAirstrikeAltEnter.orig_ctor orig, global::EntityStates.Captain.Weapon.CallAirstrikeAltEnter self);
     }
 }

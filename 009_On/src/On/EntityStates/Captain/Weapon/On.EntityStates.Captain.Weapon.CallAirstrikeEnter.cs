@@ -8,7 +8,7 @@ namespace On.EntityStates.Captain.Weapon
     /// Detour hooks for CallAirstrikeEnter. Only OnEnter and the parameterless constructor have
     /// events here.
     /// </summary>
-    public static class CallAirstrikeEnter
+    public static partial class CallAirstrikeEnter
     {
         public static event CallAirstrikeEnter.hook_OnEnter OnEnter
         {
@@ -36,20 +36,5 @@ namespace On.EntityStates.Captain.Weapon
                 HookEndpointManager.Remove<CallAirstrikeEnter.hook_ctor>(typeof(global::EntityStates.Captain.Weapon.CallAirstrikeEnter).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnEnter(global::EntityStates.Captain.Weapon.CallAirstrikeEnter self);
-
-        /// <summary>
-        /// The hook returns void, so it can change only self or side effects, not a result.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnEnter(CallAirstrikeEnter.orig_OnEnter orig, global::EntityStates.Captain.Weapon.CallAirstrikeEnter self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::EntityStates.Captain.Weapon.CallAirstrikeEnter self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(CallAirstrikeEnter.orig_ctor orig, global::EntityStates.Captain.Weapon.CallAirstrikeEnter self);
     }
 }

@@ -13,7 +13,7 @@ namespace On.EntityStates.Captain.Weapon
     /// original method as orig and the instance as self. Type references use global:: because
     /// inside On.EntityStates a bare EntityStates would resolve to this namespace.
     /// </summary>
-    public static class FireTazer
+    public static partial class FireTazer
     {
         
         
@@ -27,15 +27,6 @@ namespace On.EntityStates.Captain.Weapon
             // the same body does not match.
             remove => HookEndpointManager.Remove<hook_OnEnter>(typeof(global::EntityStates.Captain.Weapon.FireTazer).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
-        /// <summary>
-        /// Hidden from editor completion; callers normally meet these types only as lambda
-        /// parameter types. A hook that never calls orig(self) stops the game's OnEnter from
-        /// running at all.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnEnter(orig_OnEnter orig, global::EntityStates.Captain.Weapon.FireTazer self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnEnter(global::EntityStates.Captain.Weapon.FireTazer self);
         
 
         public static event hook_Fire Fire 
@@ -43,14 +34,6 @@ namespace On.EntityStates.Captain.Weapon
             add => HookEndpointManager.Add<hook_Fire>(typeof(global::EntityStates.Captain.Weapon.FireTazer).GetMethod("Fire", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             remove => HookEndpointManager.Remove<hook_Fire>(typeof(global::EntityStates.Captain.Weapon.FireTazer).GetMethod("Fire", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
-        /// <summary>
-        /// As with every void hook here, calling orig is what runs the game's Fire. A handler may
-        /// call it zero, one or several times.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Fire(orig_Fire orig, global::EntityStates.Captain.Weapon.FireTazer self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Fire(global::EntityStates.Captain.Weapon.FireTazer self);
         
 
         public static event hook_OnExit OnExit 
@@ -58,10 +41,6 @@ namespace On.EntityStates.Captain.Weapon
             add => HookEndpointManager.Add<hook_OnExit>(typeof(global::EntityStates.Captain.Weapon.FireTazer).GetMethod("OnExit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             remove => HookEndpointManager.Remove<hook_OnExit>(typeof(global::EntityStates.Captain.Weapon.FireTazer).GetMethod("OnExit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnExit(orig_OnExit orig, global::EntityStates.Captain.Weapon.FireTazer self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnExit(global::EntityStates.Captain.Weapon.FireTazer self);
         
 
         public static event hook_FixedUpdate FixedUpdate 
@@ -69,10 +48,6 @@ namespace On.EntityStates.Captain.Weapon
             add => HookEndpointManager.Add<hook_FixedUpdate>(typeof(global::EntityStates.Captain.Weapon.FireTazer).GetMethod("FixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             remove => HookEndpointManager.Remove<hook_FixedUpdate>(typeof(global::EntityStates.Captain.Weapon.FireTazer).GetMethod("FixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_FixedUpdate(orig_FixedUpdate orig, global::EntityStates.Captain.Weapon.FireTazer self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_FixedUpdate(global::EntityStates.Captain.Weapon.FireTazer self);
         
 
         public static event hook_GetMinimumInterruptPriority GetMinimumInterruptPriority 
@@ -80,14 +55,6 @@ namespace On.EntityStates.Captain.Weapon
             add => HookEndpointManager.Add<hook_GetMinimumInterruptPriority>(typeof(global::EntityStates.Captain.Weapon.FireTazer).GetMethod("GetMinimumInterruptPriority", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             remove => HookEndpointManager.Remove<hook_GetMinimumInterruptPriority>(typeof(global::EntityStates.Captain.Weapon.FireTazer).GetMethod("GetMinimumInterruptPriority", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
-        /// <summary>
-        /// The value this hook returns is what the caller of GetMinimumInterruptPriority receives.
-        /// A handler can pass through orig(self) or substitute its own priority.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::EntityStates.InterruptPriority hook_GetMinimumInterruptPriority(orig_GetMinimumInterruptPriority orig, global::EntityStates.Captain.Weapon.FireTazer self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::EntityStates.InterruptPriority orig_GetMinimumInterruptPriority(global::EntityStates.Captain.Weapon.FireTazer self);
         
         
 
@@ -98,23 +65,6 @@ namespace On.EntityStates.Captain.Weapon
             add => HookEndpointManager.Add<hook_ctor>(typeof(global::EntityStates.Captain.Weapon.FireTazer).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::EntityStates.Captain.Weapon.FireTazer).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::EntityStates.Captain.Weapon.FireTazer self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::EntityStates.Captain.Weapon.FireTazer self);
-
-        
-
-        /// <summary>
-        /// The shapes for the static type initializer take no self, since no instance exists when
-        /// it runs.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_cctor (orig_cctor orig);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_cctor ();
 
     }
 }

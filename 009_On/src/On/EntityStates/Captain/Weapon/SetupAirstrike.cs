@@ -10,7 +10,7 @@ namespace On.EntityStates.Captain.Weapon
 	/// On-level detours for SetupAirstrike's OnEnter, FixedUpdate, OnExit and constructor. Handlers
 	/// get the original as orig and the instance as self.
 	/// </summary>
-	public static class SetupAirstrike
+	public static partial class SetupAirstrike
 	{
 		public static event hook_OnEnter OnEnter
 		{
@@ -62,34 +62,5 @@ namespace On.EntityStates.Captain.Weapon
 				HookEndpointManager.Remove<hook_ctor>(typeof(global::EntityStates.Captain.Weapon.SetupAirstrike).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 			}
 		}
-
-		/// <summary>
-		/// These delegates are hidden from completion lists. A handler that never calls orig skips
-		/// the remaining handlers and the original body.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_OnEnter(orig_OnEnter orig, global::EntityStates.Captain.Weapon.SetupAirstrike self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_FixedUpdate(orig_FixedUpdate orig, global::EntityStates.Captain.Weapon.SetupAirstrike self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_OnExit(orig_OnExit orig, global::EntityStates.Captain.Weapon.SetupAirstrike self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::EntityStates.Captain.Weapon.SetupAirstrike self);
-
-		/// <summary>
-		/// orig takes self explicitly because the targets are instance methods. Its parameters must
-		/// mirror the target method's exactly.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_OnEnter(global::EntityStates.Captain.Weapon.SetupAirstrike self);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_FixedUpdate(global::EntityStates.Captain.Weapon.SetupAirstrike self);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_OnExit(global::EntityStates.Captain.Weapon.SetupAirstrike self);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::EntityStates.Captain.Weapon.SetupAirstrike self);
 	}
 }

@@ -12,7 +12,7 @@ namespace On.EntityStates.Captain.Weapon
     /// Each event attaches or detaches a detour on the matching member of the game's
     /// SetupSupplyDrop, and several hooks may be attached to one member at once.
     /// </summary>
-    public static class SetupSupplyDrop
+    public static partial class SetupSupplyDrop
     {
         public static event hook_ctor ctor
         {
@@ -66,68 +66,10 @@ namespace On.EntityStates.Captain.Weapon
         }
 
         /// <summary>
-        /// EditorBrowsable Never only hides these delegates from code completion. They stay public
-        /// and are the signatures that hook methods must match.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::EntityStates.Captain.Weapon.SetupSupplyDrop self);
-        /// <summary>
-        /// The hook runs in place of the constructor. The original body runs only if the hook
-        /// invokes orig with self.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::EntityStates.Captain.Weapon.SetupSupplyDrop self);
-
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_FixedUpdate(global::EntityStates.Captain.Weapon.SetupSupplyDrop self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_FixedUpdate(orig_FixedUpdate orig, global::EntityStates.Captain.Weapon.SetupSupplyDrop self);
-
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::EntityStates.InterruptPriority orig_GetMinimumInterruptPriority(global::EntityStates.Captain.Weapon.SetupSupplyDrop self);
-        /// <summary>
-        /// The value this hook returns is the priority the caller receives, whether or not orig was
-        /// called.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::EntityStates.InterruptPriority hook_GetMinimumInterruptPriority(orig_GetMinimumInterruptPriority orig, global::EntityStates.Captain.Weapon.SetupSupplyDrop self);
-
-
-        /// <summary>
-        /// GetPlacementInfo is static, so unlike the other pairs these delegates take no self. The
-        /// hook receives the Ray and GameObject the caller passed, and whatever it returns becomes
-        /// the placement result.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::EntityStates.Captain.Weapon.SetupSupplyDrop.PlacementInfo orig_GetPlacementInfo(UnityEngine.Ray aimRay, UnityEngine.GameObject gameObject);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::EntityStates.Captain.Weapon.SetupSupplyDrop.PlacementInfo hook_GetPlacementInfo(orig_GetPlacementInfo orig, UnityEngine.Ray aimRay, UnityEngine.GameObject gameObject);
-
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnEnter(global::EntityStates.Captain.Weapon.SetupSupplyDrop self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnEnter(orig_OnEnter orig, global::EntityStates.Captain.Weapon.SetupSupplyDrop self);
-
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnExit(global::EntityStates.Captain.Weapon.SetupSupplyDrop self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnExit(orig_OnExit orig, global::EntityStates.Captain.Weapon.SetupSupplyDrop self);
-
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Update(global::EntityStates.Captain.Weapon.SetupSupplyDrop self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Update(orig_Update orig, global::EntityStates.Captain.Weapon.SetupSupplyDrop self);
-
-        /// <summary>
         /// Mirrors the nested PlacementInfo type so that its hooks sit under the same path as their
         /// target.
         /// </summary>
-        public static class PlacementInfo
+        public static partial class PlacementInfo
         {
             public static event hook_Serialize Serialize
             {
@@ -142,27 +84,6 @@ namespace On.EntityStates.Captain.Weapon
                 add => HookEndpointManager.Add<hook_Deserialize>((System.Reflection.MethodBase)typeof(global::EntityStates.Captain.Weapon.SetupSupplyDrop.PlacementInfo).GetMethod("Deserialize", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.Networking.NetworkReader) }, null), (Delegate)value);
                 remove => HookEndpointManager.Remove<hook_Deserialize>((System.Reflection.MethodBase)typeof(global::EntityStates.Captain.Weapon.SetupSupplyDrop.PlacementInfo).GetMethod("Deserialize", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.Networking.NetworkReader) }, null), (Delegate)value);
             }
-
-            /// <summary>
-            /// PlacementInfo is passed by ref because its instance methods act on the caller's
-            /// value and not on a copy. A hook that assigns fields of self before or after calling
-            /// orig changes the value the caller holds.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Serialize(ref global::EntityStates.Captain.Weapon.SetupSupplyDrop.PlacementInfo self, NetworkWriter writer);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Serialize(orig_Serialize orig, ref global::EntityStates.Captain.Weapon.SetupSupplyDrop.PlacementInfo self, NetworkWriter writer);
-
-
-            /// <summary>
-            /// Whatever a Serialize hook writes, a Deserialize hook must read back in the same
-            /// order and size, because the reader consumes the stream by position. One extra or
-            /// missing field shifts every later read.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Deserialize(ref global::EntityStates.Captain.Weapon.SetupSupplyDrop.PlacementInfo self, NetworkReader reader);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Deserialize(orig_Deserialize orig, ref global::EntityStates.Captain.Weapon.SetupSupplyDrop.PlacementInfo self, NetworkReader reader);
 
         }
 

@@ -16,7 +16,7 @@ namespace On.EntityStates.ClayBoss.ClayBossWeapon
     /// means this class, so the hooked type is always written with global:: to reach the real
     /// state.
     /// </summary>
-    public static class ChargeBombardment
+    public static partial class ChargeBombardment
     {
         /// <summary>
         /// Subscribing installs a detour on ChargeBombardment.OnEnter that stays active until the
@@ -122,56 +122,6 @@ namespace On.EntityStates.ClayBoss.ClayBossWeapon
                 }, null), value);
             }
         }
-
-        /// <summary>
-        /// EditorBrowsable Never only hides the delegate from editor completion. The type stays
-        /// public and must be used as the event's handler type.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_FixedUpdate(ChargeBombardment.orig_FixedUpdate orig, global::EntityStates.ClayBoss.ClayBossWeapon.ChargeBombardment self);
-
-        /// <summary>
-        /// The value this handler returns replaces the original's result. To change the priority
-        /// only in some cases, call orig(self) and adjust or pass through its return value.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::EntityStates.InterruptPriority hook_GetMinimumInterruptPriority(ChargeBombardment.orig_GetMinimumInterruptPriority orig, global::EntityStates.ClayBoss.ClayBossWeapon.ChargeBombardment self);
-
-        /// <summary>
-        /// The handler wraps the original OnEnter. Calling orig(self) runs the original and any
-        /// hooks beneath this one. Not calling it suppresses them.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnEnter(ChargeBombardment.orig_OnEnter orig, global::EntityStates.ClayBoss.ClayBossWeapon.ChargeBombardment self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnExit(ChargeBombardment.orig_OnExit orig, global::EntityStates.ClayBoss.ClayBossWeapon.ChargeBombardment self);
-
-        /// <summary>
-        /// If the handler skips orig, the constructor body never runs, including its field
-        /// initializers. The state instance is then left with default field values.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(ChargeBombardment.orig_ctor orig, global::EntityStates.ClayBoss.ClayBossWeapon.ChargeBombardment self);
-
-        /// <summary>
-        /// orig_ delegates mirror the hooked method's signature, with the instance passed
-        /// explicitly as self. Changing their shape breaks the match with the detoured method.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_FixedUpdate(global::EntityStates.ClayBoss.ClayBossWeapon.ChargeBombardment self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::EntityStates.InterruptPriority orig_GetMinimumInterruptPriority(global::EntityStates.ClayBoss.ClayBossWeapon.ChargeBombardment self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnEnter(global::EntityStates.ClayBoss.ClayBossWeapon.ChargeBombardment self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnExit(global::EntityStates.ClayBoss.ClayBossWeapon.ChargeBombardment self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::EntityStates.ClayBoss.ClayBossWeapon.ChargeBombardment self);
     }
 }
 namespace IL.EntityStates.ClayBoss.ClayBossWeapon
@@ -290,7 +240,7 @@ namespace On.EntityStates.ClayBoss.ClayBossWeapon
     /// Hook class for the firing state, shaped like the ChargeBombardment class: one event per
     /// hookable member, plus matching hook_ and orig_ delegates.
     /// </summary>
-    public static class FireBombardment
+    public static partial class FireBombardment
     {
         /// <summary>
         /// FireGrenade takes a muzzle name, so this hook is the only one here whose handler gets an
@@ -413,55 +363,5 @@ namespace On.EntityStates.ClayBoss.ClayBossWeapon
                 }, null), value);
             }
         }
-
-        /// <summary>
-        /// targetMuzzle reaches the original only through orig. A handler may pass a different
-        /// string to redirect the shot, or skip orig to fire nothing.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_FireGrenade(FireBombardment.orig_FireGrenade orig, global::EntityStates.ClayBoss.ClayBossWeapon.FireBombardment self, string targetMuzzle);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_FixedUpdate(FireBombardment.orig_FixedUpdate orig, global::EntityStates.ClayBoss.ClayBossWeapon.FireBombardment self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::EntityStates.InterruptPriority hook_GetMinimumInterruptPriority(FireBombardment.orig_GetMinimumInterruptPriority orig, global::EntityStates.ClayBoss.ClayBossWeapon.FireBombardment self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnEnter(FireBombardment.orig_OnEnter orig, global::EntityStates.ClayBoss.ClayBossWeapon.FireBombardment self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnExit(FireBombardment.orig_OnExit orig, global::EntityStates.ClayBoss.ClayBossWeapon.FireBombardment self);
-
-        /// <summary>
-        /// This delegate pair takes no self argument, because it describes a static member with no
-        /// instance.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_cctor(FireBombardment.orig_cctor orig);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(FireBombardment.orig_ctor orig, global::EntityStates.ClayBoss.ClayBossWeapon.FireBombardment self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_FireGrenade(global::EntityStates.ClayBoss.ClayBossWeapon.FireBombardment self, string targetMuzzle);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_FixedUpdate(global::EntityStates.ClayBoss.ClayBossWeapon.FireBombardment self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::EntityStates.InterruptPriority orig_GetMinimumInterruptPriority(global::EntityStates.ClayBoss.ClayBossWeapon.FireBombardment self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnEnter(global::EntityStates.ClayBoss.ClayBossWeapon.FireBombardment self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnExit(global::EntityStates.ClayBoss.ClayBossWeapon.FireBombardment self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::EntityStates.ClayBoss.ClayBossWeapon.FireBombardment self);
     }
 }

@@ -10,7 +10,7 @@ namespace On.EntityStates.ClayBoss.ClayBossWeapon
     /// Provides On-hooks for <see cref="global::EntityStates.ClayBoss.ClayBossWeapon.ChargeBombardment"/>.
     /// </summary>
     /// <seealso cref="global::EntityStates.ClayBoss.ClayBossWeapon.ChargeBombardment"/>
-    public static class ChargeBombardment
+    public static partial class ChargeBombardment
     {
         /// <summary>Provides original method call.</summary><param name="self">Affected instance.</param>
         /// <seealso cref="global::EntityStates.ClayBoss.ClayBossWeapon.ChargeBombardment.FixedUpdate"/>
@@ -69,7 +69,7 @@ namespace On.EntityStates.ClayBoss.ClayBossWeapon
     /// Provides On-hooks for <see cref="global::EntityStates.ClayBoss.ClayBossWeapon.FireBombardment"/>.
     /// </summary>
     /// <seealso cref="global::EntityStates.ClayBoss.ClayBossWeapon.FireBombardment"/>
-    public static class FireBombardment
+    public static partial class FireBombardment
     {
         /// <summary>Provides original method call.</summary><param name="self">Affected instance.</param><param name="targetMuzzle">Method parameter "targetMuzzle".</param>
         /// <seealso cref="global::EntityStates.ClayBoss.ClayBossWeapon.FireBombardment.FireGrenade(System.String)"/>
@@ -148,7 +148,7 @@ namespace On.EntityStates.ClayBruiser.Weapon
     /// Provides On-hooks for <see cref="global::EntityStates.ClayBruiser.Weapon.FireSonicBoom"/>.
     /// </summary>
     /// <seealso cref="global::EntityStates.ClayBruiser.Weapon.FireSonicBoom"/>
-    public static class FireSonicBoom
+    public static partial class FireSonicBoom
     {
         /// <summary>Provides original method call.</summary><param name="self">Affected instance.</param><param name="body">Method parameter "body".</param>
         /// <seealso cref="global::EntityStates.ClayBruiser.Weapon.FireSonicBoom.AddDebuff(RoR2.CharacterBody)"/>
@@ -197,7 +197,7 @@ namespace On.EntityStates.ClayBruiser.Weapon
     /// Provides On-hooks for <see cref="global::EntityStates.ClayBruiser.Weapon.MinigunFire"/>.
     /// </summary>
     /// <seealso cref="global::EntityStates.ClayBruiser.Weapon.MinigunFire"/>
-    public static class MinigunFire
+    public static partial class MinigunFire
     {
         /// <summary>Provides original method call.</summary><param name="self">Affected instance.</param>
         /// <seealso cref="global::EntityStates.ClayBruiser.Weapon.MinigunFire.FixedUpdate"/>
@@ -276,7 +276,7 @@ namespace On.EntityStates.ClayBruiser.Weapon
     /// Provides On-hooks for <see cref="global::EntityStates.ClayBruiser.Weapon.MinigunSpinDown"/>.
     /// </summary>
     /// <seealso cref="global::EntityStates.ClayBruiser.Weapon.MinigunSpinDown"/>
-    public static class MinigunSpinDown
+    public static partial class MinigunSpinDown
     {
         /// <summary>Provides original method call.</summary><param name="self">Affected instance.</param>
         /// <seealso cref="global::EntityStates.ClayBruiser.Weapon.MinigunSpinDown.FixedUpdate"/>
@@ -315,7 +315,7 @@ namespace On.EntityStates.ClayBruiser.Weapon
     /// Provides On-hooks for <see cref="global::EntityStates.ClayBruiser.Weapon.MinigunSpinUp"/>.
     /// </summary>
     /// <seealso cref="global::EntityStates.ClayBruiser.Weapon.MinigunSpinUp"/>
-    public static class MinigunSpinUp
+    public static partial class MinigunSpinUp
     {
         /// <summary>Provides original method call.</summary><param name="self">Affected instance.</param>
         /// <seealso cref="global::EntityStates.ClayBruiser.Weapon.MinigunSpinUp.FixedUpdate"/>
@@ -364,7 +364,7 @@ namespace On.EntityStates.ClayBruiser.Weapon
     /// Provides On-hooks for <see cref="global::EntityStates.ClayBruiser.Weapon.MinigunState"/>.
     /// </summary>
     /// <seealso cref="global::EntityStates.ClayBruiser.Weapon.MinigunState"/>
-    public static class MinigunState
+    public static partial class MinigunState
     {
         /// <summary>Provides original method call.</summary><param name="self">Affected instance.</param>
         /// <seealso cref="global::EntityStates.ClayBruiser.Weapon.MinigunState.FixedUpdate"/>
@@ -433,7 +433,7 @@ namespace On.EntityStates.ClayBruiserMonster
     /// Provides On-hooks for <see cref="global::EntityStates.ClayBruiserMonster.SpawnState"/>.
     /// </summary>
     /// <seealso cref="global::EntityStates.ClayBruiserMonster.SpawnState"/>
-    public static class SpawnState
+    public static partial class SpawnState
     {
         /// <summary>Provides original method call.</summary><param name="self">Affected instance.</param>
         /// <seealso cref="global::EntityStates.ClayBruiserMonster.SpawnState.FixedUpdate"/>
@@ -482,7 +482,7 @@ namespace On.EntityStates.ClaymanMonster
     /// Provides On-hooks for <see cref="global::EntityStates.ClaymanMonster.Leap"/>.
     /// </summary>
     /// <seealso cref="global::EntityStates.ClaymanMonster.Leap"/>
-    public static class Leap
+    public static partial class Leap
     {
         /// <summary>Provides original method call.</summary><param name="self">Affected instance.</param>
         /// <seealso cref="global::EntityStates.ClaymanMonster.Leap.FixedUpdate"/>
@@ -531,7 +531,7 @@ namespace On.EntityStates.ClaymanMonster
     /// Provides On-hooks for <see cref="global::EntityStates.ClaymanMonster.SpawnState"/>.
     /// </summary>
     /// <seealso cref="global::EntityStates.ClaymanMonster.SpawnState"/>
-    public static class SpawnState
+    public static partial class SpawnState
     {
         /// <summary>Provides original method call.</summary><param name="self">Affected instance.</param>
         /// <seealso cref="global::EntityStates.ClaymanMonster.SpawnState.FixedUpdate"/>
@@ -580,7 +580,7 @@ namespace On.EntityStates.ClaymanMonster
     /// Provides On-hooks for <see cref="global::EntityStates.ClaymanMonster.SwipeForward"/>.
     /// </summary>
     /// <seealso cref="global::EntityStates.ClaymanMonster.SwipeForward"/>
-    public static class SwipeForward
+    public static partial class SwipeForward
     {
         /// <summary>Provides original method call.</summary><param name="self">Affected instance.</param>
         /// <seealso cref="global::EntityStates.ClaymanMonster.SwipeForward.FixedUpdate"/>
@@ -639,7 +639,7 @@ namespace On.EntityStates.Commando
     /// Provides On-hooks for <see cref="global::EntityStates.Commando.CombatDodge"/>.
     /// </summary>
     /// <seealso cref="global::EntityStates.Commando.CombatDodge"/>
-    public static class CombatDodge
+    public static partial class CombatDodge
     {
         /// <summary>Provides original method call.</summary><param name="self">Affected instance.</param><param name="targetMuzzle">Method parameter "targetMuzzle".</param>
         /// <seealso cref="global::EntityStates.Commando.CombatDodge.FireBullet(System.String)"/>
@@ -708,7 +708,7 @@ namespace On.EntityStates.Commando
     /// Provides On-hooks for <see cref="global::EntityStates.Commando.DeathState"/>.
     /// </summary>
     /// <seealso cref="global::EntityStates.Commando.DeathState"/>
-    public static class DeathState
+    public static partial class DeathState
     {
         /// <summary>Provides original method call.</summary><param name="self">Affected instance.</param>
         /// <seealso cref="global::EntityStates.Commando.DeathState.FixedUpdate"/>

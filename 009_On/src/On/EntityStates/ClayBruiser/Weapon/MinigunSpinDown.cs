@@ -12,9 +12,7 @@ namespace On.EntityStates.ClayBruiser.Weapon {
     /// Wrap-style hooks for the spin-down state, built like the spin-up ones, covering OnEnter,
     /// FixedUpdate and the parameterless constructor.
     /// </summary>
-    public static class MinigunSpinDown {
-        [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnEnter(global::EntityStates.ClayBruiser.Weapon.MinigunSpinDown self);
+    public static partial class MinigunSpinDown {
         
         /// <summary>
         /// The handler takes over OnEnter, and the original body runs only if the handler calls
@@ -36,11 +34,6 @@ namespace On.EntityStates.ClayBruiser.Weapon {
                 HookEndpointManager.Remove<MinigunSpinDown.hook_OnEnter>(typeof(global::EntityStates.ClayBruiser.Weapon.MinigunSpinDown).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
-        [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnEnter(orig_OnEnter orig, global::EntityStates.ClayBruiser.Weapon.MinigunSpinDown self);
-
-        [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_FixedUpdate(global::EntityStates.ClayBruiser.Weapon.MinigunSpinDown self);
         
         public static event MinigunSpinDown.hook_FixedUpdate FixedUpdate
         {
@@ -53,12 +46,6 @@ namespace On.EntityStates.ClayBruiser.Weapon {
                 HookEndpointManager.Remove<MinigunSpinDown.hook_FixedUpdate>(typeof(global::EntityStates.ClayBruiser.Weapon.MinigunSpinDown).GetMethod("FixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
-        [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FixedUpdate(orig_FixedUpdate orig, global::EntityStates.ClayBruiser.Weapon.MinigunSpinDown self);
-
-        
-        [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::EntityStates.ClayBruiser.Weapon.MinigunSpinDown self);
         
         /// <summary>
         /// Self is still under construction when the hook runs. Anything the constructor sets is
@@ -75,8 +62,6 @@ namespace On.EntityStates.ClayBruiser.Weapon {
                 HookEndpointManager.Remove<MinigunSpinDown.hook_ctor>(typeof(global::EntityStates.ClayBruiser.Weapon.MinigunSpinDown).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
-        [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::EntityStates.ClayBruiser.Weapon.MinigunSpinDown self);
     }
 }
 

@@ -13,13 +13,7 @@ namespace On.EntityStates.ClayBruiser.Weapon {
     /// HookEndpointManager, so adding a handler detours the real method and removing it undoes
     /// that. This class stores nothing itself.
     /// </summary>
-    public static class MinigunSpinUp {
-        /// <summary>
-        /// This is the shape of the original method as a hook receives it. Calling it with the same
-        /// self runs the original body, or the next hook in the chain.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnEnter(global::EntityStates.ClayBruiser.Weapon.MinigunSpinUp self);
+    public static partial class MinigunSpinUp {
         
         /// <summary>
         /// Subscribe with a hook_OnEnter. The handler takes over OnEnter for every instance and
@@ -43,15 +37,6 @@ namespace On.EntityStates.ClayBruiser.Weapon {
                 HookEndpointManager.Remove<MinigunSpinUp.hook_OnEnter>(typeof(global::EntityStates.ClayBruiser.Weapon.MinigunSpinUp).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
-        /// <summary>
-        /// The hook gets orig first and self second. Not calling orig suppresses the original body
-        /// for that call.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnEnter(orig_OnEnter orig, global::EntityStates.ClayBruiser.Weapon.MinigunSpinUp self);
-
-        [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_FixedUpdate(global::EntityStates.ClayBruiser.Weapon.MinigunSpinUp self);
         
         public static event MinigunSpinUp.hook_FixedUpdate FixedUpdate
         {
@@ -64,11 +49,6 @@ namespace On.EntityStates.ClayBruiser.Weapon {
                 HookEndpointManager.Remove<MinigunSpinUp.hook_FixedUpdate>(typeof(global::EntityStates.ClayBruiser.Weapon.MinigunSpinUp).GetMethod("FixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
-        [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FixedUpdate(orig_FixedUpdate orig, global::EntityStates.ClayBruiser.Weapon.MinigunSpinUp self);
-
-        [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnExit(global::EntityStates.ClayBruiser.Weapon.MinigunSpinUp self);
         
         public static event MinigunSpinUp.hook_OnExit OnExit
         {
@@ -81,12 +61,6 @@ namespace On.EntityStates.ClayBruiser.Weapon {
                 HookEndpointManager.Remove<MinigunSpinUp.hook_OnExit>(typeof(global::EntityStates.ClayBruiser.Weapon.MinigunSpinUp).GetMethod("OnExit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
-        [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnExit(orig_OnExit orig, global::EntityStates.ClayBruiser.Weapon.MinigunSpinUp self);
-
-        
-        [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::EntityStates.ClayBruiser.Weapon.MinigunSpinUp self);
         
         /// <summary>
         /// This hooks the parameterless constructor. Self is the object being built, so whatever
@@ -103,8 +77,6 @@ namespace On.EntityStates.ClayBruiser.Weapon {
                 HookEndpointManager.Remove<MinigunSpinUp.hook_ctor>(typeof(global::EntityStates.ClayBruiser.Weapon.MinigunSpinUp).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
-        [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::EntityStates.ClayBruiser.Weapon.MinigunSpinUp self);
     }
 }
 

@@ -15,7 +15,7 @@ namespace On.EntityStates.ClayBruiser.Weapon
 	/// constructor. Every handler receives orig and self and decides whether and when the game's
 	/// own code runs.
 	/// </summary>
-	public static class MinigunState
+	public static partial class MinigunState
 	{
 		public static event global::On.EntityStates.ClayBruiser.Weapon.MinigunState.hook_OnEnter OnEnter
 		{
@@ -86,51 +86,5 @@ namespace On.EntityStates.ClayBruiser.Weapon
 				HookEndpointManager.Remove<global::On.EntityStates.ClayBruiser.Weapon.MinigunState.hook_ctor>(typeof(global::EntityStates.ClayBruiser.Weapon.MinigunState).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_cctor();
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_cctor(global::On.EntityStates.ClayBruiser.Weapon.MinigunState.orig_cctor orig);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::EntityStates.ClayBruiser.Weapon.MinigunState self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(global::On.EntityStates.ClayBruiser.Weapon.MinigunState.orig_ctor orig, global::EntityStates.ClayBruiser.Weapon.MinigunState self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_OnEnter(global::EntityStates.ClayBruiser.Weapon.MinigunState self);
-
-		/// <summary>
-		/// Each call to orig runs the original OnEnter again on the same instance.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_OnEnter(global::On.EntityStates.ClayBruiser.Weapon.MinigunState.orig_OnEnter orig, global::EntityStates.ClayBruiser.Weapon.MinigunState self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_FixedUpdate(global::EntityStates.ClayBruiser.Weapon.MinigunState self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_FixedUpdate(global::On.EntityStates.ClayBruiser.Weapon.MinigunState.orig_FixedUpdate orig, global::EntityStates.ClayBruiser.Weapon.MinigunState self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_OnExit(global::EntityStates.ClayBruiser.Weapon.MinigunState self);
-
-		/// <summary>
-		/// Skipping orig here leaves the game's exit code unrun for this instance.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_OnExit(global::On.EntityStates.ClayBruiser.Weapon.MinigunState.orig_OnExit orig, global::EntityStates.ClayBruiser.Weapon.MinigunState self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate InterruptPriority orig_GetMinimumInterruptPriority(global::EntityStates.ClayBruiser.Weapon.MinigunState self);
-
-		/// <summary>
-		/// Return orig(self) to keep the game's priority, or another InterruptPriority value to
-		/// override it.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate InterruptPriority hook_GetMinimumInterruptPriority(global::On.EntityStates.ClayBruiser.Weapon.MinigunState.orig_GetMinimumInterruptPriority orig, global::EntityStates.ClayBruiser.Weapon.MinigunState self);
 	}
 }

@@ -7,7 +7,7 @@ namespace On.EntityStates.Commando.CommandoWeapon
     /// <summary>
     /// Hook delegates for the rocket weapon state, one hook and orig pair per method.
     /// </summary>
-    public static class FireRocket
+    public static partial class FireRocket
     {
         /// <summary>
         /// Skipping orig in FixedUpdate stops the state's per-step logic.

@@ -8,7 +8,7 @@ namespace On.EntityStates.Commando.CommandoWeapon
     /// <summary>
     /// Hook delegates for the shotgun weapon state, one hook and orig pair per method.
     /// </summary>
-    public static class FireShotgun
+    public static partial class FireShotgun
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_FixedUpdate(orig_FixedUpdate orig, global::EntityStates.Commando.CommandoWeapon.FireShotgun self);

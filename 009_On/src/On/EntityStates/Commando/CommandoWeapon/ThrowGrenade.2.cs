@@ -13,7 +13,7 @@ namespace On.EntityStates.Commando.CommandoWeapon
 	/// On hooks for ThrowGrenade. Each handler runs in place of the game method and receives that
 	/// method as orig, so it can act before or after calling orig, or skip orig.
 	/// </summary>
-	public static class ThrowGrenade
+	public static partial class ThrowGrenade
 	{
 		public static event global::On.EntityStates.Commando.CommandoWeapon.ThrowGrenade.hook_PlayAnimation PlayAnimation
 		{
@@ -61,36 +61,5 @@ namespace On.EntityStates.Commando.CommandoWeapon
 				HookEndpointManager.Remove<global::On.EntityStates.Commando.CommandoWeapon.ThrowGrenade.hook_ctor>(typeof(global::EntityStates.Commando.CommandoWeapon.ThrowGrenade).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
-
-		/// <summary>
-		/// Hidden from editor completion. Mods meet these types through the event signatures.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_PlayAnimation(global::EntityStates.Commando.CommandoWeapon.ThrowGrenade self, float duration);
-
-		/// <summary>
-		/// The handler decides the duration that orig receives, and can pass a different one.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_PlayAnimation(global::On.EntityStates.Commando.CommandoWeapon.ThrowGrenade.orig_PlayAnimation orig, global::EntityStates.Commando.CommandoWeapon.ThrowGrenade self, float duration);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate InterruptPriority orig_GetMinimumInterruptPriority(global::EntityStates.Commando.CommandoWeapon.ThrowGrenade self);
-
-		/// <summary>
-		/// The handler must return a priority. Returning orig(self) keeps the game's value.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate InterruptPriority hook_GetMinimumInterruptPriority(global::On.EntityStates.Commando.CommandoWeapon.ThrowGrenade.orig_GetMinimumInterruptPriority orig, global::EntityStates.Commando.CommandoWeapon.ThrowGrenade self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::EntityStates.Commando.CommandoWeapon.ThrowGrenade self);
-
-		/// <summary>
-		/// Skipping orig skips the constructor body, field initialisers included, for that
-		/// instance.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(global::On.EntityStates.Commando.CommandoWeapon.ThrowGrenade.orig_ctor orig, global::EntityStates.Commando.CommandoWeapon.ThrowGrenade self);
 	}
 }

@@ -8,7 +8,7 @@ namespace On.EntityStates.Commando.CommandoWeapon
     /// Hook delegates for this state; duration is passed through to PlayAnimation unchanged unless
     /// a hook alters it.
     /// </summary>
-    public static class ThrowGrenade
+    public static partial class ThrowGrenade
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::EntityStates.InterruptPriority orig_GetMinimumInterruptPriority(global::EntityStates.Commando.CommandoWeapon.ThrowGrenade self);

@@ -14,7 +14,7 @@ namespace On.EntityStates.Commando.CommandoWeapon
 	/// Only the constructor is exposed here. The handler receives orig and the newly created
 	/// instance as self.
 	/// </summary>
-	public static class ThrowStickyGrenade
+	public static partial class ThrowStickyGrenade
 	{
 		public static event global::On.EntityStates.Commando.CommandoWeapon.ThrowStickyGrenade.hook_ctor ctor
 		{
@@ -29,11 +29,5 @@ namespace On.EntityStates.Commando.CommandoWeapon
 				HookEndpointManager.Remove<global::On.EntityStates.Commando.CommandoWeapon.ThrowStickyGrenade.hook_ctor>(typeof(global::EntityStates.Commando.CommandoWeapon.ThrowStickyGrenade).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::EntityStates.Commando.CommandoWeapon.ThrowStickyGrenade self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(global::On.EntityStates.Commando.CommandoWeapon.ThrowStickyGrenade.orig_ctor orig, global::EntityStates.Commando.CommandoWeapon.ThrowStickyGrenade self);
 	}
 }

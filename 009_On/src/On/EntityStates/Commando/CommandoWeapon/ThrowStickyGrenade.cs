@@ -7,7 +7,7 @@ namespace On.EntityStates.Commando.CommandoWeapon
     /// <summary>
     /// Only the constructor is exposed for this state.
     /// </summary>
-    public static class ThrowStickyGrenade
+    public static partial class ThrowStickyGrenade
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::EntityStates.Commando.CommandoWeapon.ThrowStickyGrenade self);

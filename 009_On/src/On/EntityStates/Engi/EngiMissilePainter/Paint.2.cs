@@ -12,14 +12,14 @@ namespace On.EntityStates.Engi.EngiMissilePainter
     /// <summary>
     /// Hook signatures for the painting state, where targets are gathered before firing.
     /// </summary>
-    public static class Paint
+    public static partial class Paint
     {
         
         /// <summary>
         /// These delegates take RoR2.Indicator as self, so a hook here receives the indicator
         /// instance, not the Paint state.
         /// </summary>
-        public static class EngiMissileIndicator
+        public static partial class EngiMissileIndicator
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_UpdateVisualizer(global::RoR2.Indicator self);

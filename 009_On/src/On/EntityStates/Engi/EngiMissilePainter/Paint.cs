@@ -8,7 +8,7 @@ namespace On.EntityStates.Engi.EngiMissilePainter {
     /// <summary>
     /// Patch class for EntityStates.Engi.EngiMissilePainter.Paint.
     /// </summary>
-    public static class Paint {
+    public static partial class Paint {
         /// <summary>
         /// No Static flag, so these lookups find only instance members, both public and private. A
         /// static method with a matching name would not be found.
@@ -103,55 +103,10 @@ namespace On.EntityStates.Engi.EngiMissilePainter {
             remove { HookEndpointManager.Remove<hook_ctor>(Constructor(), value); }
         }
 
-        /// <summary>Delegate type for the ctor method.</summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::EntityStates.Engi.EngiMissilePainter.Paint self);
-        /// <summary>Delegate type for the ctor method.</summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(global::On.EntityStates.Engi.EngiMissilePainter.Paint.orig_ctor orig, global::EntityStates.Engi.EngiMissilePainter.Paint self);
-
-        /// <summary>Delegate type for the OnEnter method.</summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_OnEnter(global::EntityStates.Engi.EngiMissilePainter.Paint self);
-        /// <summary>Delegate type for the OnEnter method.</summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_OnEnter(global::On.EntityStates.Engi.EngiMissilePainter.Paint.orig_OnEnter orig, global::EntityStates.Engi.EngiMissilePainter.Paint self);
-
-        /// <summary>Delegate type for the OnExit method.</summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_OnExit(global::EntityStates.Engi.EngiMissilePainter.Paint self);
-        /// <summary>Delegate type for the OnExit method.</summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_OnExit(global::On.EntityStates.Engi.EngiMissilePainter.Paint.orig_OnExit orig, global::EntityStates.Engi.EngiMissilePainter.Paint self);
-
-        /// <summary>Delegate type for the AddTargetAuthority method.</summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_AddTargetAuthority(global::EntityStates.Engi.EngiMissilePainter.Paint self, global::RoR2.HurtBox hurtBox);
-        /// <summary>Delegate type for the AddTargetAuthority method.</summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_AddTargetAuthority(global::On.EntityStates.Engi.EngiMissilePainter.Paint.orig_AddTargetAuthority orig, global::EntityStates.Engi.EngiMissilePainter.Paint self, global::RoR2.HurtBox hurtBox);
-
-        /// <summary>Delegate type for the RemoveTargetAtAuthority method.</summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_RemoveTargetAtAuthority(global::EntityStates.Engi.EngiMissilePainter.Paint self, int i);
-        /// <summary>Delegate type for the RemoveTargetAtAuthority method.</summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_RemoveTargetAtAuthority(global::On.EntityStates.Engi.EngiMissilePainter.Paint.orig_RemoveTargetAtAuthority orig, global::EntityStates.Engi.EngiMissilePainter.Paint self, int i);
-
-        /// <summary>Delegate type for the CleanTargetsList method.</summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_CleanTargetsList(global::EntityStates.Engi.EngiMissilePainter.Paint self);
-        /// <summary>Delegate type for the CleanTargetsList method.</summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_CleanTargetsList(global::On.EntityStates.Engi.EngiMissilePainter.Paint.orig_CleanTargetsList orig, global::EntityStates.Engi.EngiMissilePainter.Paint self);
-
-        /// <summary>Delegate type for the FixedUpdate method.</summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_FixedUpdate(global::EntityStates.Engi.EngiMissilePainter.Paint self);
-        /// <summary>Delegate type for the FixedUpdate method.</summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_FixedUpdate(global::On.EntityStates.Engi.EngiMissilePainter.Paint.orig_FixedUpdate orig, global::EntityStates.Engi.EngiMissilePainter.Paint self);
-
-        /// <summary>Delegate type for the GetCurrentTargetInfo method.</summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_GetCurrentTargetInfo(global::EntityStates.Engi.EngiMissilePainter.Paint self, out global::RoR2.HurtBox currentTargetHurtBox, out global::RoR2.HealthComponent currentTargetHealthComponent);
-        /// <summary>Delegate type for the GetCurrentTargetInfo method.</summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_GetCurrentTargetInfo(global::On.EntityStates.Engi.EngiMissilePainter.Paint.orig_GetCurrentTargetInfo orig, global::EntityStates.Engi.EngiMissilePainter.Paint self, out global::RoR2.HurtBox currentTargetHurtBox, out global::RoR2.HealthComponent currentTargetHealthComponent);
-
-        /// <summary>Delegate type for the AuthorityFixedUpdate method.</summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_AuthorityFixedUpdate(global::EntityStates.Engi.EngiMissilePainter.Paint self);
-        /// <summary>Delegate type for the AuthorityFixedUpdate method.</summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_AuthorityFixedUpdate(global::On.EntityStates.Engi.EngiMissilePainter.Paint.orig_AuthorityFixedUpdate orig, global::EntityStates.Engi.EngiMissilePainter.Paint self);
-
         /// <summary>
         /// Patch class for EntityStates.Engi.EngiMissilePainter.Paint.EngiMissileIndicator.
         /// </summary>
-        public static class EngiMissileIndicator {
+        public static partial class EngiMissileIndicator {
             /// <summary>
             /// The nested class needs its own lookup helpers because typeof names the indicator
             /// type. It still reuses the enclosing class's Flags.
@@ -186,16 +141,6 @@ namespace On.EntityStates.Engi.EngiMissilePainter {
                 // same constructor is unhooked.
                 remove { HookEndpointManager.Remove<hook_ctor>(Constructor(typeof(global::UnityEngine.GameObject), typeof(global::UnityEngine.GameObject)), value); }
             }
-
-            /// <summary>Delegate type for the ctor method.</summary>
-            [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::RoR2.Indicator self, global::UnityEngine.GameObject owner, global::UnityEngine.GameObject visualizerPrefab);
-            /// <summary>Delegate type for the ctor method.</summary>
-            [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(global::On.EntityStates.Engi.EngiMissilePainter.Paint.EngiMissileIndicator.orig_ctor orig, global::RoR2.Indicator self, global::UnityEngine.GameObject owner, global::UnityEngine.GameObject visualizerPrefab);
-
-            /// <summary>Delegate type for the UpdateVisualizer method.</summary>
-            [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_UpdateVisualizer(global::RoR2.Indicator self);
-            /// <summary>Delegate type for the UpdateVisualizer method.</summary>
-            [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_UpdateVisualizer(global::On.EntityStates.Engi.EngiMissilePainter.Paint.EngiMissileIndicator.orig_UpdateVisualizer orig, global::RoR2.Indicator self);
         }
     }
 }

@@ -12,7 +12,7 @@ namespace On.EntityStates.Engi.EngiWeapon
     /// <summary>
     /// Hook signatures for the grenade charging state.
     /// </summary>
-    public static class ChargeGrenades
+    public static partial class ChargeGrenades
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_FixedUpdate(global::EntityStates.Engi.EngiWeapon.ChargeGrenades self);

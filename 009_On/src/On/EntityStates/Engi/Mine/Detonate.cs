@@ -3,7 +3,7 @@ namespace On.EntityStates.Engi.Mine
     /// <summary>
     /// Hook signatures for the mine's Detonate state; Explode is wrapped separately from OnEnter.
     /// </summary>
-    public static class Detonate
+    public static partial class Detonate
     {
         /// <summary>
         /// A hook on Explode that does not call orig suppresses the explosion while the rest of the

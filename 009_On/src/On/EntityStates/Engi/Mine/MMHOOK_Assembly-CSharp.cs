@@ -11,70 +11,8 @@ namespace On.EntityStates.Engi.Mine
     /// constructor as events. Adding a handler installs a detour that stays active until the same
     /// handler is removed.
     /// </summary>
-    public static class BaseMineState
+    public static partial class BaseMineState
     {
-        /// <summary>
-        /// EditorBrowsable(Never) only hides the delegate from code completion. It stays public,
-        /// and hook handlers are typed against it.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnEnter(global::EntityStates.Engi.Mine.BaseMineState self);
-        /// <summary>
-        /// A handler receives the original as orig and must call orig(self) for the game's OnEnter
-        /// to run at all. Placing the call before or after its own code decides whether the added
-        /// logic runs before or after the original entry step.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnEnter(orig_OnEnter orig, global::EntityStates.Engi.Mine.BaseMineState self);
-
-        public static event hook_OnEnter OnEnter
-        {
-            add
-            {
-                // The global:: prefix is required here. Inside namespace
-                // On.EntityStates.Engi.Mine, an unqualified EntityStates would bind to
-                // On.EntityStates, so typeof would name this hook class instead of the game state.
-                // The empty Type[] matches only the parameterless OnEnter. NonPublic is included
-                // so a protected or private declaration is still found.
-                HookEndpointManager.Add<hook_OnEnter>(typeof(global::EntityStates.Engi.Mine.BaseMineState).GetMethod("OnEnter", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
-            }
-            remove
-            {
-                // Removal repeats the lookup and must be given the same delegate instance that was
-                // added. A new lambda with an identical body is a different delegate, and the
-                // first hook stays installed.
-                HookEndpointManager.Remove<hook_OnEnter>(typeof(global::EntityStates.Engi.Mine.BaseMineState).GetMethod("OnEnter", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
-            }
-        }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_FixedUpdate(global::EntityStates.Engi.Mine.BaseMineState self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_FixedUpdate(orig_FixedUpdate orig, global::EntityStates.Engi.Mine.BaseMineState self);
-
-        /// <summary>
-        /// FixedUpdate runs once per fixed tick for each live state instance. The cost of every
-        /// handler added here is paid on each of those calls.
-        /// </summary>
-        public static event hook_FixedUpdate FixedUpdate
-        {
-            add
-            {
-                HookEndpointManager.Add<hook_FixedUpdate>(typeof(global::EntityStates.Engi.Mine.BaseMineState).GetMethod("FixedUpdate", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
-            }
-            remove
-            {
-                HookEndpointManager.Remove<hook_FixedUpdate>(typeof(global::EntityStates.Engi.Mine.BaseMineState).GetMethod("FixedUpdate", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
-            }
-        }
-        /// <summary>
-        /// The constructor is modelled as a call on an already allocated self. A ctor hook
-        /// therefore runs for every state object created, and code placed before orig(self) runs
-        /// before the original constructor body.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::EntityStates.Engi.Mine.BaseMineState self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::EntityStates.Engi.Mine.BaseMineState self);
 
         public static event hook_ctor ctor
         {

@@ -3,7 +3,7 @@ namespace On.EntityStates.Engi.Mine
 	/// <summary>
 	/// Hook signatures for the mine's PreDetonate state: physics update, entry and constructor.
 	/// </summary>
-	public static class PreDetonate
+	public static partial class PreDetonate
 	{
         /// <summary>
         /// Runs each physics tick while the state is active; skipping orig stops whatever that tick

@@ -506,7 +506,7 @@ namespace On.EntityStates.Engi.Mine
     /// Because no DeclaredOnly flag is set, these lookups on BaseMineState return the member that
     /// BaseMineState itself resolves to. That member may be declared on one of its base types.
     /// </summary>
-    public static class BaseMineState
+    public static partial class BaseMineState
     {
         public static event BaseMineState.hook_OnEnter OnEnter
         {

@@ -348,26 +348,6 @@ namespace On.EntityStates.Missions.ArtifactWorld.TrialController{
 	}
 }
 namespace IL.EntityStates.Missions.ArtifactWorld.TrialController{
-	public static class AfterTrial2{
-		/// <summary>
-		/// The IL edit is filed under AfterTrial2's own hook_GetNextStateType, which is a different
-		/// type from AfterTrial1's even though the signatures look the same.
-		/// </summary>
-		public static event global::MonoMod.Cil.ILContext.Manipulator GetNextStateType{
-			add{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.EntityStates.Missions.ArtifactWorld.TrialController.AfterTrial2.hook_GetNextStateType>(typeof(global::EntityStates.Missions.ArtifactWorld.TrialController.AfterTrial2).GetMethod("GetNextStateType", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
-			}
-			remove{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.EntityStates.Missions.ArtifactWorld.TrialController.AfterTrial2.hook_GetNextStateType>(typeof(global::EntityStates.Missions.ArtifactWorld.TrialController.AfterTrial2).GetMethod("GetNextStateType", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
-			}
-		}
-		public static event global::MonoMod.Cil.ILContext.Manipulator ctor{
-			add{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.EntityStates.Missions.ArtifactWorld.TrialController.AfterTrial2.hook_ctor>(typeof(global::EntityStates.Missions.ArtifactWorld.TrialController.AfterTrial2).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
-			}
-			remove{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.EntityStates.Missions.ArtifactWorld.TrialController.AfterTrial2.hook_ctor>(typeof(global::EntityStates.Missions.ArtifactWorld.TrialController.AfterTrial2).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
-			}
-		}
+	public static partial class AfterTrial2{
 	}
 }

@@ -5,20 +5,8 @@ namespace On.LeTai.Asset.TranslucentImage
     /// place. The handler receives an orig delegate for the method, plus the instance and the
     /// arguments. The method's own body runs only if the handler invokes orig.
     /// </summary>
-    public static class TranslucentImageSource
+    public static partial class TranslucentImageSource
     {
-        /// <summary>
-        /// Hidden from editor completion, so mods subscribe through the event and meet the orig
-        /// delegate only as a handler parameter.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetAdvancedFieldFromSimple(global::LeTai.Asset.TranslucentImage.TranslucentImageSource self);
-        /// <summary>
-        /// Several handlers on the same method chain together. Each one receives as orig a delegate
-        /// that continues to the next handler or to the method itself.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetAdvancedFieldFromSimple(orig_SetAdvancedFieldFromSimple orig, global::LeTai.Asset.TranslucentImage.TranslucentImageSource self);
         public static event hook_SetAdvancedFieldFromSimple SetAdvancedFieldFromSimple
         {
             add
@@ -35,11 +23,6 @@ namespace On.LeTai.Asset.TranslucentImage
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetAdvancedFieldFromSimple>(typeof(global::LeTai.Asset.TranslucentImage.TranslucentImageSource).GetMethod("SetAdvancedFieldFromSimple", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Start(global::LeTai.Asset.TranslucentImage.TranslucentImageSource self);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Start(orig_Start orig, global::LeTai.Asset.TranslucentImage.TranslucentImageSource self);
         public static event hook_Start Start
         {
             add
@@ -51,11 +34,6 @@ namespace On.LeTai.Asset.TranslucentImage
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Start>(typeof(global::LeTai.Asset.TranslucentImage.TranslucentImageSource).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_CreateNewBlurredScreen(global::LeTai.Asset.TranslucentImage.TranslucentImageSource self);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CreateNewBlurredScreen(orig_CreateNewBlurredScreen orig, global::LeTai.Asset.TranslucentImage.TranslucentImageSource self);
         public static event hook_CreateNewBlurredScreen CreateNewBlurredScreen
         {
             add
@@ -67,19 +45,6 @@ namespace On.LeTai.Asset.TranslucentImage
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CreateNewBlurredScreen>(typeof(global::LeTai.Asset.TranslucentImage.TranslucentImageSource).GetMethod("CreateNewBlurredScreen", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
-
-        /// <summary>
-        /// target is passed by reference, so the callee can replace the RenderTexture the caller
-        /// ends up holding.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ProgressiveResampling(global::LeTai.Asset.TranslucentImage.TranslucentImageSource self, int level, ref global::UnityEngine.RenderTexture target);
-        /// <summary>
-        /// A hook can swap target before calling orig or after it returns. When it calls orig, it
-        /// must pass target by ref as well.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ProgressiveResampling(orig_ProgressiveResampling orig, global::LeTai.Asset.TranslucentImage.TranslucentImageSource self, int level, ref global::UnityEngine.RenderTexture target);
         public static event hook_ProgressiveResampling ProgressiveResampling
         {
             add
@@ -93,11 +58,6 @@ namespace On.LeTai.Asset.TranslucentImage
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ProgressiveResampling>(typeof(global::LeTai.Asset.TranslucentImage.TranslucentImageSource).GetMethod("ProgressiveResampling", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(global::UnityEngine.RenderTexture).MakeByRefType() }, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ProgressiveBlur(global::LeTai.Asset.TranslucentImage.TranslucentImageSource self, global::UnityEngine.RenderTexture sourceRt);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ProgressiveBlur(orig_ProgressiveBlur orig, global::LeTai.Asset.TranslucentImage.TranslucentImageSource self, global::UnityEngine.RenderTexture sourceRt);
         public static event hook_ProgressiveBlur ProgressiveBlur
         {
             add
@@ -109,19 +69,6 @@ namespace On.LeTai.Asset.TranslucentImage
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ProgressiveBlur>(typeof(global::LeTai.Asset.TranslucentImage.TranslucentImageSource).GetMethod("ProgressiveBlur", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.RenderTexture) }, null), value);
             }
         }
-
-        /// <summary>
-        /// Unity calls OnRenderImage on a component attached to a camera. source holds the rendered
-        /// image and destination is the texture to write into.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnRenderImage(global::LeTai.Asset.TranslucentImage.TranslucentImageSource self, global::UnityEngine.RenderTexture source, global::UnityEngine.RenderTexture destination);
-        /// <summary>
-        /// A hook that never calls orig takes over whatever the method does with source and
-        /// destination for that frame.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnRenderImage(orig_OnRenderImage orig, global::LeTai.Asset.TranslucentImage.TranslucentImageSource self, global::UnityEngine.RenderTexture source, global::UnityEngine.RenderTexture destination);
         public static event hook_OnRenderImage OnRenderImage
         {
             add
@@ -135,16 +82,6 @@ namespace On.LeTai.Asset.TranslucentImage
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnRenderImage>(typeof(global::LeTai.Asset.TranslucentImage.TranslucentImageSource).GetMethod("OnRenderImage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.RenderTexture), typeof(global::UnityEngine.RenderTexture) }, null), value);
             }
         }
-
-        /// <summary>
-        /// Wraps the parameterless instance constructor. Its body, including field initializers,
-        /// runs inside orig. Fields that the body sets still hold default values until orig
-        /// returns.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::LeTai.Asset.TranslucentImage.TranslucentImageSource self);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::LeTai.Asset.TranslucentImage.TranslucentImageSource self);
         public static event hook_ctor ctor
         {
             add

@@ -227,7 +227,7 @@ namespace On.RoR2.UI.SkinControllers {
 	}
 }
 namespace IL.RoR2.UI.SkinControllers {
-	public static class ButtonSkinController {
+	public static partial class ButtonSkinController {
 		/// <summary>
 		/// IL manipulators here exist only for Awake and the constructor; other
 		/// ButtonSkinController methods can be wrapped through the On events but not rewritten

@@ -4,7 +4,7 @@ namespace IL.EntityStates.Missions.ArtifactWorld.TrialController
     /// This class holds IL manipulators for AfterTrial2. The paired On class is referred to only
     /// for its delegate types, which key the endpoint.
     /// </summary>
-    public static class AfterTrial2
+    public static partial class AfterTrial2
     {
         /// <summary>
         /// Each IL event here passes the On hook delegate type only as a key for
