@@ -2,7 +2,6 @@ using System.Reflection;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour.HookGen;
 using UnityEngine;
-using UnityEngine.AI;
     
 namespace IL;
 

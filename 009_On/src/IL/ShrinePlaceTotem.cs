@@ -10,7 +10,6 @@ using RoR2;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.Networking;
-using UnityEngine.Networking.NetworkSystem;
 
 namespace IL
 {

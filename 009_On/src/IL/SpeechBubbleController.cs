@@ -1,11 +1,9 @@
 using System;
 using System.Reflection;
-using JetBrains.Annotations;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 using On;
-using On.HG.Coroutines;
 using On.RoR2;
 using RoR2;
 using UnityEngine;

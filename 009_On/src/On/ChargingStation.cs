@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Reflection;
 using UnityEngine;
-using UnityEngine.AI;
 namespace On {
     /// <summary>
     /// Each event here pairs an orig_ delegate, which has the target method's own signature plus

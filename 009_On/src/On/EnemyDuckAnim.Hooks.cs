@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using UnityEngine;
-using UnityEngine.AI;
 using System.Reflection;
 using System.Reflection.Emit;
 using MonoMod.RuntimeDetour.HookGen;

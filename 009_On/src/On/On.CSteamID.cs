@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using MonoMod.RuntimeDetour;
+using MonoMod.RuntimeDetour.HookGen;
 
 namespace On {
     /// <summary>

@@ -274,7 +274,7 @@ namespace On
         public delegate bool orig_MenuLevel();
         
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_MenuSelectionBoxTargetSet(MenuPage parentPage, RectTransform rectTransform, Vector2 customOffset, Vector2 customScale);
+        public delegate void orig_MenuSelectionBoxTargetSet(global::MenuPage parentPage, RectTransform rectTransform, Vector2 customOffset, Vector2 customScale);
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate string orig_MessageGeneratedGetLeftBehind();
@@ -284,7 +284,7 @@ namespace On
         /// The final argument is the object to exclude from the check and is forwarded as received.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_OnGroundCheck(Vector3 _position, float _distance, PhysGrabObject _notMe);
+        public delegate bool orig_OnGroundCheck(Vector3 _position, float _distance, global::PhysGrabObject _notMe);
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_OnLevelGenDone();
@@ -324,28 +324,28 @@ namespace On
         /// forwarded in this order.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate List<PhysGrabObject> orig_PhysGrabObjectGetAllWithinRange(float range, Vector3 position, bool doRaycastCheck, LayerMask layerMask, PhysGrabObject _thisPhysGrabObject);
+        public delegate List<global::PhysGrabObject> orig_PhysGrabObjectGetAllWithinRange(float range, Vector3 position, bool doRaycastCheck, LayerMask layerMask, global::PhysGrabObject _thisPhysGrabObject);
         
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate List<PhysGrabber> orig_PhysGrabObjectGetPhysGrabbersGrabbing(PhysGrabObject physGrabObject);
+        public delegate List<global::PhysGrabber> orig_PhysGrabObjectGetPhysGrabbersGrabbing(global::PhysGrabObject physGrabObject);
         
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate List<PlayerAvatar> orig_PhysGrabObjectGetPlayerAvatarsGrabbing(PhysGrabObject physGrabObject);
+        public delegate List<global::PlayerAvatar> orig_PhysGrabObjectGetPlayerAvatarsGrabbing(global::PhysGrabObject physGrabObject);
         
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_PhysGrabObjectIsGrabbed(PhysGrabObject physGrabObject);
+        public delegate bool orig_PhysGrabObjectIsGrabbed(global::PhysGrabObject physGrabObject);
         
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_PhysGrabberForceDrop(PhysGrabber physGrabber);
+        public delegate void orig_PhysGrabberForceDrop(global::PhysGrabber physGrabber);
         
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_PhysGrabberForceGrab(PhysGrabber physGrabber, PhysGrabObject physGrabObject);
+        public delegate void orig_PhysGrabberForceGrab(global::PhysGrabber physGrabber, global::PhysGrabObject physGrabObject);
         
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate PhysGrabObject orig_PhysGrabberGetGrabbedPhysGrabObject(PhysGrabber physGrabber);
+        public delegate PhysGrabObject orig_PhysGrabberGetGrabbedPhysGrabObject(global::PhysGrabber physGrabber);
         
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_PhysGrabberIsGrabbing(PhysGrabber physGrabber);
+        public delegate bool orig_PhysGrabberIsGrabbing(global::PhysGrabber physGrabber);
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_PhysGrabberLocalChangeAlpha(float alpha);
@@ -354,7 +354,7 @@ namespace On
         public delegate void orig_PhysGrabberLocalForceDrop();
         
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_PhysGrabberLocalForceGrab(PhysGrabObject physGrabObject);
+        public delegate void orig_PhysGrabberLocalForceGrab(global::PhysGrabObject physGrabObject);
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate PhysGrabObject orig_PhysGrabberLocalGetGrabbedPhysGrabObject();
@@ -399,29 +399,29 @@ namespace On
         public delegate PlayerAvatar orig_PlayerAvatarLocal();
         
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_PlayerEyesOverride(PlayerAvatar _player, Vector3 _position, float _time, GameObject _obj);
+        public delegate void orig_PlayerEyesOverride(global::PlayerAvatar _player, Vector3 _position, float _time, GameObject _obj);
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_PlayerEyesOverrideSoft(Vector3 _position, float _time, GameObject _obj, float _radius);
         
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate List<PlayerAvatar> orig_PlayerGetAll();
+        public delegate List<global::PlayerAvatar> orig_PlayerGetAll();
         
         /// <summary>
         /// Same range, position, raycast flag and layer mask order as the other range queries; the
         /// vision variant below instead takes a PhysGrabObject in the third slot.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate List<PlayerAvatar> orig_PlayerGetAllPlayerAvatarWithinRange(float range, Vector3 position, bool doRaycastCheck, LayerMask layerMask);
+        public delegate List<global::PlayerAvatar> orig_PlayerGetAllPlayerAvatarWithinRange(float range, Vector3 position, bool doRaycastCheck, LayerMask layerMask);
         
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate List<PlayerAvatar> orig_PlayerGetAllPlayerAvatarWithinRangeAndVision(float range, Vector3 position, PhysGrabObject _thisPhysGrabObject);
+        public delegate List<global::PlayerAvatar> orig_PlayerGetAllPlayerAvatarWithinRangeAndVision(float range, Vector3 position, global::PhysGrabObject _thisPhysGrabObject);
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate Color orig_PlayerGetColorFromSteamID(string _steamID);
         
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Transform orig_PlayerGetFaceEyeTransform(PlayerAvatar _player);
+        public delegate Transform orig_PlayerGetFaceEyeTransform(global::PlayerAvatar _player);
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate PlayerAvatar orig_PlayerGetFromName(string _name);
@@ -430,10 +430,10 @@ namespace On
         public delegate PlayerAvatar orig_PlayerGetFromSteamID(string _steamID);
         
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate List<PlayerAvatar> orig_PlayerGetList();
+        public delegate List<global::PlayerAvatar> orig_PlayerGetList();
         
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_PlayerGetName(PlayerAvatar player);
+        public delegate string orig_PlayerGetName(global::PlayerAvatar player);
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate PlayerAvatar orig_PlayerGetNearestPlayerAvatarWithinRange(float range, Vector3 position, bool doRaycastCheck, LayerMask layerMask);
@@ -442,7 +442,7 @@ namespace On
         public delegate Transform orig_PlayerGetNearestTransformWithinRange(float range, Vector3 position, bool doRaycastCheck, LayerMask layerMask);
         
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_PlayerGetSteamID(PlayerAvatar player);
+        public delegate string orig_PlayerGetSteamID(global::PlayerAvatar player);
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate float orig_PlayerNearestDistance(Vector3 position);
@@ -452,10 +452,10 @@ namespace On
         /// vectors in that order.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_PlayerVisionCheck(Vector3 _position, float _range, PlayerAvatar _player, bool _previouslySeen);
+        public delegate bool orig_PlayerVisionCheck(Vector3 _position, float _range, global::PlayerAvatar _player, bool _previouslySeen);
         
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_PlayerVisionCheckPosition(Vector3 _startPosition, Vector3 _endPosition, float _range, PlayerAvatar _player, bool _previouslySeen);
+        public delegate bool orig_PlayerVisionCheckPosition(Vector3 _startPosition, Vector3 _endPosition, float _range, global::PlayerAvatar _player, bool _previouslySeen);
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool orig_PlayersAllInTruck();

@@ -1665,6 +1665,9 @@ namespace RoR2 {
   public class GrandParentSunController { }
   public class GravCubeController { }
   public class GravitatePickup { }
+  public class HGHeap<T> {
+    public class Ptr { }
+  }
   public class HGPhysics { }
   public class HealBeamController { }
   public class HealingFollowerController { }
@@ -2197,6 +2200,7 @@ namespace RoR2 {
   public class WarCryOnCombatDisplayController { }
   public class WeatherParticles { }
   public class WeeklyRun { }
+  public class WeightedSelection<T> { }
   public class WheelVehicleMotor { }
   public class WinchControl { }
   public class WindowsConVars {
@@ -2414,14 +2418,19 @@ namespace RoR2.ConVar {
 namespace RoR2.ContentManagement {
   public class ContentManager {
     public class AddContentPackProviderDelegate { }
+    public class CollectContentPackProvidersDelegate { }
     public class ContentPackHandle { }
     public class ContentPackLoadInfo { }
+    public class ContentPackLoader {
+      public class PerContentPackAction { }
+    }
     public class LoadStaticContentAsyncArgs { }
   }
   public class ContentPack { }
   public class ContentPackLoadInfo { }
   public class FinalizeAsyncArgs { }
   public class GetContentPackAsyncArgs { }
+  public class IContentPackProvider { }
   public class LoadStaticContentAsyncArgs { }
   public class NamedAssetCollection { }
   public class ReadOnlyContentPack { }
@@ -2455,9 +2464,6 @@ namespace RoR2.EntityLogic {
 }
 namespace RoR2.Extensions {
   public class PickupIndexNetworkSerializationExtensions { }
-}
-namespace RoR2.HGHeap {
-  public class Ptr { }
 }
 namespace RoR2.Hologram {
   public class HologramProjector { }
@@ -3065,6 +3071,7 @@ namespace UnityEngine {
   public class LogType { }
   public class Material { }
   public class MaterialPropertyBlock { }
+  public class Matrix4x4 { }
   public class Mesh { }
   public class MonoBehaviour { }
   public class Object { }

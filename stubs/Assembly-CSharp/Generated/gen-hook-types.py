@@ -11,7 +11,7 @@ HOOKS = os.path.join(ROOT, '009_On')
 # Namespaces served by real assemblies (the runtime, Harmony, Cecil) or by the hook library itself.
 SKIP_ROOTS = {'System', 'Microsoft', 'On', 'IL', 'MonoMod', 'Mono', 'HarmonyLib'}
 # Types the hook files name without a namespace (resolved through their using lines).
-UNQUALIFIED = ['RoR2.HitBoxGroup', 'HG.ReadOnlyArray<T>', 'TMPro.TMP_TextInfo',
+UNQUALIFIED = ['RoR2.HitBoxGroup', 'RoR2.ContentManagement.IContentPackProvider', 'UnityEngine.Matrix4x4', 'HG.ReadOnlyArray<T>', 'TMPro.TMP_TextInfo',
                'RoR2.ContentManagement.ContentManager', 'RoR2.ContentManagement.ContentManager.LoadStaticContentAsyncArgs',
                'RoR2.ContentManagement.ContentManager.ContentPackLoadInfo', 'RoR2.ContentManagement.ContentManager.ContentPackHandle']
 # Types that must be value types (used as X? or passed where a struct is required).
@@ -54,11 +54,14 @@ def namespaces_of(text, namespaces):
 
 def references(text, refs, values, roots):
     """Collects global::A.B.C<..>.D names, and A.B.C names whose root is a game namespace, as tuples of (segment, arity)."""
-    pattern = r'global::(' + NAME + r')|(?<![\w.:])(' + '|'.join(sorted(roots)) + r')(?=\.)'
+    aliases = {a: parse_name(t) for a, t in re.findall(r'\busing\s+(' + NAME + r')\s*=\s*(?:global::)?([\w.]+)\s*;', text)}
+    pattern = r'global::(' + NAME + r')|(?<![\w.:])(' + '|'.join(sorted(roots | set(aliases))) + r')(?=\.)'
     for m in re.finditer(pattern, text):
         if m.group(2) and re.search(r'\b(using|namespace)\s+$', text[max(0, m.start() - 12):m.start()]):
             continue
         segs, j = [(m.group(1) or m.group(2), 0)], m.end()
+        if m.group(2) in aliases:
+            segs = list(aliases[m.group(2)])
         while True:
             if j < len(text) and text[j] == '<':
                 n, k = arity(text, j)
@@ -174,7 +177,7 @@ def main():
         else:
             i = 0
         # r[:i] is its outer type (or empty); the namespace is the part before the first type.
-        first = next((k for k in range(1, len(r) + 1) if r[:k] in types), len(r))
+        first = next((k for k in range(1, len(r) + 1) if r[:k] in types or r[k - 1][1]), len(r))
         ns = r[:first - 1]
         nodes.setdefault(ns, set()).add(r)
         for k in range(first, len(r)):

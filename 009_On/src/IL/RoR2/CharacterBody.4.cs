@@ -7,10 +7,8 @@ using UnityEngine;
 using UnityEngine.Networking;
 using On.RoR2;
 using System.Reflection;
-using RoR2.EntitlementManagement;
 using RoR2.UI;
 using RoR2.Navigation;
-using RoR2.Textures;
 using RoR2.UI.SkinControllers;
 namespace IL.RoR2 
 {

@@ -4,8 +4,6 @@ namespace IL.RoR2 {
     using global::System.Collections.Generic;
     using global::System.Reflection;
     using global::UnityEngine;
-    using global::UnityEngine.Audio;
-    using global::UnityEngine.AddressableAssets;
     using global::UnityEngine.Events;
     using global::UnityEngine.SceneManagement;
     using MonoMod.Cil;

@@ -236,9 +236,9 @@ namespace On.RoR2
         /// result, alter it, or build its own.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate WeightedSelection<global::RoR2.DirectorCard> orig_GenerateDirectorCardWeightedSelection(global::RoR2.DirectorCardCategorySelection self);
+        public delegate global::RoR2.WeightedSelection<global::RoR2.DirectorCard> orig_GenerateDirectorCardWeightedSelection(global::RoR2.DirectorCardCategorySelection self);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate WeightedSelection<global::RoR2.DirectorCard> hook_GenerateDirectorCardWeightedSelection(orig_GenerateDirectorCardWeightedSelection orig, global::RoR2.DirectorCardCategorySelection self);
+        public delegate global::RoR2.WeightedSelection<global::RoR2.DirectorCard> hook_GenerateDirectorCardWeightedSelection(orig_GenerateDirectorCardWeightedSelection orig, global::RoR2.DirectorCardCategorySelection self);
         public static event hook_GenerateDirectorCardWeightedSelection GenerateDirectorCardWeightedSelection
         {
             add

@@ -93,8 +93,8 @@ namespace IL.RoR2
         /// </summary>
         public static event ILContext.Manipulator SelectCard
         {
-            add => HookEndpointManager.Modify<global::On.RoR2.SceneDirector.hook_SelectCard>(typeof(global::RoR2.SceneDirector).GetMethod("SelectCard", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(WeightedSelection<global::RoR2.DirectorCard>), typeof(int), }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.RoR2.SceneDirector.hook_SelectCard>(typeof(global::RoR2.SceneDirector).GetMethod("SelectCard", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(WeightedSelection<global::RoR2.DirectorCard>), typeof(int), }, null), value);
+            add => HookEndpointManager.Modify<global::On.RoR2.SceneDirector.hook_SelectCard>(typeof(global::RoR2.SceneDirector).GetMethod("SelectCard", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::RoR2.WeightedSelection<global::RoR2.DirectorCard>), typeof(int), }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.RoR2.SceneDirector.hook_SelectCard>(typeof(global::RoR2.SceneDirector).GetMethod("SelectCard", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::RoR2.WeightedSelection<global::RoR2.DirectorCard>), typeof(int), }, null), value);
         }
 
         /// <summary>

@@ -15,7 +15,6 @@ namespace IL.RoR2
     using RoR2;
     using RoR2.UI;
     using HG;
-    using HG.Reflection;
     using RoR2.Stats;
     using RoR2.Achievements;
     using RoR2.Achievements.Artifacts;

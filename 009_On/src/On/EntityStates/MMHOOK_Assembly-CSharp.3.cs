@@ -13,7 +13,6 @@ using RoR2;
 using UnityEngine;
 using UnityEngine.Networking;
 using UnityEngine.Rendering.PostProcessing;
-using Wwise;
 
 #pragma warning disable
 

@@ -80,13 +80,13 @@ namespace On.KinematicCharacterController
         // Summary:
         //     <para>Delegate type for KinematicCharacterController.BaseCharacterController.SetupCharacterMotor.</para>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SetupCharacterMotor(global::KinematicCharacterController.BaseCharacterController self, KinematicCharacterMotor motor);
+        public delegate void orig_SetupCharacterMotor(global::KinematicCharacterController.BaseCharacterController self, global::KinematicCharacterController.KinematicCharacterMotor motor);
 
         //
         // Summary:
         //     <para>Delegate type for KinematicCharacterController.BaseCharacterController.SetupCharacterMotor.</para>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SetupCharacterMotor(orig_SetupCharacterMotor orig, global::KinematicCharacterController.BaseCharacterController self, KinematicCharacterMotor motor);
+        public delegate void hook_SetupCharacterMotor(orig_SetupCharacterMotor orig, global::KinematicCharacterController.BaseCharacterController self, global::KinematicCharacterController.KinematicCharacterMotor motor);
 
         //
         // Summary:

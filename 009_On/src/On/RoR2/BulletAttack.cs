@@ -7,15 +7,11 @@ namespace On.RoR2 {
     using global::Facepunch.Steamworks;
     using global::HG;
     using global::Rewired;
-    using global::Rewired.Utils;
     using global::RoR2;
     using global::RoR2.Audio;
-    using global::RoR2.CameraModes;
     using global::RoR2.Orbs;
     using global::RoR2.UI.MainMenu;
     using global::UnityEngine;
-    using global::UnityEngine.Collections;
-    using global::UnityEngine.Serialization;
     
     /// <summary>
     /// Hook surface for the game's BulletAttack class. Each event below wraps one method of that

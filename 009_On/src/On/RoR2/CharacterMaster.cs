@@ -158,9 +158,9 @@ namespace On.RoR2 {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_PauseLifeStopwatch(orig_PauseLifeStopwatch orig, global::RoR2.CharacterMaster self);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.GameObject orig_PickRandomSurvivorBodyPrefab(Xoroshiro128Plus rng, global::System.Collections.Generic.List<global::RoR2.UnlockableDef> availableUnlockableDefs, bool allowHidden);
+        public delegate global::UnityEngine.GameObject orig_PickRandomSurvivorBodyPrefab(global::Xoroshiro128Plus rng, global::System.Collections.Generic.List<global::RoR2.UnlockableDef> availableUnlockableDefs, bool allowHidden);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.GameObject hook_PickRandomSurvivorBodyPrefab(orig_PickRandomSurvivorBodyPrefab orig, Xoroshiro128Plus rng, global::System.Collections.Generic.List<global::RoR2.UnlockableDef> availableUnlockableDefs, bool allowHidden);
+        public delegate global::UnityEngine.GameObject hook_PickRandomSurvivorBodyPrefab(orig_PickRandomSurvivorBodyPrefab orig, global::Xoroshiro128Plus rng, global::System.Collections.Generic.List<global::RoR2.UnlockableDef> availableUnlockableDefs, bool allowHidden);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_PlayExtraLifeSFX(global::RoR2.CharacterMaster self);
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -256,15 +256,15 @@ namespace On.RoR2
         /// parameter names by one to make room for orig; the order of the arguments stays the same.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_InverseTransformAndAddToStackedDescriptionItemMap(WeightedSelection<global::RoR2.ItemIndex> weightedSelection, global::System.ValueType p1, global::System.ValueType p2);
+        public delegate void orig_InverseTransformAndAddToStackedDescriptionItemMap(global::RoR2.WeightedSelection<global::RoR2.ItemIndex> weightedSelection, global::System.ValueType p1, global::System.ValueType p2);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_InverseTransformAndAddToStackedDescriptionItemMap(CostTypeCatalog.orig_InverseTransformAndAddToStackedDescriptionItemMap orig, WeightedSelection<global::RoR2.ItemIndex> weightedSelection, global::System.ValueType p2, global::System.ValueType p3);
+        public delegate void hook_InverseTransformAndAddToStackedDescriptionItemMap(CostTypeCatalog.orig_InverseTransformAndAddToStackedDescriptionItemMap orig, global::RoR2.WeightedSelection<global::RoR2.ItemIndex> weightedSelection, global::System.ValueType p2, global::System.ValueType p3);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_FormatItemMapAsStackedDescription(WeightedSelection<global::RoR2.ItemIndex> weightedSelection, int choiceIndex, global::System.ValueType p2);
+        public delegate void orig_FormatItemMapAsStackedDescription(global::RoR2.WeightedSelection<global::RoR2.ItemIndex> weightedSelection, int choiceIndex, global::System.ValueType p2);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_FormatItemMapAsStackedDescription(CostTypeCatalog.orig_FormatItemMapAsStackedDescription orig, WeightedSelection<global::RoR2.ItemIndex> weightedSelection, int choiceIndex, global::System.ValueType p3);
+        public delegate void hook_FormatItemMapAsStackedDescription(CostTypeCatalog.orig_FormatItemMapAsStackedDescription orig, global::RoR2.WeightedSelection<global::RoR2.ItemIndex> weightedSelection, int choiceIndex, global::System.ValueType p3);
     }
 }

@@ -60,9 +60,9 @@ namespace On.RoR2 {
         /// because handlers must name them in their signatures.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::RoR2.DeployableMinionSpawner self, global::RoR2.CharacterMaster ownerMaster, global::RoR2.DeployableSlot deployableSlot, Xoroshiro128Plus rng);
+        public delegate void orig_ctor(global::RoR2.DeployableMinionSpawner self, global::RoR2.CharacterMaster ownerMaster, global::RoR2.DeployableSlot deployableSlot, global::Xoroshiro128Plus rng);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::RoR2.DeployableMinionSpawner self, global::RoR2.CharacterMaster ownerMaster, global::RoR2.DeployableSlot deployableSlot, Xoroshiro128Plus rng);
+        public delegate void hook_ctor(orig_ctor orig, global::RoR2.DeployableMinionSpawner self, global::RoR2.CharacterMaster ownerMaster, global::RoR2.DeployableSlot deployableSlot, global::Xoroshiro128Plus rng);
 
 
         [EditorBrowsable(EditorBrowsableState.Never)]

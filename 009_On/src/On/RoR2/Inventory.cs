@@ -215,10 +215,10 @@ namespace On.RoR2 {
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_GetItemCount_ItemDef(global::RoR2.Inventory self, ItemDef itemDef);
+        public delegate int orig_GetItemCount_ItemDef(global::RoR2.Inventory self, global::RoR2.ItemDef itemDef);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_GetItemCount_ItemDef(Inventory.orig_GetItemCount_ItemDef orig, global::RoR2.Inventory self, ItemDef itemDef);
+        public delegate int hook_GetItemCount_ItemDef(Inventory.orig_GetItemCount_ItemDef orig, global::RoR2.Inventory self, global::RoR2.ItemDef itemDef);
 
         /// <summary>
         /// The value the hook returns is what callers receive. The hook may return orig's result or
@@ -356,10 +356,10 @@ namespace On.RoR2 {
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_GiveItem_ItemDef_int(global::RoR2.Inventory self, ItemDef itemDef, int count);
+        public delegate void orig_GiveItem_ItemDef_int(global::RoR2.Inventory self, global::RoR2.ItemDef itemDef, int count);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_GiveItem_ItemDef_int(Inventory.orig_GiveItem_ItemDef_int orig, global::RoR2.Inventory self, ItemDef itemDef, int count);
+        public delegate void hook_GiveItem_ItemDef_int(Inventory.orig_GiveItem_ItemDef_int orig, global::RoR2.Inventory self, global::RoR2.ItemDef itemDef, int count);
 
         /// <summary>
         /// ItemDef is a reference type, so a hook may receive null if a caller passes null. This
@@ -403,10 +403,10 @@ namespace On.RoR2 {
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_RemoveItem_ItemDef_int(global::RoR2.Inventory self, ItemDef itemDef, int count);
+        public delegate void orig_RemoveItem_ItemDef_int(global::RoR2.Inventory self, global::RoR2.ItemDef itemDef, int count);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_RemoveItem_ItemDef_int(Inventory.orig_RemoveItem_ItemDef_int orig, global::RoR2.Inventory self, ItemDef itemDef, int count);
+        public delegate void hook_RemoveItem_ItemDef_int(Inventory.orig_RemoveItem_ItemDef_int orig, global::RoR2.Inventory self, global::RoR2.ItemDef itemDef, int count);
 
         /// <summary>
         /// Same pairing as GiveItem. The parameter types here must be exactly ItemDef and int for
@@ -434,10 +434,10 @@ namespace On.RoR2 {
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ResetItem_ItemDef(global::RoR2.Inventory self, ItemDef itemDef);
+        public delegate void orig_ResetItem_ItemDef(global::RoR2.Inventory self, global::RoR2.ItemDef itemDef);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ResetItem_ItemDef(Inventory.orig_ResetItem_ItemDef orig, global::RoR2.Inventory self, ItemDef itemDef);
+        public delegate void hook_ResetItem_ItemDef(Inventory.orig_ResetItem_ItemDef orig, global::RoR2.Inventory self, global::RoR2.ItemDef itemDef);
 
         /// <summary>
         /// The ItemDef overload. A reference argument here may be null, as with the other ItemDef
@@ -499,10 +499,10 @@ namespace On.RoR2 {
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ShrineRestackInventory(global::RoR2.Inventory self, Xoroshiro128Plus rng);
+        public delegate void orig_ShrineRestackInventory(global::RoR2.Inventory self, global::Xoroshiro128Plus rng);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ShrineRestackInventory(Inventory.orig_ShrineRestackInventory orig, global::RoR2.Inventory self, Xoroshiro128Plus rng);
+        public delegate void hook_ShrineRestackInventory(Inventory.orig_ShrineRestackInventory orig, global::RoR2.Inventory self, global::Xoroshiro128Plus rng);
 
         /// <summary>
         /// The rng object is passed by reference. If a hook draws from it before calling orig, the
@@ -610,10 +610,10 @@ namespace On.RoR2 {
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetEquipment(global::RoR2.Inventory self, EquipmentState equipmentState, uint slot);
+        public delegate void orig_SetEquipment(global::RoR2.Inventory self, global::RoR2.EquipmentState equipmentState, uint slot);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetEquipment(Inventory.orig_SetEquipment orig, global::RoR2.Inventory self, EquipmentState equipmentState, uint slot);
+        public delegate void hook_SetEquipment(Inventory.orig_SetEquipment orig, global::RoR2.Inventory self, global::RoR2.EquipmentState equipmentState, uint slot);
 
         /// <summary>
         /// The slot is uint here, while other equipment methods take byte. Each lookup must use the
@@ -626,10 +626,10 @@ namespace On.RoR2 {
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_SetEquipmentInternal(global::RoR2.Inventory self, EquipmentState equipmentState, uint slot);
+        public delegate bool orig_SetEquipmentInternal(global::RoR2.Inventory self, global::RoR2.EquipmentState equipmentState, uint slot);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_SetEquipmentInternal(Inventory.orig_SetEquipmentInternal orig, global::RoR2.Inventory self, EquipmentState equipmentState, uint slot);
+        public delegate bool hook_SetEquipmentInternal(Inventory.orig_SetEquipmentInternal orig, global::RoR2.Inventory self, global::RoR2.EquipmentState equipmentState, uint slot);
 
         /// <summary>
         /// Returns bool, unlike the void SetEquipment. Its orig and hook delegates therefore differ

@@ -41,8 +41,8 @@ namespace On.RoR2{
         public static event hook_OnCollectObjectiveSources OnCollectObjectiveSources{
             // Add and remove build the same MethodBase independently, so both lookups must stay
             // identical or removal will target a different method than the one that was hooked.
-            add => HookEndpointManager.Add<hook_OnCollectObjectiveSources>(typeof(global::RoR2.MoonBatteryMissionController).GetMethod("OnCollectObjectiveSources", Reflection.BindingFlags.Public | Reflection.BindingFlags.NonPublic | Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::RoR2.CharacterMaster), typeof(System.Collections.Generic.List<ObjectivePanelController.ObjectiveSourceDescriptor>)}, null), value);
-            remove => HookEndpointManager.Remove<hook_OnCollectObjectiveSources>(typeof(global::RoR2.MoonBatteryMissionController).GetMethod("OnCollectObjectiveSources", Reflection.BindingFlags.Public | Reflection.BindingFlags.NonPublic | Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::RoR2.CharacterMaster), typeof(System.Collections.Generic.List<ObjectivePanelController.ObjectiveSourceDescriptor>)}, null), value);
+            add => HookEndpointManager.Add<hook_OnCollectObjectiveSources>(typeof(global::RoR2.MoonBatteryMissionController).GetMethod("OnCollectObjectiveSources", Reflection.BindingFlags.Public | Reflection.BindingFlags.NonPublic | Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::RoR2.CharacterMaster), typeof(System.Collections.Generic.List<global::RoR2.UI.ObjectivePanelController.ObjectiveSourceDescriptor>)}, null), value);
+            remove => HookEndpointManager.Remove<hook_OnCollectObjectiveSources>(typeof(global::RoR2.MoonBatteryMissionController).GetMethod("OnCollectObjectiveSources", Reflection.BindingFlags.Public | Reflection.BindingFlags.NonPublic | Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::RoR2.CharacterMaster), typeof(System.Collections.Generic.List<global::RoR2.UI.ObjectivePanelController.ObjectiveSourceDescriptor>)}, null), value);
         }
 
         /// <summary>
@@ -115,9 +115,9 @@ namespace On.RoR2{
         /// after calling orig, which decides where its entries appear relative to the originals.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnCollectObjectiveSources(orig_OnCollectObjectiveSources orig, global::RoR2.MoonBatteryMissionController self, global::RoR2.CharacterMaster master, System.Collections.Generic.List<ObjectivePanelController.ObjectiveSourceDescriptor> objectiveSourcesList);
+        public delegate void hook_OnCollectObjectiveSources(orig_OnCollectObjectiveSources orig, global::RoR2.MoonBatteryMissionController self, global::RoR2.CharacterMaster master, System.Collections.Generic.List<global::RoR2.UI.ObjectivePanelController.ObjectiveSourceDescriptor> objectiveSourcesList);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnCollectObjectiveSources(global::RoR2.MoonBatteryMissionController self, global::RoR2.CharacterMaster master, System.Collections.Generic.List<ObjectivePanelController.ObjectiveSourceDescriptor> objectiveSourcesList);
+        public delegate void orig_OnCollectObjectiveSources(global::RoR2.MoonBatteryMissionController self, global::RoR2.CharacterMaster master, System.Collections.Generic.List<global::RoR2.UI.ObjectivePanelController.ObjectiveSourceDescriptor> objectiveSourcesList);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_OnBatteryCharged(orig_OnBatteryCharged orig, global::RoR2.MoonBatteryMissionController self, global::RoR2.HoldoutZoneController holdoutZone);

@@ -54,10 +54,10 @@ namespace On.RoR2 {
         /// A handler that only wants to add cards can call orig first and then modify its result.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate WeightedSelection<global::RoR2.DirectorCard> orig_GenerateInteractableCardSelection(global::RoR2.SceneDirector self);
+        public delegate global::RoR2.WeightedSelection<global::RoR2.DirectorCard> orig_GenerateInteractableCardSelection(global::RoR2.SceneDirector self);
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate WeightedSelection<global::RoR2.DirectorCard> hook_GenerateInteractableCardSelection(orig_GenerateInteractableCardSelection orig, global::RoR2.SceneDirector self);
+        public delegate global::RoR2.WeightedSelection<global::RoR2.DirectorCard> hook_GenerateInteractableCardSelection(orig_GenerateInteractableCardSelection orig, global::RoR2.SceneDirector self);
         
         /// <summary>
         /// This is a static routine, so a handler receives only the node graph and the node index.
@@ -110,10 +110,10 @@ namespace On.RoR2 {
         /// deck or cost, or return a card of its own without calling orig at all.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::RoR2.DirectorCard orig_SelectCard(global::RoR2.SceneDirector self, WeightedSelection<global::RoR2.DirectorCard> deck, int maxCost);
+        public delegate global::RoR2.DirectorCard orig_SelectCard(global::RoR2.SceneDirector self, global::RoR2.WeightedSelection<global::RoR2.DirectorCard> deck, int maxCost);
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::RoR2.DirectorCard hook_SelectCard(orig_SelectCard orig, global::RoR2.SceneDirector self, WeightedSelection<global::RoR2.DirectorCard> deck, int maxCost);
+        public delegate global::RoR2.DirectorCard hook_SelectCard(orig_SelectCard orig, global::RoR2.SceneDirector self, global::RoR2.WeightedSelection<global::RoR2.DirectorCard> deck, int maxCost);
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Start(global::RoR2.SceneDirector self);
@@ -234,16 +234,16 @@ namespace On.RoR2 {
         
         public static event hook_SelectCard SelectCard {
             add {
-                // The parameter list must stay (WeightedSelection<DirectorCard>, int) so that
+                // The parameter list must stay (global::RoR2.WeightedSelection<DirectorCard>, int) so that
                 // reflection picks this exact overload. If the signature changes, GetMethod
                 // returns null and the hook cannot attach.
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SelectCard>(typeof(global::RoR2.SceneDirector).GetMethod("SelectCard", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
-                            typeof(WeightedSelection<global::RoR2.DirectorCard>),
+                            typeof(global::RoR2.WeightedSelection<global::RoR2.DirectorCard>),
                             typeof(int)}, null), value);
             }
             remove {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SelectCard>(typeof(global::RoR2.SceneDirector).GetMethod("SelectCard", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
-                            typeof(WeightedSelection<global::RoR2.DirectorCard>),
+                            typeof(global::RoR2.WeightedSelection<global::RoR2.DirectorCard>),
                             typeof(int)}, null), value);
             }
         }

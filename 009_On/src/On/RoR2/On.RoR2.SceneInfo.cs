@@ -138,9 +138,9 @@ namespace On.RoR2 {
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_CCDebugSceneDrawNodegraph(ConCommandArgs args);
+            public delegate void orig_CCDebugSceneDrawNodegraph(global::RoR2.ConCommandArgs args);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_CCDebugSceneDrawNodegraph(orig_CCDebugSceneDrawNodegraph orig, ConCommandArgs args);
+            public delegate void hook_CCDebugSceneDrawNodegraph(orig_CCDebugSceneDrawNodegraph orig, global::RoR2.ConCommandArgs args);
             public static event hook_CCDebugSceneDrawNodegraph CCDebugSceneDrawNodegraph {
                 add { HookEndpointManager.Add<hook_CCDebugSceneDrawNodegraph>(typeof(global::RoR2.SceneInfo.NodeGraphOverlay).GetMethod("CCDebugSceneDrawNodegraph", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(ConCommandArgs) }, null), value); }
                 remove { HookEndpointManager.Remove<hook_CCDebugSceneDrawNodegraph>(typeof(global::RoR2.SceneInfo.NodeGraphOverlay).GetMethod("CCDebugSceneDrawNodegraph", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(ConCommandArgs) }, null), value); }

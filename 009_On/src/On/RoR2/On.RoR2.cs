@@ -121,7 +121,7 @@ namespace On.RoR2 {
         ///  2. Xoroshiro128Plus rng  
         /// </remarks>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::RoR2.PickupIndex hook_GenerateDrop(orig_GenerateDrop orig, global::RoR2.BasicPickupDropTable self, Xoroshiro128Plus rng);
+        public delegate global::RoR2.PickupIndex hook_GenerateDrop(orig_GenerateDrop orig, global::RoR2.BasicPickupDropTable self, global::Xoroshiro128Plus rng);
 
         /// <summary>
         /// Call this method to call the original method.
@@ -132,7 +132,7 @@ namespace On.RoR2 {
         ///  2. Xoroshiro128Plus rng  
         /// </remarks>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::RoR2.PickupIndex orig_GenerateDrop(global::RoR2.BasicPickupDropTable self, Xoroshiro128Plus rng);
+        public delegate global::RoR2.PickupIndex orig_GenerateDrop(global::RoR2.BasicPickupDropTable self, global::Xoroshiro128Plus rng);
 
         #endregion
 

@@ -10,7 +10,6 @@ using RoR2.Navigation;
 using UnityEngine.SceneManagement;
 using RoR2.Stats;
 using System.Collections.Generic;
-using UnityEngine.Networking.NetworkSystem;
 
 namespace On.RoR2
 {

@@ -13,8 +13,6 @@ using EntityStates.ArchWispMonster;
 using RoR2.Projectile;
 using RoR2.Networking;
 using RoR2.Skills;
-using RoR2.EntitlementManagement;
-using RewiredConsts;
 using IL;
 
 namespace IL.EntityStates.ArchWispMonster

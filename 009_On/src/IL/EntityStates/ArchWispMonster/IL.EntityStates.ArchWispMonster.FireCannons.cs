@@ -14,8 +14,6 @@ using RoR2.Audio;
 using RoR2.Projectile;
 using RoR2.Skills;
 using RoR2.Networking;
-using RoR2.EntitlementManagement;
-using RewiredConsts;
 using IL;
 
 namespace IL.EntityStates.ArchWispMonster

@@ -12,7 +12,6 @@ using MonoMod.RuntimeDetour.HookGen;
 using RoR2;
 using RoR2.Navigation;
 using UnityEngine;
-using UnityEngine.Scripting;
 using UnityEngine.Networking;
 using EntityStates;
 namespace IL.EntityStates.ArtifactShell

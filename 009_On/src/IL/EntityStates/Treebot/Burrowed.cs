@@ -9,7 +9,6 @@ namespace IL.EntityStates.Treebot
     using RoR2.ContentManagement;
     using UnityEngine;
     using UnityEngine.Networking;
-    using UnityEngine.Scripting;
     
     /// <summary>
     /// Rewrites the compiled instructions of Burrowed's members. Unlike BurrowIn and BurrowOut,
@@ -221,7 +220,6 @@ namespace IL.EntityStates.Treebot
     using RoR2.ContentManagement;
     using UnityEngine;
     using UnityEngine.Networking;
-    using UnityEngine.Scripting;
     
     /// <summary>
     /// Instruction-level counterpart of On.EntityStates.Treebot.BurrowIn, covering the same five
@@ -314,7 +312,6 @@ namespace IL.EntityStates.Treebot
     using RoR2.ContentManagement;
     using UnityEngine;
     using UnityEngine.Networking;
-    using UnityEngine.Scripting;
     
     /// <summary>
     /// Instruction-level entry points for BurrowOut, mirroring the BurrowIn set above.

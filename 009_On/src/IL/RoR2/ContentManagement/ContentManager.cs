@@ -44,8 +44,8 @@ namespace IL.RoR2.ContentManagement
         {
             // The parameter type is List<ReadOnlyContentPack> exactly. An IEnumerable or array
             // overload would not be matched.
-            add => HookEndpointManager.Modify<On.RoR2.ContentManagement.ContentManager.hook_SetContentPacks>(typeof(GameContentManager).GetMethod("SetContentPacks", StaticFlags, null, new Type[] { typeof(List<ReadOnlyContentPack>) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.RoR2.ContentManagement.ContentManager.hook_SetContentPacks>(typeof(GameContentManager).GetMethod("SetContentPacks", StaticFlags, null, new Type[] { typeof(List<ReadOnlyContentPack>) }, null), value);
+            add => HookEndpointManager.Modify<On.RoR2.ContentManagement.ContentManager.hook_SetContentPacks>(typeof(GameContentManager).GetMethod("SetContentPacks", StaticFlags, null, new Type[] { typeof(List<global::RoR2.ContentManagement.ReadOnlyContentPack>) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.RoR2.ContentManagement.ContentManager.hook_SetContentPacks>(typeof(GameContentManager).GetMethod("SetContentPacks", StaticFlags, null, new Type[] { typeof(List<global::RoR2.ContentManagement.ReadOnlyContentPack>) }, null), value);
         }
 
         /// <summary>

@@ -12,7 +12,6 @@ namespace IL.RoR2.Networking
 	using SceneDef = global::RoR2.SceneDef;
 	using ConCommandArgs = global::RoR2.ConCommandArgs;
 	using ConVarFlags = global::RoR2.ConVarFlags;
-	using AddressPortPair = global::RoR2.Networking.AddressPortPair;
 	using SessionError = global::Facepunch.Steamworks.Networking.SessionError;
 	using NetworkManagerType = global::RoR2.Networking.GameNetworkManager;
 	using OnHooks = global::On.RoR2.Networking.GameNetworkManager;
@@ -1092,11 +1091,11 @@ namespace IL.RoR2.Networking
 			{
 				add
 				{
-					HookEndpointManager.Modify<OnHooks.HostDescription.hook_ctor_AddressPortPair>(Constructor(typeof(NetworkManagerType.HostDescription), typeof(AddressPortPair)), value);
+					HookEndpointManager.Modify<OnHooks.HostDescription.hook_ctor_AddressPortPair>(Constructor(typeof(NetworkManagerType.HostDescription), typeof(global::RoR2.Networking.AddressPortPair)), value);
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<OnHooks.HostDescription.hook_ctor_AddressPortPair>(Constructor(typeof(NetworkManagerType.HostDescription), typeof(AddressPortPair)), value);
+					HookEndpointManager.Unmodify<OnHooks.HostDescription.hook_ctor_AddressPortPair>(Constructor(typeof(NetworkManagerType.HostDescription), typeof(global::RoR2.Networking.AddressPortPair)), value);
 				}
 			}
 

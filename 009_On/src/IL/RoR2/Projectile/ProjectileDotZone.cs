@@ -3,7 +3,6 @@ using System.Reflection;
 using UnityEngine;
 using RoR2;
 using RoR2.Projectile;
-using AK.Wwise;
 using UnityEngine.Networking;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;

@@ -13,10 +13,8 @@ using RoR2.EntityLogic;
 using RoR2.Mecanim;
 using RoR2.Skills;
 using HG;
-using UnityEngine.AddressableAssets;
 using UnityEngine.Networking;
 using RoR2.Navigation;
-using JetBrains.Annotations;
 
 
 

@@ -4,7 +4,6 @@ using System;
 using System.Reflection;
 using Mono.Cecil.Cil;
 using MonoMod.Cil;
-using JetBrains.Annotations;
 using MonoMod.RuntimeDetour.HookGen;
 using RoR2;
 using RoR2.UI;

@@ -15,13 +15,6 @@ namespace IL.RoR2.UI {
     using global::UnityEngine;
     using global::UnityEngine.UI;
     using global::Rewired;
-    using global::Rewired.Utils;
-    using global::Rewired.Utils.Attributes;
-    using global::Rewired.Utils.Classes.Data;
-    using global::Rewired.Internal;
-    using global::Rewired.Config;
-    using global::Rewired.Interfaces;
-    using global::Rewired.Data;
     using global::RoR2.Navigation;
     using global::MonoMod.RuntimeDetour;
     using global::MonoMod.RuntimeDetour.HookGen;

@@ -6,7 +6,6 @@ namespace IL.RoR2.UI {
   using MonoMod;
   using System.Reflection;
   using UnityEngine;
-  using RoR2.CameraModes;
   using RoR2.UI;
   using RoR2.UI.MainMenu;
   using RoR2;

@@ -15,8 +15,6 @@ using EntityStates.ArchWispMonster;
 using RoR2.Projectile;
 using RoR2.Networking;
 using RoR2.Skills;
-using RoR2.EntitlementManagement;
-using RewiredConsts;
 using On;
 
 namespace On.EntityStates.ArchWispMonster

@@ -16,8 +16,6 @@ using RoR2.Audio;
 using RoR2.Projectile;
 using RoR2.Skills;
 using RoR2.Networking;
-using RoR2.EntitlementManagement;
-using RewiredConsts;
 using On;
 
 namespace On.EntityStates.ArchWispMonster

@@ -16,8 +16,6 @@ using RoR2.Achievements;
 using RoR2.Audio;
 using RoR2.Projectile;
 using RoR2.Skills;
-using RoR2.EntitlementManagement;
-using RewiredConsts;
 using EntityStates.GreaterWispMonster;
 using On;
 

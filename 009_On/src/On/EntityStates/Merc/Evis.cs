@@ -19,7 +19,6 @@ using RoR2.Networking;
 using RoR2.Projectile;
 using RoR2.Navigation;
 using RoR2.UI;
-using HG.Reflection;
 using BlendModel = UnityEngine.Rendering.PostProcessing.DepthOfField.BlendMode;
 using IL.RoR2;
 using IL.EntityStates;

@@ -124,32 +124,32 @@ namespace On.RoR2.Achievements
             /// orig skips the original body entirely.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_OnInstall(orig_OnInstall orig, BaseServerAchievement self);
+            public delegate void hook_OnInstall(orig_OnInstall orig, global::RoR2.Achievements.BaseServerAchievement self);
 
             /// <summary>
             /// The interactor argument is passed through to orig unchanged unless the handler
             /// substitutes another one.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_OnOpened(orig_OnOpened orig, BaseServerAchievement self, Interactor interactor);
+            public delegate void hook_OnOpened(orig_OnOpened orig, global::RoR2.Achievements.BaseServerAchievement self, Interactor interactor);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_OnUninstall(orig_OnUninstall orig, BaseServerAchievement self);
+            public delegate void hook_OnUninstall(orig_OnUninstall orig, global::RoR2.Achievements.BaseServerAchievement self);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, BaseServerAchievement self);
+            public delegate void hook_ctor(orig_ctor orig, global::RoR2.Achievements.BaseServerAchievement self);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_OnInstall(BaseServerAchievement self);
+            public delegate void orig_OnInstall(global::RoR2.Achievements.BaseServerAchievement self);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_OnOpened(BaseServerAchievement self, Interactor interactor);
+            public delegate void orig_OnOpened(global::RoR2.Achievements.BaseServerAchievement self, Interactor interactor);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_OnUninstall(BaseServerAchievement self);
+            public delegate void orig_OnUninstall(global::RoR2.Achievements.BaseServerAchievement self);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(BaseServerAchievement self);
+            public delegate void orig_ctor(global::RoR2.Achievements.BaseServerAchievement self);
         }
 
         /// <summary>

@@ -1,5 +1,4 @@
 using RoR2;
-using RoR2.ExpansionManagement;
 using RoR2.Artifacts;
 using System;
 using System.Runtime.CompilerServices;

@@ -14,7 +14,7 @@ namespace On.RoR2.Artifacts
         /// signatures.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CreateDoppelganger(DoppelgangerInvasionManager.orig_CreateDoppelganger orig, global::RoR2.CharacterMaster srcCharacterMaster, Xoroshiro128Plus rng);
+        public delegate void hook_CreateDoppelganger(DoppelgangerInvasionManager.orig_CreateDoppelganger orig, global::RoR2.CharacterMaster srcCharacterMaster, global::Xoroshiro128Plus rng);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_FixedUpdate(DoppelgangerInvasionManager.orig_FixedUpdate orig, global::RoR2.Artifacts.DoppelgangerInvasionManager self);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -32,9 +32,9 @@ namespace On.RoR2.Artifacts
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_OnRunStartGlobal(DoppelgangerInvasionManager.orig_OnRunStartGlobal orig, global::RoR2.Run run);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_PerformInvasion(DoppelgangerInvasionManager.orig_PerformInvasion orig, Xoroshiro128Plus rng);
+        public delegate void hook_PerformInvasion(DoppelgangerInvasionManager.orig_PerformInvasion orig, global::Xoroshiro128Plus rng);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::RoR2.ItemIndex hook_PickItemDrop(DoppelgangerInvasionManager.orig_PickItemDrop orig, global::RoR2.Inventory inventory, Xoroshiro128Plus rng);
+        public delegate global::RoR2.ItemIndex hook_PickItemDrop(DoppelgangerInvasionManager.orig_PickItemDrop orig, global::RoR2.Inventory inventory, global::Xoroshiro128Plus rng);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Start(DoppelgangerInvasionManager.orig_Start orig, global::RoR2.Artifacts.DoppelgangerInvasionManager self);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -42,7 +42,7 @@ namespace On.RoR2.Artifacts
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(DoppelgangerInvasionManager.orig_ctor orig, global::RoR2.Artifacts.DoppelgangerInvasionManager self);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_CreateDoppelganger(global::RoR2.CharacterMaster srcCharacterMaster, Xoroshiro128Plus rng);
+        public delegate void orig_CreateDoppelganger(global::RoR2.CharacterMaster srcCharacterMaster, global::Xoroshiro128Plus rng);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_FixedUpdate(global::RoR2.Artifacts.DoppelgangerInvasionManager self);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -60,9 +60,9 @@ namespace On.RoR2.Artifacts
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_OnRunStartGlobal(global::RoR2.Run run);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_PerformInvasion(Xoroshiro128Plus rng);
+        public delegate void orig_PerformInvasion(global::Xoroshiro128Plus rng);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::RoR2.ItemIndex orig_PickItemDrop(global::RoR2.Inventory inventory, Xoroshiro128Plus rng);
+        public delegate global::RoR2.ItemIndex orig_PickItemDrop(global::RoR2.Inventory inventory, global::Xoroshiro128Plus rng);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Start(global::RoR2.Artifacts.DoppelgangerInvasionManager self);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]

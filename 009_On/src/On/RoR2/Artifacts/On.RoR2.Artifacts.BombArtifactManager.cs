@@ -13,7 +13,6 @@ using global::RoR2.Networking;
 using global::MonoMod;
 using global::RoR2.Items;
 using global::RoR2.Navigation;
-using global::RoR2.Indicators;
 using global::HG;
 using global::Rewired;
 using global::RoR2.Stats;

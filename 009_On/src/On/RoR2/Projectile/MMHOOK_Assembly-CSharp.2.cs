@@ -17,9 +17,7 @@ using UnityEngine.SceneManagement;
 using UnityEngine.Rendering;
 using UnityEngine.EventSystems;
 using UnityEngine.Rendering.PostProcessing;
-using UnityEngine.Networking.NetworkSystem;
 using UnityEngine.Networking;
-using UnityEngine.Animations;
 using TMPro;
 using EntityStates;
 

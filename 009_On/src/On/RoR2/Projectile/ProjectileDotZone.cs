@@ -7,7 +7,6 @@ using RoR2.Projectile;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 using MonoMod.Cil;
-using AK.Wwise;
 using UnityEngine.Networking;
 
 namespace On.RoR2.Projectile

@@ -2,7 +2,6 @@ using Mono.Cecil;
 using MonoMod.Cil;
 using RoR2;
 using UnityEngine;
-using RoR2.EntitlementManagement;
 using System;
 using RoR2.ConVar;
 using RoR2.CharacterAI;
@@ -29,12 +28,9 @@ using RoR2.Skills;
 using System.CodeDom.Compiler;
 using HG;
 using static RoR2.Audio.LoopSoundManager;
-using UnityEngine.AddressableAssets;
-using UnityEngine.ResourceManagement.AsyncOperations;
 using UnityEngine.SceneManagement;
 using UnityEngine.Networking;
 using IL.RoR2.Networking;
-using JetBrains.Annotations;
 
 
 

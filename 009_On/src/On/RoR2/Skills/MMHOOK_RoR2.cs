@@ -6,7 +6,6 @@ using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 using MonoMod.Utils;
-using On.Facepunch.Steamworks;
 using On.RoR2.Skills;
 using RoR2;
 using RoR2.Skills;

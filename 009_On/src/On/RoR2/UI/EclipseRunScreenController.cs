@@ -5,7 +5,6 @@ using System.Reflection;
 using Mono.Cecil.Cil;
 using MonoMod.Cil;
 using System.Collections.Generic;
-using JetBrains.Annotations;
 using MonoMod.RuntimeDetour.HookGen;
 using RoR2;
 using RoR2.UI;

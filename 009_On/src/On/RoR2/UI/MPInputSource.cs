@@ -9,7 +9,6 @@ namespace On.RoR2.UI {
   using System.Reflection;
   using System.Runtime.CompilerServices;
   using UnityEngine;
-  using RoR2.CameraModes;
   using RoR2.UI;
   using RoR2.UI.MainMenu;
   using RoR2;

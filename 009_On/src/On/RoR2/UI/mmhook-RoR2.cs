@@ -18,7 +18,6 @@ using UnityEngine.Rendering.PostProcessing;
 using TMPro;
 using On;
 using System.ComponentModel;
-using Wwise;
 using RoR2.Audio;
 using RoR2.CharacterAI;
 using RoR2.Networking;

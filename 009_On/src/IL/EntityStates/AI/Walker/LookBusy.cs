@@ -3,7 +3,6 @@ using System.Reflection;
 using MonoMod;
 using MonoMod.Cil;
 using UnityEngine;
-using UnityEngine.Scripting;
 using OnMethod = On.EntityStates.AI.Walker.LookBusy;
 
 

@@ -5,8 +5,6 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 using Facepunch.Steamworks;
 using HG;
-using HG.GeneralSerializer;
-using JetBrains.Annotations;
 using MonoMod;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
