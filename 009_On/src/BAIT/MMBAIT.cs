@@ -31,13 +31,13 @@ namespace BAIT
       On.RoR2.RoR2Application.OnLoad -= CheckBuild;
     }
 
-    private void CheckBuild(On.RoR2.RoR2Application.orig_OnLoad orig, RoR2Application self)
+    private System.Collections.IEnumerator CheckBuild(On.RoR2.RoR2Application.orig_OnLoad orig, RoR2Application self)
     {
       // The original OnLoad runs first, so the build ID is read only after the game has finished
       // loading.
-      orig(self);
+      yield return orig(self);
       if (RoR2Application.GetBuildId() == Build)
-        return;
+        yield break;
       Logger.Log(BepInEx.Logging.LogLevel.Warning, "MMBAIT was built from version " + MMBAIT.Build + " - this is version " + RoR2.RoR2Application.GetBuildId());
     }
   }

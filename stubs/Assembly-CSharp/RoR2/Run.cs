@@ -1,0 +1,103 @@
+// Stand-in for the game (RoR2): a run (players, time, stages) and the stage being played.
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using UnityEngine;
+using UnityEngine.Networking;
+using UnityEngine.SceneManagement;
+
+namespace RoR2
+{
+    public partial class Run : NetworkBehaviour
+    {
+        public static Run instance { get; private set; }
+        public static event Action<Run> onRunStartGlobal;
+        public int stageClearCount;
+        public float difficultyCoefficient = 1f;
+        public float compensatedDifficultyCoefficient => difficultyCoefficient;
+        public ulong seed = 1;
+        public float time => fixedTime;
+        public float fixedTime { get; private set; }
+        public int participatingPlayerCount => PlayerCharacterMasterController.instances.Count;
+        public int livingPlayerCount => PlayerCharacterMasterController.instances.FindAll(p => p.master && p.master.hasBody).Count;
+        public string playerBodyName = "CommandoBody";
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void Start()
+        {
+            instance = this;
+            DontDestroyOnLoad(gameObject);
+            if (NetworkServer.active)
+                foreach (NetworkUser user in NetworkUser.instancesList.ToArray()) SetupUserCharacterMaster(user);
+            onRunStartGlobal?.Invoke(this);
+            BeginStage();
+        }
+
+        private void OnDestroy()
+        {
+            if (instance == this) instance = null;
+        }
+
+        private void FixedUpdate() => fixedTime += Time.fixedDeltaTime;
+
+        /// <summary>Gives a player a master on the player team whose body is the run's player body.</summary>
+        public void SetupUserCharacterMaster(NetworkUser user)
+        {
+            if (user.masterObject) return;
+            GameObject masterObject = new GameObject(user.name + "Master");
+            masterObject.AddComponent<Inventory>();
+            var master = masterObject.AddComponent<CharacterMaster>();
+            master.teamIndex = TeamIndex.Player;
+            master.bodyPrefab = BodyCatalog.FindBodyPrefab(playerBodyName) ?? Resources.Load<GameObject>("Prefabs/CharacterBodies/" + playerBodyName);
+            master.destroyOnBodyDeath = false;
+            masterObject.AddComponent<PlayerCharacterMasterController>().networkUser = user;
+            DontDestroyOnLoad(masterObject);
+            user.masterObject = masterObject;
+        }
+
+        /// <summary>Ends the current stage (its objects go) and begins the next.</summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void AdvanceStage()
+        {
+            stageClearCount++;
+            SceneManager.LoadScene("stage" + (stageClearCount + 1));
+            BeginStage();
+        }
+
+        private void BeginStage()
+        {
+            if (Stage.instance) DestroyImmediate(Stage.instance.gameObject);
+            new GameObject("Stage").AddComponent<Stage>();
+        }
+    }
+
+    public partial class Stage : NetworkBehaviour
+    {
+        public static Stage instance { get; private set; }
+        public static event Action<Stage> onStageStartGlobal;
+        public static event Action<Stage> onServerStageBegin;
+        public bool scavPackDroppedServer;
+        public float entryTime;
+
+        private void Awake() => instance = this;
+
+        /// <summary>Begins the stage: the players' bodies appear at the spawn point.</summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void Start()
+        {
+            entryTime = Run.instance ? Run.instance.fixedTime : 0f;
+            if (NetworkServer.active)
+            {
+                foreach (PlayerCharacterMasterController player in PlayerCharacterMasterController.instances.ToArray())
+                    if (player.master && !player.master.hasBody) player.master.SpawnBody(Vector3.zero, Quaternion.identity);
+                onServerStageBegin?.Invoke(this);
+            }
+            onStageStartGlobal?.Invoke(this);
+        }
+
+        private void OnDestroy()
+        {
+            if (instance == this) instance = null;
+        }
+    }
+}
