@@ -64,10 +64,38 @@ namespace RoR2
             BeginStage();
         }
 
+        /// <summary>The server's answer to a defeated boss group: its listeners hear of it.</summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public virtual void OnServerBossDefeated(BossGroup bossGroup) => onServerBossDefeatedGlobal?.Invoke(bossGroup);
+
+        public static event Action<BossGroup> onServerBossDefeatedGlobal;
+
         private void BeginStage()
         {
             if (Stage.instance) DestroyImmediate(Stage.instance.gameObject);
             new GameObject("Stage").AddComponent<Stage>();
+        }
+    }
+
+    /// <summary>A group of boss characters; when the last of them dies the server tells the run.</summary>
+    public partial class BossGroup : MonoBehaviour
+    {
+        public readonly List<CharacterMaster> members = new List<CharacterMaster>();
+
+        public void AddBossMember(CharacterMaster master)
+        {
+            master.isBoss = true;
+            members.Add(master);
+        }
+
+        private void FixedUpdate()
+        {
+            if (!NetworkServer.active || members.Count == 0) return;
+            if (members.TrueForAll(m => !m || !m.hasBody))
+            {
+                members.Clear();
+                if (Run.instance) Run.instance.OnServerBossDefeated(this);
+            }
         }
     }
 
