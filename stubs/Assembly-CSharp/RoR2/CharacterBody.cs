@@ -34,7 +34,7 @@ namespace RoR2
             public float timer;
         }
 
-        public int bodyIndex { get; set; } = -1;
+        public int bodyIndex = -1;
         public float level { get; set; } = 1f;
         public float maxHealth { get; private set; }
         public float maxShield { get; private set; }
