@@ -15,7 +15,7 @@ namespace PhotoMode
     using RoR2.UI;
     using RoR2.UI.SkinControllers;
 
-    [BepInDependency(R2API.R2API.PluginGUID)]
+    [BepInDependency(global::R2API.R2API.PluginGUID)]
 
     [BepInPlugin(PluginGUID, NAME, VERSION)]
     [NetworkCompatibility(CompatibilityLevel.NoNeedForSync, VersionStrictness.EveryoneNeedSameModVersion)]

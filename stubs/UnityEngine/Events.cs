@@ -23,6 +23,7 @@ namespace UnityEngine.Events
         public void RemoveListener(UnityAction call) => listeners.Remove(call);
         public void Invoke()
         {
+            InvokePersistent();
             foreach (Delegate d in listeners.ToArray()) ((UnityAction)d)();
         }
     }

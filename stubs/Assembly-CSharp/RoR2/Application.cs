@@ -33,6 +33,7 @@ namespace RoR2
         [MethodImpl(MethodImplOptions.NoInlining)]
         private IEnumerator OnLoad()
         {
+            GameResources.RegisterExitAndPauseScreen();
             BuffCatalog.Init();
             ItemCatalog.Init();
             yield return null;

@@ -51,6 +51,7 @@ namespace RoR2
             master.bodyPrefab = BodyCatalog.FindBodyPrefab(playerBodyName) ?? Resources.Load<GameObject>("Prefabs/CharacterBodies/" + playerBodyName);
             master.destroyOnBodyDeath = false;
             masterObject.AddComponent<PlayerCharacterMasterController>().networkUser = user;
+            masterObject.AddComponent<PingerController>();
             DontDestroyOnLoad(masterObject);
             user.masterObject = masterObject;
         }
@@ -118,6 +119,7 @@ namespace RoR2
             {
                 foreach (PlayerCharacterMasterController player in PlayerCharacterMasterController.instances.ToArray())
                     if (player.master && !player.master.hasBody) player.master.SpawnBody(Vector3.zero, Quaternion.identity);
+                Instantiate(Resources.Load<GameObject>(GameResources.TeleporterPath), new Vector3(200f, 0f, 200f), Quaternion.identity);
                 onServerStageBegin?.Invoke(this);
             }
             onStageStartGlobal?.Invoke(this);
