@@ -11,7 +11,7 @@ HOOKS = os.path.join(ROOT, '009_On')
 # Namespaces served by real assemblies (the runtime, Harmony, Cecil) or by the hook library itself.
 SKIP_ROOTS = {'System', 'Microsoft', 'On', 'IL', 'MonoMod', 'Mono', 'HarmonyLib'}
 # Types the hook files name without a namespace (resolved through their using lines).
-UNQUALIFIED = ['RoR2.HitBoxGroup', 'RoR2.ContentManagement.IContentPackProvider', 'UnityEngine.Matrix4x4', 'HG.ReadOnlyArray<T>', 'TMPro.TMP_TextInfo',
+UNQUALIFIED = ['RoR2.HitBoxGroup', 'PropLight', 'InputKey', 'SpringFloat', 'SpringQuaternion', 'SpringVector3', 'UnityEngine.KeyCode', 'KinematicCharacterController.RigidbodyProjectionHit', 'EntityStates.Mage.Weapon.BaseThrowBombState', 'RoR2.ContentManagement.IContentPackProvider', 'UnityEngine.Matrix4x4', 'HG.ReadOnlyArray<T>', 'TMPro.TMP_TextInfo',
                'RoR2.ContentManagement.ContentManager', 'RoR2.ContentManagement.ContentManager.LoadStaticContentAsyncArgs',
                'RoR2.ContentManagement.ContentManager.ContentPackLoadInfo', 'RoR2.ContentManagement.ContentManager.ContentPackHandle']
 # Types that must be value types (used as X? or passed where a struct is required).
@@ -157,16 +157,25 @@ def main():
         refs.add(parse_name(s))
     values |= {parse_name(s) for s in VALUE_TYPES}
     refs -= namespaces
-    decls = {}
+    decls, elsewhere = {}, set()
     for d, _, files in os.walk(os.path.join(ROOT, 'stubs')):
         for f in files:
             p = os.path.join(d, f)
             if f.endswith('.cs') and os.path.abspath(p) != OUT:
-                declarations(open(p, encoding='utf-8-sig').read(), decls)
+                found = {}
+                declarations(open(p, encoding='utf-8-sig').read(), found)
+                decls.update((k, v) for k, v in found.items() if k not in decls)
+                if os.path.relpath(p, os.path.join(ROOT, 'stubs')).split(os.sep)[0] != 'Assembly-CSharp':
+                    elsewhere |= set(found)
     # A referenced name whose prefix is also a type is nested in it; other prefixes are namespaces.
     types = set(refs) | set(decls)
     tree = {}  # namespace -> {outer type segs: set of nested}
-    emit = sorted(r for r in refs if r not in decls)
+    # A name under a declared enum or delegate is a member access, not a nested type.
+    emit = sorted(r for r in refs if r not in decls and not any(decls.get(r[:k]) in ('enum', 'delegate') for k in range(1, len(r))))
+    # A type nested in one that another stand-in assembly declares can't be added from here: say so, to be written there.
+    for r in [r for r in emit if any(r[:k] in elsewhere for k in range(1, len(r)))]:
+        print('not generated (its outer type is in another stand-in assembly): ' + '.'.join(n for n, _ in r))
+        emit.remove(r)
     # Drop names whose own prefix is a declared delegate or enum (member accesses, not types).
     nodes = {}
     for r in emit:

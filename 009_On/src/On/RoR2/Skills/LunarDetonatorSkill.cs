@@ -16,7 +16,6 @@ using RoR2.Navigation;
 using RoR2.UI;
 using RoR2.Networking;
 using RoR2.Stats;
-using UnityEngine.Playables;
 using RoR2.Achievements.Artifacts;
 using Unity;
 using RoR2.ContentManagement;
