@@ -5,6 +5,7 @@ using Host;
 using RoR2;
 using UnityEngine;
 using Xunit;
+using Path = System.IO.Path;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 

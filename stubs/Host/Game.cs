@@ -6,6 +6,8 @@ using BepInEx.Bootstrap;
 using RoR2;
 using UnityEngine;
 using UnityEngine.Networking;
+using Console = System.Console;
+using Path = System.IO.Path;
 
 namespace Host
 {

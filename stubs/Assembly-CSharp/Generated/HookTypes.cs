@@ -437,7 +437,6 @@ namespace EntityStates.ClaymanMonster {
 namespace EntityStates.Commando {
   public class CombatDodge { }
   public class DeathState { }
-  public class DodgeState { }
   public class MainState { }
   public class SlideState { }
 }
