@@ -1,6 +1,7 @@
 using BepInEx;
 using BepInEx.Configuration;
 using EntityStates.Scrapper;
+using R2API.Utils;
 
 namespace FastScrapper
 {

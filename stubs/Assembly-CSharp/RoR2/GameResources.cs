@@ -110,6 +110,7 @@ namespace RoR2
             var bodyMachine = go.AddComponent<EntityStateMachine>();
             bodyMachine.customName = "Body";
             bodyMachine.initialStateType = bodyMachine.mainStateType = new EntityStates.SerializableEntityStateType(typeof(EntityStates.GenericCharacterMain));
+            if (name == "ScavBody") { var death = go.AddComponent<CharacterDeathBehavior>(); death.deathStateMachine = bodyMachine; death.deathState = new EntityStates.SerializableEntityStateType(typeof(EntityStates.ScavMonster.Death)); }
             var weaponMachine = go.AddComponent<EntityStateMachine>();
             weaponMachine.customName = "Weapon";
             weaponMachine.initialStateType = weaponMachine.mainStateType = new EntityStates.SerializableEntityStateType(typeof(EntityStates.Idle));
