@@ -32,7 +32,7 @@ namespace RoR2
         }
 
         /// <summary>Gives the user one scrap for each item taken.</summary>
-        public void GiveScrap()
+        internal void GiveScrap()
         {
             if (interactorInventory) interactorInventory.GiveItem(scrapIndex, itemsEaten);
             itemsEaten = 0;
