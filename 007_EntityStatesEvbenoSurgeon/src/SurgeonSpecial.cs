@@ -4,6 +4,8 @@ namespace EntityStates.EvbenoSurgeon
 {
     public abstract class SurgeonSpecial : SurgeonSkill
     {
+        public const float COOLDOWN = SPECIAL_COOLDOWN;
+
         protected const float STARTUP = 0.25f;
         protected const float ENDLAG = 0.5f;
 

@@ -20,6 +20,7 @@ namespace Host
             Directory.CreateDirectory(Paths.ConfigPath);
             NetworkServer.active = true;
             NetworkClient.active = true;
+            ResourcesAPI.overrideAPI = GameResources.instance;
             Chainloader.Start(AppContext.BaseDirectory);
             var app = new GameObject("Application");
             UnityEngine.Object.DontDestroyOnLoad(app);

@@ -44,7 +44,7 @@ namespace RoR2
             string key = Normalize(path);
             if (assets.TryGetValue(key, out UnityEngine.Object asset) && asset) return asset;
             string name = path.Substring(path.Replace('\\', '/').LastIndexOf('/') + 1);
-            if (key.StartsWith("prefabs/characterbodies/")) asset = MakeBody(name);
+            if (key.StartsWith("prefabs/characterbodies/")) asset = MakeBody(Array.Find(standardBodies, n => n.Equals(name, StringComparison.OrdinalIgnoreCase)) ?? name);
             else if (key.StartsWith("prefabs/charactermasters/")) asset = MakeMaster(name, name.Replace("Master", "Body"));
             else if (type == typeof(Sprite) || key.Contains("texture") || key.Contains("icon")) asset = new Sprite { name = name };
             else if (typeof(ScriptableObject).IsAssignableFrom(type)) return null;
@@ -107,6 +107,7 @@ namespace RoR2
             locator.utility = skills[2];
             locator.special = skills[3];
             locator.SetAllSkills(skills);
+            if (name == "MageBody") AddAlternateSkills(locator);
             var bodyMachine = go.AddComponent<EntityStateMachine>();
             bodyMachine.customName = "Body";
             bodyMachine.initialStateType = bodyMachine.mainStateType = new EntityStates.SerializableEntityStateType(typeof(EntityStates.GenericCharacterMain));
