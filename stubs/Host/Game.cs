@@ -18,9 +18,9 @@ namespace Host
         {
             Paths.SetGameRoot(gameRoot);
             Directory.CreateDirectory(Paths.ConfigPath);
+            ResourcesAPI.overrideAPI = GameResources.instance;
             NetworkServer.active = true;
             NetworkClient.active = true;
-            ResourcesAPI.overrideAPI = GameResources.instance;
             Chainloader.Start(AppContext.BaseDirectory);
             var app = new GameObject("Application");
             UnityEngine.Object.DontDestroyOnLoad(app);
