@@ -179,7 +179,7 @@ namespace UnityEngine
 
         private static void Collect<T>(GameObject go, bool includeInactive, List<T> list)
         {
-            if (!includeInactive && !go.activeInHierarchy && go.transform.parent != null) return;
+            if (!includeInactive && !go.activeSelf && go.transform.parent != null) return;
             list.AddRange(go.GetComponents<T>());
             foreach (Transform child in go.transform.children.ToArray()) Collect(child.gameObject, includeInactive, list);
         }

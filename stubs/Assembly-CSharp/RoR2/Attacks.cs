@@ -93,7 +93,7 @@ namespace RoR2
             for (uint i = 0; i < bulletCount; i++)
             {
                 Vector3 direction = aimVector.normalized;
-                if (maxSpread > 0f)
+                if (maxSpread > 0f || minSpread > 0f)
                 {
                     float spread = UnityEngine.Random.Range(minSpread, maxSpread);
                     float around = UnityEngine.Random.Range(0f, 360f);
