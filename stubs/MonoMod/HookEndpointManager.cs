@@ -51,9 +51,9 @@ namespace MonoMod.RuntimeDetour.HookGen
             }
         }
 
-        // Harmony gives __result only to a method that returns a value; a void method or constructor gets the prefix without it.
-        private static MethodInfo PrefixFor(MethodBase method) =>
-            typeof(HookEndpointManager).GetMethod(method is MethodInfo m && m.ReturnType != typeof(void) ? nameof(Prefix) : nameof(PrefixVoid), BindingFlags.Static | BindingFlags.NonPublic);
+        // A method without a result gets the prefix without __result (the patcher refuses __result there).
+        private static MethodInfo PrefixFor(MethodBase method) => typeof(HookEndpointManager).GetMethod(
+            method is MethodInfo m && m.ReturnType != typeof(void) ? nameof(Prefix) : nameof(PrefixVoid), BindingFlags.Static | BindingFlags.NonPublic);
 
         private static bool PrefixVoid(MethodBase __originalMethod, object __instance, object[] __args)
         {

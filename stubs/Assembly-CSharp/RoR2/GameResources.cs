@@ -83,6 +83,7 @@ namespace RoR2
             go.AddComponent<CharacterMotor>();
             go.AddComponent<CharacterDirection>();
             go.AddComponent<InputBankTest>();
+            go.AddComponent<CameraTargetParams>().cameraParams = ScriptableObject.CreateInstance<CharacterCameraParams>();
             var collider = go.AddComponent<CapsuleCollider>();
             collider.radius = 0.5f;
             var locator = go.AddComponent<SkillLocator>();
@@ -110,6 +111,7 @@ namespace RoR2
             var bodyMachine = go.AddComponent<EntityStateMachine>();
             bodyMachine.customName = "Body";
             bodyMachine.initialStateType = bodyMachine.mainStateType = new EntityStates.SerializableEntityStateType(typeof(EntityStates.GenericCharacterMain));
+            if (name == "ScavBody") { var death = go.AddComponent<CharacterDeathBehavior>(); death.deathStateMachine = bodyMachine; death.deathState = new EntityStates.SerializableEntityStateType(typeof(EntityStates.ScavMonster.Death)); }
             var weaponMachine = go.AddComponent<EntityStateMachine>();
             weaponMachine.customName = "Weapon";
             weaponMachine.initialStateType = weaponMachine.mainStateType = new EntityStates.SerializableEntityStateType(typeof(EntityStates.Idle));
