@@ -28,7 +28,7 @@ namespace Tests
                     body.baseRegen, body.levelRegen, body.baseMoveSpeed, body.baseAttackSpeed });
             SurvivorDef survivor = SurvivorCatalog.FindSurvivorDefFromBody(prefab);
             Assert.Equal("SummonerBody", survivor.name);
-            Assert.Equal("MageDisplay", survivor.displayPrefab.name);
+            Assert.Same(Resources.Load<GameObject>("Prefabs/CharacterDisplays/MageDisplay"), survivor.displayPrefab);
 
             GameObject mage = Resources.Load<GameObject>("Prefabs/CharacterBodies/MageBody");
             Assert.Equal("MAGE_BODY_NAME", mage.GetComponent<CharacterBody>().baseNameToken);
