@@ -361,7 +361,6 @@ namespace EntityStates.BrotherMonster {
   public class WeaponSlam { }
 }
 namespace EntityStates.BrotherMonster.Weapon {
-  public class FireLunarShards { }
   public class FireLunarShardsHurt { }
 }
 namespace EntityStates.Captain.Weapon {
@@ -468,7 +467,6 @@ namespace EntityStates.Croco {
   public class FireDiseaseProjectile { }
   public class FireSpit { }
   public class Leap { }
-  public class Slash { }
   public class Spawn { }
   public class WakeUp { }
 }
@@ -523,7 +521,6 @@ namespace EntityStates.Engi.EngiWeapon {
   public class EngiTeamShield { }
   public class FireBubbleShield { }
   public class FireConcussionBlast { }
-  public class FireGrenades { }
   public class FireMines { }
   public class FireSeekerGrenades { }
   public class FireSpiderMine { }
@@ -664,7 +661,6 @@ namespace EntityStates.Huntress {
   public class BaseArrowBarrage { }
   public class BaseBeginArrowBarrage { }
   public class BeginArrowRain { }
-  public class BlinkState { }
   public class MiniBlinkState { }
 }
 namespace EntityStates.Huntress.HuntressWeapon {
@@ -939,12 +935,8 @@ namespace EntityStates.RoboBallMini.Weapon {
 namespace EntityStates.RoboCratePod {
   public class Descent { }
 }
-namespace EntityStates.ScavBackpack {
-  public class Opening { }
-}
 namespace EntityStates.ScavMonster {
   public class BaseSitState { }
-  public class Death { }
   public class EnterSit { }
   public class ExitSit { }
   public class FindItem { }
@@ -952,13 +944,6 @@ namespace EntityStates.ScavMonster {
   public class GrantItem { }
   public class SackBaseState { }
   public class Sit { }
-}
-namespace EntityStates.Scrapper {
-  public class Idle { }
-  public class ScrapperBaseState { }
-  public class Scrapping { }
-  public class ScrappingToIdle { }
-  public class WaitToBeginScrapping { }
 }
 namespace EntityStates.SiphonItem {
   public class BaseSiphonItemState { }
@@ -1244,7 +1229,6 @@ namespace RoR2 {
   }
   public class BlueprintController { }
   public class BlurOptimized { }
-  public class BodyIndex { }
   public class BodySpawnCard { }
   partial class BossGroup {
     public class DefeatBossObjectiveTracker { }
@@ -1648,7 +1632,7 @@ namespace RoR2 {
     public class NetworkMasterIndex { }
   }
   public class MasterSuicideOnTimer { }
-  public class MasterSummon {
+  partial class MasterSummon {
     public class MasterSummonReport { }
   }
   public class MatchCamera { }
@@ -1869,7 +1853,7 @@ namespace RoR2 {
   public class SiphonNearbyController { }
   public class SkillSlot { }
   public class SkinCatalog { }
-  public class SkinDef {
+  partial class SkinDef {
     public class RuntimeSkin { }
   }
   public class SkinIndex { }
