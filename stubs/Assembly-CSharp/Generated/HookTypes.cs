@@ -1353,7 +1353,7 @@ namespace RoR2 {
   public class CombatSquad { }
   public class CombineMesh { }
   public class ComboSkill { }
-  public class ConCommandArgs { }
+  public struct ConCommandArgs { }
   public class ConCommandAttribute { }
   public class ConCommandException { }
   public class ConVarFlags { }

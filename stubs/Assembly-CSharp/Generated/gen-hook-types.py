@@ -11,11 +11,17 @@ HOOKS = os.path.join(ROOT, '009_On')
 # Namespaces served by real assemblies (the runtime, Harmony, Cecil) or by the hook library itself.
 SKIP_ROOTS = {'System', 'Microsoft', 'On', 'IL', 'MonoMod', 'Mono', 'HarmonyLib'}
 # Types the hook files name without a namespace (resolved through their using lines).
-UNQUALIFIED = ['RoR2.HitBoxGroup', 'PropLight', 'InputKey', 'SpringFloat', 'SpringQuaternion', 'SpringVector3', 'UnityEngine.KeyCode', 'KinematicCharacterController.RigidbodyProjectionHit', 'EntityStates.Mage.Weapon.BaseThrowBombState', 'RoR2.ContentManagement.IContentPackProvider', 'UnityEngine.Matrix4x4', 'HG.ReadOnlyArray<T>', 'TMPro.TMP_TextInfo',
-               'RoR2.ContentManagement.ContentManager', 'RoR2.ContentManagement.ContentManager.LoadStaticContentAsyncArgs',
-               'RoR2.ContentManagement.ContentManager.ContentPackLoadInfo', 'RoR2.ContentManagement.ContentManager.ContentPackHandle']
+UNQUALIFIED = [
+    'EntityStates.Mage.Weapon.BaseThrowBombState', 'HG.ReadOnlyArray<T>', 'InputKey',
+    'KinematicCharacterController.RigidbodyProjectionHit', 'PropLight',
+    'RoR2.ContentManagement.ContentManager', 'RoR2.ContentManagement.ContentManager.ContentPackHandle',
+    'RoR2.ContentManagement.ContentManager.ContentPackLoadInfo',
+    'RoR2.ContentManagement.ContentManager.LoadStaticContentAsyncArgs',
+    'RoR2.ContentManagement.IContentPackProvider', 'RoR2.HitBoxGroup', 'SpringFloat', 'SpringQuaternion',
+    'SpringVector3', 'TMPro.TMP_TextInfo', 'UnityEngine.KeyCode', 'UnityEngine.Matrix4x4'
+]
 # Types that must be value types (used as X? or passed where a struct is required).
-VALUE_TYPES = {'UnityEngine.Vector3', 'UnityEngine.Color', 'RoR2.Interactability', 'CSteamID',
+VALUE_TYPES = {'UnityEngine.Vector3', 'UnityEngine.Color', 'RoR2.ConCommandArgs', 'RoR2.Interactability', 'CSteamID',
                'RoR2.Networking.AddressPortPair'}
 
 COMMENTS = re.compile(r'//[^\n]*|/\*.*?\*/|@?"(?:[^"\\\n]|\\.)*"|\'(?:[^\'\\\n]|\\.)+\'', re.S)
