@@ -18,6 +18,7 @@ namespace Host
         {
             Paths.SetGameRoot(gameRoot);
             Directory.CreateDirectory(Paths.ConfigPath);
+            ResourcesAPI.overrideAPI = GameResources.instance;
             NetworkServer.active = true;
             NetworkClient.active = true;
             Chainloader.Start(AppContext.BaseDirectory);

@@ -28,7 +28,7 @@ namespace MonoMod.RuntimeDetour.HookGen
                 if (!hooks.TryGetValue(method, out List<Delegate> list))
                 {
                     hooks[method] = list = new List<Delegate>();
-                    harmony.Patch(method, prefix: new HarmonyMethod(typeof(HookEndpointManager).GetMethod(nameof(Prefix), BindingFlags.Static | BindingFlags.NonPublic)));
+                    harmony.Patch(method, prefix: new HarmonyMethod(PrefixFor(method)));
                 }
                 list.Add(hookDelegate);
             }
@@ -46,9 +46,19 @@ namespace MonoMod.RuntimeDetour.HookGen
                 if (list.Count == 0)
                 {
                     hooks.Remove(method);
-                    harmony.Unpatch(method, typeof(HookEndpointManager).GetMethod(nameof(Prefix), BindingFlags.Static | BindingFlags.NonPublic));
+                    harmony.Unpatch(method, PrefixFor(method));
                 }
             }
+        }
+
+        // Harmony gives __result only to a method that returns a value; a void method or constructor gets the prefix without it.
+        private static MethodInfo PrefixFor(MethodBase method) =>
+            typeof(HookEndpointManager).GetMethod(method is MethodInfo m && m.ReturnType != typeof(void) ? nameof(Prefix) : nameof(PrefixVoid), BindingFlags.Static | BindingFlags.NonPublic);
+
+        private static bool PrefixVoid(MethodBase __originalMethod, object __instance, object[] __args)
+        {
+            object result = null;
+            return Prefix(__originalMethod, __instance, __args, ref result);
         }
 
         private static bool Prefix(MethodBase __originalMethod, object __instance, object[] __args, ref object __result)

@@ -3,10 +3,7 @@ using RoR2;
 using UnityEngine;
 using System.Collections.Generic;
 using UnityEngine.UI;
-using MiniRpcLib.Action;
-using MiniRpcLib.Func;
 using UnityEngine.Networking;
-using MiniRpcLib;
 using HarmonyLib;
 
 namespace RoROverhaul
@@ -65,9 +62,9 @@ namespace RoROverhaul
             // Rebuilding destroys the previous panel and text first, so repeated calls keep one
             // panel.
             if (panel != null) {
-                GameObject.Destroy(text);
+                GameObject.Destroy(MobSpawning.text);
                 GameObject.Destroy(panel);
-                panel = text = null;
+                panel = MobSpawning.text = null;
             }
 
 

@@ -15,7 +15,6 @@ using BepInEx.Bootstrap;
 using Mono.Cecil;
 using Mono.Cecil.Cil;
 using MonoMod.Cil;
-using MiniRpcLib;
 using System.Reflection.Emit;
 using System.Runtime.CompilerServices;
 using Microsoft.CSharp.RuntimeBinder;

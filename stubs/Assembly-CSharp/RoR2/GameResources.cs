@@ -46,6 +46,7 @@ namespace RoR2
             string name = path.Substring(path.Replace('\\', '/').LastIndexOf('/') + 1);
             if (key.StartsWith("prefabs/characterbodies/")) asset = MakeBody(name);
             else if (key.StartsWith("prefabs/charactermasters/")) asset = MakeMaster(name, name.Replace("Master", "Body"));
+            else if (MakeContent(key, name) is UnityEngine.Object content) asset = content;
             else if (type == typeof(Sprite) || key.Contains("texture") || key.Contains("icon")) asset = new Sprite { name = name };
             else if (typeof(ScriptableObject).IsAssignableFrom(type)) return null;
             else asset = MakePrefab(name);

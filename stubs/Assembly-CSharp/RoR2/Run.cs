@@ -73,7 +73,7 @@ namespace RoR2
         private void BeginStage()
         {
             if (Stage.instance) DestroyImmediate(Stage.instance.gameObject);
-            new GameObject("Stage").AddComponent<Stage>();
+            new GameObject("Stage", typeof(ClassicStageInfo), typeof(DirectorCore), typeof(SceneDirector)).AddComponent<Stage>();
         }
     }
 

@@ -1,7 +1,6 @@
 using RoR2;
 using UnityEngine;
 using HarmonyLib;
-using HarmonyLib.Public.Patching;
 
 namespace RoROverhaul.HOOKS
 {

@@ -1,7 +1,4 @@
 using HG;
-using MiniRpcLib;
-using MiniRpcLib.Action;
-using MiniRpcLib.Func;
 using R2API;
 using RoR2;
 using RoR2.UI;

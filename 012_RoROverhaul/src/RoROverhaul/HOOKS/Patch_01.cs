@@ -3,7 +3,6 @@ using System.Linq;
 using RoR2;
 using UnityEngine;
 using HarmonyLib;
-using HarmonyLib.Public.Patching;
 
 namespace RoROverhaul.HOOKS
 {

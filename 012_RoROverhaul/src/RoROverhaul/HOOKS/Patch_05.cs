@@ -1,15 +1,12 @@
 using RoR2;
 using UnityEngine;
 using HarmonyLib;
-using HarmonyLib.Public.Patching;
 using RoR2.CharacterSpeech;
-using MiniRpcLib;
 using R2API.Utils;
 using RoR2.Stats;
 using System.Diagnostics;
 using UnityEngine.Networking;
 using RoR2.ExpansionManagement;
-using RoROverhaul.survivors.paytotype;
 using RoR2.CharacterAI;
 using RoR2.Artifacts;
 

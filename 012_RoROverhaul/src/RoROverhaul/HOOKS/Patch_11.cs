@@ -1,7 +1,6 @@
 using UnityEngine;
 using HarmonyLib;
 using System.Collections.Generic;
-using HarmonyLib.Public.Patching;
 using System;
 using RoR2;
 

@@ -38,5 +38,45 @@ namespace RoROverhaul.HOOKS {
 			this.SwarmGoldCut = (Sacrifice2.FormulaParser.parse(SwarmGoldCut_Formula.Value, false, "") ?? Sacrifice2.FormulaParser.parse("1", true, "Swarm gold cut"));
 			this.SwarmHPCut = (Sacrifice2.FormulaParser.parse(SwarmHPCut_Formula.Value, false, "") ?? Sacrifice2.FormulaParser.parse("1", true, "Swarm hp cut"));
 		}
+
+		/// <summary>
+		/// Answers a monster spawned by a spawn card: AmountToSpawn counts the original, so the rest
+		/// come from the same request; each gets the cut (or boost) items and the reward cuts. The
+		/// extra spawns are not answered again.
+		/// </summary>
+		public void HandleMonsterSpawn(SpawnCard.SpawnResult result) {
+			CharacterMaster master = result.spawnedInstance ? result.spawnedInstance.GetComponent<CharacterMaster>() : null;
+			if (inSpawn || !master || master.teamIndex != TeamIndex.Monster)
+				return;
+			var variables = ROROverhaul.getDictionary();
+			variables["b"] = 2f;
+			int amount = Mathf.RoundToInt(SwarmAmt.Evaluate(variables));
+			var masters = new System.Collections.Generic.List<CharacterMaster> { master };
+			inSpawn = true;
+			try {
+				for (int i = 1; i < amount; i++) {
+					GameObject extra = DirectorCore.instance.TrySpawnObject(result.spawnRequest);
+					if (extra)
+						masters.Add(extra.GetComponent<CharacterMaster>());
+				}
+			} finally {
+				inSpawn = false;
+			}
+			variables["b"] = 0f;
+			int dmgCut = Mathf.RoundToInt(SwarmDmgCut.Evaluate(variables));
+			variables["b"] = 1f;
+			int hpCut = Mathf.RoundToInt(SwarmHPCut.Evaluate(variables));
+			float expFactor = Mathf.Pow(2f, -SwarmExpCut.Evaluate(variables));
+			float goldFactor = Mathf.Pow(2f, -SwarmGoldCut.Evaluate(variables));
+			foreach (CharacterMaster m in masters) {
+				m.inventory.GiveItem(dmgCut > 0 ? ROROverhaul.instance.CutDamage : ItemIndex.BoostDamage, System.Math.Abs(dmgCut));
+				m.inventory.GiveItem(hpCut > 0 ? ItemIndex.CutHp : ItemIndex.BoostHp, System.Math.Abs(hpCut));
+				DeathRewards rewards = m.GetBodyObject() ? m.GetBodyObject().GetComponent<DeathRewards>() : null;
+				if (rewards) {
+					rewards.expReward = (uint)(rewards.expReward * expFactor);
+					rewards.goldReward = (uint)(rewards.goldReward * goldFactor);
+				}
+			}
+		}
 	}
 }

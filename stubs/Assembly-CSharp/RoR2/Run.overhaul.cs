@@ -1,0 +1,27 @@
+// Stand-in for the game (RoR2): the run's random number generators, the pickups it can drop, its stopwatch and difficulty-scaled costs.
+using System.Collections.Generic;
+using System.Linq;
+
+namespace RoR2
+{
+    public partial class Run
+    {
+        private Xoroshiro128Plus _spawnRng, _treasureRng;
+        public Xoroshiro128Plus spawnRng => _spawnRng ??= new Xoroshiro128Plus(seed * 3 + 1);
+        public Xoroshiro128Plus treasureRng => _treasureRng ??= new Xoroshiro128Plus(seed * 3 + 2);
+
+        public List<PickupIndex> availableTier1DropList => DropList(ItemCatalog.tier1ItemList);
+        public List<PickupIndex> availableTier2DropList => DropList(ItemCatalog.tier2ItemList);
+        public List<PickupIndex> availableTier3DropList => DropList(ItemCatalog.tier3ItemList);
+        public List<PickupIndex> availableLunarDropList => DropList(ItemCatalog.lunarItemList);
+        public List<PickupIndex> availableBossDropList =>
+            DropList(ItemCatalog.allItems.Where(i => ItemCatalog.GetItemDef(i).tier == ItemTier.Boss && !ItemCatalog.GetItemDef(i).hidden));
+        public List<PickupIndex> availableEquipmentDropList => new List<PickupIndex>();
+
+        private static List<PickupIndex> DropList(IEnumerable<ItemIndex> items) => items.Select(PickupCatalog.FindPickupIndex).ToList();
+
+        public float GetRunStopwatch() => fixedTime;
+
+        public int GetDifficultyScaledCost(int baseCost) => (int)(baseCost * difficultyCoefficient);
+    }
+}

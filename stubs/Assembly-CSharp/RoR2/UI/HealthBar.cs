@@ -1,0 +1,12 @@
+// Stand-in for the game (RoR2.UI): a character's health bar.
+using UnityEngine;
+
+namespace RoR2.UI
+{
+    /// <summary>A character's health bar on the HUD.</summary>
+    public partial class HealthBar : MonoBehaviour
+    {
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void Awake() { }
+    }
+}
