@@ -40,44 +40,56 @@ namespace Tests
             return master;
         }
 
-        /// <summary>Writes the settings file, runs the test, then puts the defaults back.</summary>
-        private static void WithSettings(string file, string text, Action test)
+        /// <summary>Writes the settings file and has the module read it, runs the test, then puts the defaults back.</summary>
+        private static void WithSettings(string file, string text, Action read, Action test)
         {
             File.WriteAllText(ConfigFile(file), text);
+            read();
             try { test(); }
             finally
             {
                 File.Delete(ConfigFile(file));
-                ConfigSpawn.LoadResourceConfig();
+                read();
             }
         }
+
+        /// <summary>Switches the artifact on for the test, and off again after it.</summary>
+        private static void WithArtifact(ArtifactDef artifact, Action test)
+        {
+            RunArtifactManager.instance.SetArtifactEnabledServer(artifact, true);
+            try { test(); }
+            finally { RunArtifactManager.instance.SetArtifactEnabledServer(artifact, false); }
+        }
+
+        private static CharacterBody KillMonster(Vector3 at)
+        {
+            CharacterBody body = SpawnMaster("BeetleMaster").GetBody();
+            body.transform.position = at;
+            body.healthComponent.Suicide(Host.Game.localPlayer.GetCurrentBody().gameObject);
+            return body;
+        }
+
+        private static T[] Live<T>() where T : UnityEngine.Object => UnityEngine.Object.FindObjectsOfType<T>();
 
         [Fact]
         public void LoadsWithEveryHarmonyPatchApplied()
         {
             Assert.Same(ROROverhaul.instance, BepInEx.Bootstrap.Chainloader.PluginInfos["com.lansazo.plugins.artifactmodifact"].Instance);
             int patched = Harmony.GetAllPatchedMethods().Count(m => Harmony.GetPatchInfo(m).Owners.Contains("com.lansazo.plugins.sacrificeart"));
-            Assert.Equal(16, patched);
+            Assert.Equal(17, patched);
         }
 
         [Fact]
         public void SettingsAreFormulasWithDefaultsWhenTheTextDoesNotParse()
         {
             Assert.Contains("ExampleConstant = 2.01235", File.ReadAllText(ConfigFile("functionHelper.cfg")));
-            File.WriteAllText(ConfigFile("swarm.cfg"), "[SwarmArtifact]\nAmountToSpawn = 2 +\nDmgDec = s * 3 + r\n");
-            try
+            WithSettings("swarm.cfg", "[SwarmArtifact]\nAmountToSpawn = 2 +\nDmgDec = s * 3 + r\n", Plugin.swarmInstance.Config, () =>
             {
-                Plugin.swarmInstance.Config();
                 Assert.True(UnityLog.Has("Parsing alternative value of 2 for Swarm amount"));
                 Dictionary<string, float> vars = ROROverhaul.getDictionary();
                 Assert.Equal(2f, Plugin.swarmInstance.SwarmAmt.Evaluate(vars));
                 Assert.Equal(Run.instance.stageClearCount * 3 + vars["r"], Plugin.swarmInstance.SwarmDmgCut.Evaluate(vars), 4);
-            }
-            finally
-            {
-                File.Delete(ConfigFile("swarm.cfg"));
-                Plugin.swarmInstance.Config();
-            }
+            });
         }
 
         [Fact]
@@ -124,9 +136,8 @@ namespace Tests
         public void ConfiguredInteractablesGetCostAndWeightFromTheirFormulas()
         {
             File.WriteAllText(ConfigFile("objectSpawnWeights.cfg"), "[Weights]\nSmallChest = b * 3\n");
-            WithSettings("objectSpawnDirectorCosts.cfg", "[DirectorCosts]\nSmallChest = b + bb\n", () =>
+            WithSettings("objectSpawnDirectorCosts.cfg", "[DirectorCosts]\nSmallChest = b + bb\n", ConfigSpawn.LoadResourceConfig, () =>
             {
-                ConfigSpawn.LoadResourceConfig();
                 var chest = Resources.Load<SpawnCard>("SpawnCards/InteractableSpawnCard/Chest1");
                 var barrel = Resources.Load<SpawnCard>("SpawnCards/InteractableSpawnCard/Barrel1");
                 int chestCost = chest.directorCreditCost, barrelCost = barrel.directorCreditCost;
@@ -148,9 +159,8 @@ namespace Tests
         [Fact]
         public void ForcedSpawnsArePlacedAfterPopulationAndPricedForTheDifficulty()
         {
-            WithSettings("objectSpawnForced.cfg", "[ForcedSpawns]\nShrineOfWoods = 1 + 1.4\n", () =>
+            WithSettings("objectSpawnForced.cfg", "[ForcedSpawns]\nShrineOfWoods = 1 + 1.4\n", ConfigSpawn.LoadResourceConfig, () =>
             {
-                ConfigSpawn.LoadResourceConfig();
                 int price = Resources.Load<GameObject>("Prefabs/NetworkedObjects/ShrineHealing").GetComponent<PurchaseInteraction>().cost;
                 Run.instance.difficultyCoefficient = 3f;
                 try
@@ -164,6 +174,221 @@ namespace Tests
                 Assert.Equal(2, shrines.Length);
                 Assert.All(shrines, s => Assert.Equal(price * 3, s.cost));
             });
+        }
+
+        [Fact]
+        public void SacrificeHalvesCreditFiltersInteractablesAndDropsOnKillsWhileOn()
+        {
+            WithSettings("sacrifice.cfg", "[Sacrifice]\nDropChance = 100\nTier1Chance = 2 * b\nEquipChance = 0\n", Plugin.sacrificeInstance.Config, () =>
+            {
+                int credit = -1;
+                bool chestOffered = true;
+                Action<SceneDirector> pre = d => credit = d.interactableCredit;
+                Action<SceneDirector, DirectorCardCategorySelection> offer = (d, s) => chestOffered = s.categories.SelectMany(c => c.cards).Any(c => c.spawnCard.name == "Chest1");
+                int droplets = Live<PickupDropletController>().Length;
+                WithArtifact(RoR2Content.Artifacts.sacrificeArtifactDef, () =>
+                {
+                    SceneDirector.onPrePopulateSceneServer += pre;
+                    SceneDirector.onGenerateInteractableCardSelection += offer;
+                    try
+                    {
+                        Run.instance.AdvanceStage();
+                        EngineLoop.Step(2);
+                    }
+                    finally
+                    {
+                        SceneDirector.onPrePopulateSceneServer -= pre;
+                        SceneDirector.onGenerateInteractableCardSelection -= offer;
+                    }
+                    Assert.Equal(ClassicStageInfo.instance.sceneDirectorInteractibleCredits / 2, credit);
+                    Assert.False(chestOffered);
+                    Assert.Equal(1.6f, Plugin.sacrificeInstance.dropTable.Otier1Weight, 5);
+
+                    CharacterBody victim = KillMonster(new Vector3(30f, 0f, 30f));
+                    PickupDropletController droplet = Live<PickupDropletController>().Single(d => (d.transform.position - victim.corePosition).magnitude < 1f);
+                    Assert.NotNull(PickupCatalog.GetPickupDef(droplet.pickupIndex));
+                    UnityEngine.Object.Destroy(droplet.gameObject);
+                    EngineLoop.Step();
+                });
+                KillMonster(new Vector3(30f, 0f, 30f));
+                Assert.Equal(droplets, Live<PickupDropletController>().Length);
+            });
+        }
+
+        [Fact]
+        public void InvasionsComeAtTheConfiguredIntervalAsChangedClones()
+        {
+            WithSettings("invasion.cfg", "[InvasionArtifact]\nDoppleganger_spawn_delta = 2\nDoppleganger_to_player_ratio = 2\nDamageCut = 3\nHealthCut = 0 - 2\n",
+                Plugin.dopplegangerInstance.Config, () =>
+            {
+                CharacterMaster player = Host.Game.localPlayer.master;
+                player.inventory.GiveItem(ItemIndex.Syringe, 2);
+                WithArtifact(RoR2Content.Artifacts.shadowCloneArtifactDef, () =>
+                {
+                    Plugin.dopplegangerInstance.HandleRunStart(Run.instance);
+                    EngineLoop.Run(1f);
+                    Assert.Empty(Clones());
+                    EngineLoop.Run(2.1f);
+                    CharacterMaster[] clones = Clones();
+                    Assert.Equal(2, clones.Length);
+                    Assert.All(clones, c =>
+                    {
+                        Assert.Equal(TeamIndex.Monster, c.teamIndex);
+                        Assert.Equal(2, c.inventory.GetItemCount(ItemIndex.Syringe));
+                        Assert.Equal(3, c.inventory.GetItemCount(Plugin.CutDamage));
+                        Assert.Equal(2, c.inventory.GetItemCount(ItemIndex.BoostHp));
+                        c.TrueKill();
+                    });
+                });
+                player.inventory.RemoveItem(ItemIndex.Syringe, 2);
+            });
+
+            CharacterMaster[] Clones() => CharacterMaster.instancesList.Where(m => m.name.StartsWith("CommandoMaster") && m.teamIndex == TeamIndex.Monster && m.hasBody).ToArray();
+        }
+
+        [Fact]
+        public void MonsterDeathsDropBombsThatBlastAfterTheirFuse()
+        {
+            var ground = new GameObject("Ground") { layer = LayerIndex.world.intVal };
+            ground.AddComponent<BoxCollider>().size = new Vector3(400f, 1f, 400f);
+            ground.transform.position = new Vector3(0f, -0.5f, 0f);
+            WithSettings("bomb.cfg", "[BombArtifact]\nBombBlastRadius = b + 2\nBombFuseTime = 0.5\n", Plugin.bombsInstance.Config, () =>
+            {
+                WithArtifact(RoR2Content.Artifacts.bombArtifactDef, () =>
+                {
+                    CharacterBody target = GameFixture.Spawn("CommandoBody", new Vector3(-40f, 0f, 40f), TeamIndex.Player);
+                    KillMonster(new Vector3(-40f, 0f, 40f));
+                    EngineLoop.Step(2);
+                    SpiteBombController[] bombs = Live<SpiteBombController>();
+                    Assert.Equal(2, bombs.Length);
+                    Assert.All(bombs, b => Assert.Equal((9f, 0.5f, TeamIndex.Monster), (b.delayBlast.radius, b.delayBlast.maxTimer, b.GetComponent<TeamFilter>().teamIndex)));
+                    EngineLoop.Run(0.6f);
+                    Assert.Empty(Live<SpiteBombController>());
+                    Assert.True(target.healthComponent.health < target.healthComponent.fullHealth);
+                    KillMonster(new Vector3(-40f, 0f, 40f));
+                });
+                EngineLoop.Step(2);
+                Assert.Empty(Plugin.bombsInstance.bombRequests);
+                Assert.Empty(Live<SpiteBombController>());
+            });
+            UnityEngine.Object.Destroy(ground);
+        }
+
+        [Fact]
+        public void MonsterTeamGetsTheConfiguredItemsEachStage()
+        {
+            WithSettings("evolution.cfg", "[EvolutionArtifact]\nNumberOfItems = 3\nTier1Chance = 1\nTier2Chance = 0\nTierLChance = 0\nTierMChance = 0\n\n[EnemyItemsArtifact]\nTier3Chance = 0\n",
+                Plugin.monsterInvInstance.Config, () => WithArtifact(RoR2Content.Artifacts.monsterTeamGainsItemsArtifactDef, () =>
+            {
+                Run.instance.AdvanceStage();
+                EngineLoop.Step(2);
+                Inventory monsters = GameObject.Find("MonsterTeamInventory").GetComponent<Inventory>();
+                Assert.Equal(4, monsters.GetTotalItemCountOfTier(ItemTier.Tier1));
+                Assert.Equal(4, ItemCatalog.allItems.Sum(monsters.GetItemCount));
+            }));
+        }
+
+        [Fact]
+        public void CommandTurnsDropsIntoCubesAndArmorsThePlayerChoosing()
+        {
+            WithSettings("command.cfg", "[Command]\nArmorAddAmount = 250\n", Plugin.commandInstance.Config, () => WithArtifact(RoR2Content.Artifacts.commandArtifactDef, () =>
+            {
+                PickupIndex syringe = PickupCatalog.FindPickupIndex(ItemIndex.Syringe);
+                int pickups = Live<GenericPickupController>().Length;
+                PickupDropletController.CreatePickupDroplet(syringe, new Vector3(-60f, 0f, -60f), Vector3.up * 20f);
+                EngineLoop.Run(5f);
+                PickupPickerController cube = Live<PickupPickerController>().Single(c => (c.transform.position - new Vector3(-60f, 0f, -60f)).magnitude < 1f);
+                Assert.Equal(syringe, cube.GetComponent<PickupIndexNetworker>().pickupIndex);
+                Assert.Contains(PickupCatalog.FindPickupIndex(ItemIndex.Hoof), cube.options);
+                Assert.Equal(pickups, Live<GenericPickupController>().Length);
+
+                CharacterMaster player = Host.Game.localPlayer.master;
+                CharacterBody body = player.GetBody();
+                float armor = body.armor;
+                body.transform.position = cube.transform.position;
+                cube.GetComponent<NetworkUIPromptController>().SetParticipantMaster(player);
+                EngineLoop.Step();
+                Assert.Equal(armor + 250f, body.armor);
+                Assert.Equal(0, player.inventory.GetItemCount(Plugin.sliceDamage));
+                body.transform.position = Vector3.zero;
+                EngineLoop.Step();
+                Assert.Equal(armor, body.armor);
+                UnityEngine.Object.Destroy(cube.gameObject);
+            }));
+        }
+
+        [Fact]
+        public void BeetleGlandsSummonOneBoostedAllyEach()
+        {
+            CharacterMaster player = Host.Game.localPlayer.master;
+            player.inventory.GiveItem(ItemIndex.BeetleGland);
+            EngineLoop.Step(60);
+            player.inventory.RemoveItem(ItemIndex.BeetleGland);
+            CharacterMaster ally = CharacterMaster.instancesList.Single(m => m.name.StartsWith("BeetleGuardAllyMaster") && m.hasBody);
+            Assert.Equal(TeamIndex.Player, ally.teamIndex);
+            Assert.Equal(30, ally.inventory.GetItemCount(ItemIndex.BoostHp));
+            Assert.Equal(10, ally.inventory.GetItemCount(ItemIndex.BoostDamage));
+            Assert.Same(player, ally.GetComponent<RoR2.CharacterAI.AIOwnership>().ownerMaster);
+            Assert.Same(player.GetBodyObject(), ally.GetComponent<RoR2.CharacterAI.BaseAI>().leader.gameObject);
+            ally.TrueKill();
+        }
+
+        [Fact]
+        public void GoldTitansHelpDuringTheChargeAndDieWhenItEnds()
+        {
+            CharacterMaster player = Host.Game.localPlayer.master;
+            player.inventory.GiveItem(ItemIndex.TitanGoldDuringTP);
+            var exit = new GameObject("Teleporter", typeof(TeleporterInteraction)).AddComponent<EntityStateMachine>();
+            exit.SetNextState(new TeleporterInteraction.ChargingState { chargeDuration = 1f });
+            EngineLoop.Step(2);
+            player.inventory.RemoveItem(ItemIndex.TitanGoldDuringTP);
+            CharacterMaster titan = Plugin.genericAlliesInstance.titanGoldBossMasters.Single();
+            Assert.Equal(TeamIndex.Player, titan.teamIndex);
+            Assert.True(titan.hasBody);
+            Assert.Equal(5, titan.inventory.GetItemCount(ItemIndex.BoostHp));
+            EngineLoop.Run(1f);
+            Assert.False(titan.hasBody);
+            Assert.Empty(Plugin.genericAlliesInstance.titanGoldBossMasters);
+            UnityEngine.Object.Destroy(exit.gameObject);
+        }
+
+        [Fact]
+        public void SwarmSpawnsTheConfiguredAmountWithCutsWhileOn()
+        {
+            var card = Resources.Load<SpawnCard>("SpawnCards/CharacterSpawnCards/cscLemurian");
+            var rule = new DirectorPlacementRule { placementMode = DirectorPlacementRule.PlacementMode.Direct, position = new Vector3(80f, 0f, 80f) };
+            WithSettings("swarm.cfg", "[SwarmArtifact]\nAmountToSpawn = 3\nDmgDec = 2\n", Plugin.swarmInstance.Config, () =>
+            {
+                WithArtifact(RoR2Content.Artifacts.swarmsArtifactDef, () => DirectorCore.instance.TrySpawnObject(new DirectorSpawnRequest(card, rule, new Xoroshiro128Plus(1))));
+                EngineLoop.Step();
+                CharacterMaster[] swarm = Lemurians();
+                Assert.Equal(3, swarm.Length);
+                Assert.All(swarm, m =>
+                {
+                    Assert.Equal((2, 1), (m.inventory.GetItemCount(Plugin.CutDamage), m.inventory.GetItemCount(ItemIndex.CutHp)));
+                    Assert.Equal((10u, 5u), (m.GetBody().GetComponent<DeathRewards>().expReward, m.GetBody().GetComponent<DeathRewards>().goldReward));
+                    m.TrueKill();
+                });
+                DirectorCore.instance.TrySpawnObject(new DirectorSpawnRequest(card, rule, new Xoroshiro128Plus(1)));
+                EngineLoop.Step();
+                Assert.Single(Lemurians());
+                Lemurians()[0].TrueKill();
+            });
+
+            CharacterMaster[] Lemurians() => CharacterMaster.instancesList.Where(m => m.name.StartsWith("LemurianMaster") && m.hasBody).ToArray();
+        }
+
+        [Fact]
+        public void DisabledCombatDirectorLogsItsMoneyWaves()
+        {
+            var director = new GameObject("Director").AddComponent<CombatDirector>();
+            director.customName = "Waves";
+            director.creditMultiplier = 1.5f;
+            director.moneyWaveIntervals = new[] { new RangeFloat { min = 1f, max = 2.5f } };
+            director.enabled = false;
+            Assert.True(UnityLog.Has("Money wave possibilities: Waves Director 1 x1.5"));
+            Assert.True(UnityLog.Has("[1,2.5]"));
+            UnityEngine.Object.Destroy(director.gameObject);
         }
     }
 }

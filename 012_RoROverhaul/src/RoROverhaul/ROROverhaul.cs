@@ -300,6 +300,7 @@ namespace RoROverhaul {
             // PatchAll applies every Harmony patch class in this assembly, including the
             // CombatDirector logger.
             harmony.PatchAll();
+            harmony.Patch(methodInfo1, new HarmonyMethod(method), new HarmonyMethod(method1));
         }
 
         public Type TeleporterCharging;

@@ -103,6 +103,7 @@ namespace RoR2
                 else timedBuffs[i] = tb;
             }
             if (changed) RecalculateStats();
+            if (NetworkServer.active) UpdateBeetleGuardAllies();
         }
 
         /// <summary>Computes the stats from the base values, the per-level values and the level.</summary>

@@ -42,7 +42,12 @@ namespace RoR2
                 card.prefab = MakeMaster(name.Substring(3) + "Master", name.Substring(3) + "Body");
                 card.prefab.AddComponent<AIOwnership>();
                 card.prefab.AddComponent<BaseAI>();
-                card.prefab.GetComponent<CharacterMaster>().bodyPrefab.AddComponent<Deployable>();
+                var master = card.prefab.GetComponent<CharacterMaster>();
+                if (name.EndsWith("Ally")) master.teamIndex = TeamIndex.Player;
+                master.bodyPrefab.AddComponent<Deployable>();
+                DeathRewards rewards = master.bodyPrefab.GetComponent<DeathRewards>() ?? master.bodyPrefab.AddComponent<DeathRewards>();
+                rewards.expReward = 20;
+                rewards.goldReward = 10;
                 return card;
             }
             if (!key.StartsWith("prefabs/networkedobjects/")) return null;

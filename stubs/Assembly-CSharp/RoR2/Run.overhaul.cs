@@ -20,6 +20,9 @@ namespace RoR2
 
         private static List<PickupIndex> DropList(IEnumerable<ItemIndex> items) => items.Select(PickupCatalog.FindPickupIndex).ToList();
 
+        /// <summary>The run carries the invasion manager.</summary>
+        private void Awake() => gameObject.AddComponent<Artifacts.DoppelgangerInvasionManager>();
+
         public float GetRunStopwatch() => fixedTime;
 
         public int GetDifficultyScaledCost(int baseCost) => (int)(baseCost * difficultyCoefficient);

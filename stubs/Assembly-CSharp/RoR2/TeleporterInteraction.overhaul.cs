@@ -9,9 +9,27 @@ namespace RoR2
     {
         public static event Action<TeleporterInteraction> onTeleporterChargedGlobal;
 
-        /// <summary>The exit charging (while it charges, the gold titans of the players' items come to help).</summary>
+        /// <summary>The exit charging: as it starts, the server calls the players' gold titans; once charged, the server announces it.</summary>
         public partial class ChargingState : EntityStates.BaseState
         {
+            public float chargeDuration = 90f;
+            private bool charged;
+
+            public override void OnEnter()
+            {
+                base.OnEnter();
+                if (isServer) TrySpawnTitanGoldServer();
+            }
+
+            public override void FixedUpdate()
+            {
+                base.FixedUpdate();
+                if (charged || fixedAge < chargeDuration) return;
+                charged = true;
+                if (isServer) onTeleporterChargedGlobal?.Invoke(GetComponent<TeleporterInteraction>());
+            }
+
+            /// <summary>The game's own gold-titan call (part 012 replaces it).</summary>
             [MethodImpl(MethodImplOptions.NoInlining)]
             private void TrySpawnTitanGoldServer() { }
         }

@@ -229,12 +229,10 @@ namespace RoROverhaul.HOOKS
                                     dict.Add("n", activeAlliesOfIndex);
                                     dict.Add("l", RoR2.Util.GetItemCountForTeam(TeamIndex.Player, ItemIndex.Clover, true, true));
                                     dict["b"] = 10;
-                                    // The HP formula feeds BoostDamage and the damage formula
-                                    // feeds BoostHp here, the reverse of the gold titan path.
-                                    component.inventory.GiveItem(ItemIndex.BoostDamage, (int)(Mathf.RoundToInt(ROROverhaul.instance.genericAlliesInstance.beetleHP.Evaluate(dict))));
+                                    component.inventory.GiveItem(ItemIndex.BoostDamage, (int)(Mathf.RoundToInt(ROROverhaul.instance.genericAlliesInstance.beetleDmg.Evaluate(dict))));
 
                                     dict["b"] = 30;
-                                    component.inventory.GiveItem(ItemIndex.BoostHp, (int)(Mathf.RoundToInt(ROROverhaul.instance.genericAlliesInstance.beetleDmg.Evaluate(dict))));
+                                    component.inventory.GiveItem(ItemIndex.BoostHp, (int)(Mathf.RoundToInt(ROROverhaul.instance.genericAlliesInstance.beetleHP.Evaluate(dict))));
                                     dict["b"] = 0;
                                     int stuff = (int)(Mathf.RoundToInt(ROROverhaul.instance.genericAlliesInstance.beetleOther.Evaluate(dict)));
                                     // Results below 1 give no random items, so zero or negative

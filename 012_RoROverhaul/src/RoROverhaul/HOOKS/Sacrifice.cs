@@ -178,10 +178,8 @@ namespace RoROverhaul.HOOKS
             this.tier1 = FormulaParser.parse(stringform2) ?? FormulaParser.parse("0.8", true, "Drop chance for tier 1 items for sacrifice")!;
             this.tier2 = FormulaParser.parse(stringform3) ?? FormulaParser.parse("0.2", true, "Drop chance for tier 2 items for sacrifice")!;
             this.tier3 = FormulaParser.parse(stringform4) ?? FormulaParser.parse("0.01", true, "Drop chance for tier 3 items for sacrifice")!;
-            // The fallback defaults and labels for lunar and equipment are swapped relative to
-            // their fields.
-            this.lunar = FormulaParser.parse(stringform5) ?? FormulaParser.parse("0.05", true, "Drop chance for equipment for sacrifice")!;
-            this.equip = FormulaParser.parse(stringform6) ?? FormulaParser.parse("0.001", true, "Drop chance for lunar items for sacrifice")!;
+            this.lunar = FormulaParser.parse(stringform5) ?? FormulaParser.parse("0.001", true, "Drop chance for lunar items for sacrifice")!;
+            this.equip = FormulaParser.parse(stringform6) ?? FormulaParser.parse("0.05", true, "Drop chance for equipment for sacrifice")!;
             this.boss = FormulaParser.parse(stringform7) ?? FormulaParser.parse("0.0", true, "Drop chance for boss items for sacrifice")!;
             this.allowBossToDrop = FormulaParser.parse(stringform8) ?? FormulaParser.parse("0 - 1.0", true, "Whether boss items should drop from non-boss enemies")!;
             LoadSacrificeFormula(stringform);
