@@ -7,10 +7,7 @@ using UnityEngine.Networking;
 
 namespace RoR2
 {
-    public partial class ArtifactDef : ScriptableObject
-    {
-        public string cachedName;
-    }
+    public partial class ArtifactDef : ScriptableObject { }
 
     public static partial class RoR2Content
     {
@@ -26,7 +23,7 @@ namespace RoR2
             private static ArtifactDef Make(string name)
             {
                 var def = ScriptableObject.CreateInstance<ArtifactDef>();
-                def.name = def.cachedName = name;
+                def.name = name;
                 return def;
             }
         }
@@ -172,7 +169,7 @@ namespace RoR2.Artifacts
         private void FixedUpdate() { }
 
         /// <summary>Each living player gets a clone on the monster team, near them.</summary>
-        public static void PerformInvasion(Xoroshiro128Plus rng)
+        public static void PerformInvasion(global::Xoroshiro128Plus rng)
         {
             foreach (PlayerCharacterMasterController player in PlayerCharacterMasterController.instances.ToArray())
             {

@@ -48,7 +48,7 @@ namespace RoR2
         }
     }
 
-    public enum CostTypeIndex { None, Money, PercentHealth, LunarCoin, WhiteItem, GreenItem, RedItem }
+    public enum CostTypeIndex { None, Money }
 
     public partial class PurchaseInteraction
     {

@@ -35,9 +35,7 @@ namespace RoR2
 
         public void AddDeployable(Deployable deployable, DeployableSlot slot)
         {
-            if (!deployable) return;
-            deployable.ownerMaster = this;
-            deployables.Add((deployable, slot));
+            if (deployable) deployables.Add((deployable, slot));
         }
     }
 
@@ -47,11 +45,8 @@ namespace RoR2
         public CharacterMaster ownerMaster;
     }
 
-    /// <summary>Marks an object that a master has deployed.</summary>
-    public partial class Deployable : MonoBehaviour
-    {
-        public CharacterMaster ownerMaster;
-    }
+    /// <summary>Marks an object that a master can deploy.</summary>
+    public partial class Deployable : MonoBehaviour { }
 
     public enum DeployableSlot { BeetleGuardAlly }
 

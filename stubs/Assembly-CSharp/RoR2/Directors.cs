@@ -101,12 +101,12 @@ namespace RoR2
     {
         public SpawnCard spawnCard;
         public DirectorPlacementRule placementRule;
-        public Xoroshiro128Plus rng;
+        public global::Xoroshiro128Plus rng;
         public GameObject summonerBodyObject;
         public bool ignoreTeamMemberLimit;
         public TeamIndex? teamIndexOverride;
 
-        public DirectorSpawnRequest(SpawnCard spawnCard, DirectorPlacementRule placementRule, Xoroshiro128Plus rng)
+        public DirectorSpawnRequest(SpawnCard spawnCard, DirectorPlacementRule placementRule, global::Xoroshiro128Plus rng)
         {
             this.spawnCard = spawnCard;
             this.placementRule = placementRule;
@@ -130,7 +130,7 @@ namespace RoR2
         {
             if (!spawnRequest.spawnCard || !spawnRequest.spawnCard.prefab) return null;
             DirectorPlacementRule rule = spawnRequest.placementRule;
-            Xoroshiro128Plus rng = spawnRequest.rng;
+            global::Xoroshiro128Plus rng = spawnRequest.rng;
             Vector3 position;
             if (rule.placementMode == DirectorPlacementRule.PlacementMode.Random)
                 position = new Vector3((rng.nextNormalizedFloat * 2f - 1f) * stageExtent, 0f, (rng.nextNormalizedFloat * 2f - 1f) * stageExtent);
@@ -214,12 +214,12 @@ namespace RoR2
         public static event Action<SceneDirector, DirectorCardCategorySelection> onGenerateInteractableCardSelection;
 
         public int interactableCredit;
-        private Xoroshiro128Plus rng;
+        private global::Xoroshiro128Plus rng;
 
         private void Start()
         {
             if (!NetworkServer.active) return;
-            rng = new Xoroshiro128Plus(Run.instance ? Run.instance.seed + (ulong)Run.instance.stageClearCount : 0UL);
+            rng = new global::Xoroshiro128Plus(Run.instance ? Run.instance.seed + (ulong)Run.instance.stageClearCount : 0UL);
             interactableCredit = ClassicStageInfo.instance ? ClassicStageInfo.instance.sceneDirectorInteractibleCredits : 0;
             onPrePopulateSceneServer?.Invoke(this);
             PopulateScene();

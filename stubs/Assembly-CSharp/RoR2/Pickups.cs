@@ -23,7 +23,6 @@ namespace RoR2
 
     public partial class PickupDef
     {
-        public PickupIndex pickupIndex = PickupIndex.none;
         public ItemIndex itemIndex = ItemIndex.None;
         public EquipmentIndex equipmentIndex = EquipmentIndex.None;
         public bool isBoss;
@@ -37,7 +36,7 @@ namespace RoR2
         public static PickupDef GetPickupDef(PickupIndex pickupIndex)
         {
             ItemDef item = ItemCatalog.GetItemDef((ItemIndex)pickupIndex.value);
-            return item == null ? null : new PickupDef { pickupIndex = pickupIndex, itemIndex = item.itemIndex, isBoss = item.tier == ItemTier.Boss };
+            return item == null ? null : new PickupDef { itemIndex = item.itemIndex, isBoss = item.tier == ItemTier.Boss };
         }
     }
 
@@ -157,7 +156,7 @@ namespace RoR2
     {
         private void OnEnable() => Run.onRunStartGlobal += OnRunStart;
         protected virtual void OnRunStart(Run run) { }
-        public abstract PickupIndex GenerateDrop(Xoroshiro128Plus rng);
+        public abstract PickupIndex GenerateDrop(global::Xoroshiro128Plus rng);
     }
 
     /// <summary>A drop table that picks a tier by weight, then one of the run's pickups of that tier.</summary>
@@ -165,7 +164,7 @@ namespace RoR2
     {
         public float tier1Weight = 0.8f, tier2Weight = 0.2f, tier3Weight = 0.01f, bossWeight, lunarWeight, equipmentWeight;
 
-        public override PickupIndex GenerateDrop(Xoroshiro128Plus rng)
+        public override PickupIndex GenerateDrop(global::Xoroshiro128Plus rng)
         {
             Run run = Run.instance;
             if (!run) return PickupIndex.none;

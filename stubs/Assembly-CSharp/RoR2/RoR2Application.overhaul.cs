@@ -5,7 +5,7 @@ namespace RoR2
 {
     public partial class RoR2Application
     {
-        public static readonly Xoroshiro128Plus rng = new Xoroshiro128Plus((ulong)DateTime.UtcNow.Ticks);
+        public static readonly global::Xoroshiro128Plus rng = new global::Xoroshiro128Plus((ulong)DateTime.UtcNow.Ticks);
         public static event Action onFixedUpdate;
 
         private void FixedUpdate() => onFixedUpdate?.Invoke();

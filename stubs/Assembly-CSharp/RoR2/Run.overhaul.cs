@@ -6,9 +6,9 @@ namespace RoR2
 {
     public partial class Run
     {
-        private Xoroshiro128Plus _spawnRng, _treasureRng;
-        public Xoroshiro128Plus spawnRng => _spawnRng ??= new Xoroshiro128Plus(seed * 3 + 1);
-        public Xoroshiro128Plus treasureRng => _treasureRng ??= new Xoroshiro128Plus(seed * 3 + 2);
+        private global::Xoroshiro128Plus _spawnRng, _treasureRng;
+        public global::Xoroshiro128Plus spawnRng => _spawnRng ??= new global::Xoroshiro128Plus(seed * 3 + 1);
+        public global::Xoroshiro128Plus treasureRng => _treasureRng ??= new global::Xoroshiro128Plus(seed * 3 + 2);
 
         public List<PickupIndex> availableTier1DropList => DropList(ItemCatalog.tier1ItemList);
         public List<PickupIndex> availableTier2DropList => DropList(ItemCatalog.tier2ItemList);
