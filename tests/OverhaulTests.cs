@@ -135,25 +135,23 @@ namespace Tests
         [Fact]
         public void ConfiguredInteractablesGetCostAndWeightFromTheirFormulas()
         {
-            File.WriteAllText(ConfigFile("objectSpawnWeights.cfg"), "[Weights]\nSmallChest = b * 3\n");
-            WithSettings("objectSpawnDirectorCosts.cfg", "[DirectorCosts]\nSmallChest = b + bb\n", ConfigSpawn.LoadResourceConfig, () =>
-            {
-                var chest = Resources.Load<SpawnCard>("SpawnCards/InteractableSpawnCard/Chest1");
-                var barrel = Resources.Load<SpawnCard>("SpawnCards/InteractableSpawnCard/Barrel1");
-                int chestCost = chest.directorCreditCost, barrelCost = barrel.directorCreditCost;
-                DirectorCard[] before = GameResources.MakeStageInteractables().categories.SelectMany(c => c.cards).ToArray();
+            var chest = Resources.Load<SpawnCard>("SpawnCards/InteractableSpawnCard/Chest1");
+            var barrel = Resources.Load<SpawnCard>("SpawnCards/InteractableSpawnCard/Barrel1");
+            int chestCost = chest.directorCreditCost, barrelCost = barrel.directorCreditCost;
+            DirectorCard[] before = GameResources.MakeStageInteractables().categories.SelectMany(c => c.cards).ToArray();
+            WithSettings("objectSpawnWeights.cfg", "[Weights]\nSmallChest = b * 3\n", ConfigSpawn.LoadResourceConfig, () =>
+                WithSettings("objectSpawnDirectorCosts.cfg", "[DirectorCosts]\nSmallChest = b + bb\n", ConfigSpawn.LoadResourceConfig, () =>
+                {
+                    Run.instance.AdvanceStage();
+                    EngineLoop.Step(2);
+                }));
 
-                Run.instance.AdvanceStage();
-                EngineLoop.Step(2);
-
-                DirectorCard[] cards = ClassicStageInfo.instance.interactableCategories.categories.SelectMany(c => c.cards).ToArray();
-                Assert.Equal(chestCost + 1, chest.directorCreditCost);
-                Assert.Equal(before.First(c => c.spawnCard == chest).selectionWeight * 3, cards.First(c => c.spawnCard == chest).selectionWeight);
-                Assert.Equal(barrelCost, barrel.directorCreditCost);
-                Assert.Equal(before.First(c => c.spawnCard == barrel).selectionWeight, cards.First(c => c.spawnCard == barrel).selectionWeight);
-                File.Delete(ConfigFile("objectSpawnWeights.cfg"));
-                chest.directorCreditCost = chestCost;
-            });
+            DirectorCard[] cards = ClassicStageInfo.instance.interactableCategories.categories.SelectMany(c => c.cards).ToArray();
+            Assert.Equal(chestCost + 1, chest.directorCreditCost);
+            Assert.Equal(before.First(c => c.spawnCard == chest).selectionWeight * 3, cards.First(c => c.spawnCard == chest).selectionWeight);
+            Assert.Equal(barrelCost, barrel.directorCreditCost);
+            Assert.Equal(before.First(c => c.spawnCard == barrel).selectionWeight, cards.First(c => c.spawnCard == barrel).selectionWeight);
+            chest.directorCreditCost = chestCost;
         }
 
         [Fact]
