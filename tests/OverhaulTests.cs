@@ -336,7 +336,7 @@ namespace Tests
         {
             CharacterMaster player = Host.Game.localPlayer.master;
             player.inventory.GiveItem(ItemIndex.TitanGoldDuringTP);
-            var exit = new GameObject("Teleporter", typeof(TeleporterInteraction)).AddComponent<EntityStateMachine>();
+            var exit = TeleporterInteraction.instance.gameObject.AddComponent<EntityStateMachine>();
             exit.SetNextState(new TeleporterInteraction.ChargingState { chargeDuration = 1f });
             EngineLoop.Step(2);
             player.inventory.RemoveItem(ItemIndex.TitanGoldDuringTP);
@@ -347,7 +347,7 @@ namespace Tests
             EngineLoop.Run(1f);
             Assert.False(titan.hasBody);
             Assert.Empty(Plugin.genericAlliesInstance.titanGoldBossMasters);
-            UnityEngine.Object.Destroy(exit.gameObject);
+            UnityEngine.Object.Destroy(exit);
         }
 
         [Fact]

@@ -44,7 +44,7 @@ namespace RoR2
             string key = Normalize(path);
             if (assets.TryGetValue(key, out UnityEngine.Object asset) && asset) return asset;
             string name = path.Substring(path.Replace('\\', '/').LastIndexOf('/') + 1);
-            if (key.StartsWith("prefabs/characterbodies/")) asset = MakeBody(name);
+            if (key.StartsWith("prefabs/characterbodies/")) asset = MakeBody(Array.Find(standardBodies, n => n.Equals(name, StringComparison.OrdinalIgnoreCase)) ?? name);
             else if (key.StartsWith("prefabs/charactermasters/")) asset = MakeMaster(name, name.Replace("Master", "Body"));
             else if (MakeContent(key, name) is UnityEngine.Object content) asset = content;
             else if (type == typeof(Sprite) || key.Contains("texture") || key.Contains("icon")) asset = new Sprite { name = name };
@@ -84,6 +84,7 @@ namespace RoR2
             go.AddComponent<CharacterMotor>();
             go.AddComponent<CharacterDirection>();
             go.AddComponent<InputBankTest>();
+            go.AddComponent<CameraTargetParams>().cameraParams = ScriptableObject.CreateInstance<CharacterCameraParams>();
             var collider = go.AddComponent<CapsuleCollider>();
             collider.radius = 0.5f;
             var locator = go.AddComponent<SkillLocator>();
@@ -108,9 +109,11 @@ namespace RoR2
             locator.utility = skills[2];
             locator.special = skills[3];
             locator.SetAllSkills(skills);
+            if (name == "MageBody") AddAlternateSkills(locator);
             var bodyMachine = go.AddComponent<EntityStateMachine>();
             bodyMachine.customName = "Body";
             bodyMachine.initialStateType = bodyMachine.mainStateType = new EntityStates.SerializableEntityStateType(typeof(EntityStates.GenericCharacterMain));
+            if (name == "ScavBody") { var death = go.AddComponent<CharacterDeathBehavior>(); death.deathStateMachine = bodyMachine; death.deathState = new EntityStates.SerializableEntityStateType(typeof(EntityStates.ScavMonster.Death)); }
             var weaponMachine = go.AddComponent<EntityStateMachine>();
             weaponMachine.customName = "Weapon";
             weaponMachine.initialStateType = weaponMachine.mainStateType = new EntityStates.SerializableEntityStateType(typeof(EntityStates.Idle));
