@@ -165,7 +165,6 @@
   public class WizardBroomValuable {
     public class States { }
   }
-  public class Xoroshiro128Plus { }
 namespace Assets.RoR2.Scripts.GameBehaviors.UI {
   public class HUDSpeedometer { }
 }
@@ -1206,7 +1205,6 @@ namespace RoR2 {
   }
   public class ArtifactCatalog { }
   public class ArtifactCompoundDef { }
-  public class ArtifactDef { }
   public class ArtifactIndex { }
   public class ArtifactMask { }
   public class ArtifactTrialMissionController { }
@@ -1220,7 +1218,6 @@ namespace RoR2 {
   }
   public class BarrelInteraction { }
   public class BaseDefenseRun { }
-  public class BasicPickupDropTable { }
   public class BazaarController { }
   public class BazaarUpgradeInteraction { }
   partial class BlastAttack {
@@ -1332,7 +1329,6 @@ namespace RoR2 {
   }
   public class CharacterSelectBarController { }
   public class CharacterSelectSurvivorPreviewDisplayController { }
-  public class CharacterSpawnCard { }
   public class Chat {
     public class NamedObjectChatMessage { }
     public class NpcChatMessage { }
@@ -1344,7 +1340,7 @@ namespace RoR2 {
     public class UserChatMessage { }
   }
   public class ChatMessageBase { }
-  public class ClassicStageInfo {
+  partial class ClassicStageInfo {
     public class MonsterFamily { }
   }
   public class ColorCatalog {
@@ -1399,7 +1395,6 @@ namespace RoR2 {
     public class PayCostDelegate { }
     public class PayCostResults { }
   }
-  public class CostTypeIndex { }
   public class CreditsController { }
   public class CrocoDamageTypeController { }
   public class DamageColor { }
@@ -1410,7 +1405,6 @@ namespace RoR2 {
   public class DamageNumberManager { }
   public class DamageReportUnityEvent { }
   public class DamageTrail { }
-  public class DeathRewards { }
   public class DeathZone { }
   public class DebuffZone { }
   public class DebugOverlay {
@@ -1420,11 +1414,8 @@ namespace RoR2 {
   public class DegreeSlices {
     public class Enumerator { }
   }
-  public class DelayBlast { }
   public class DelayedEvent { }
-  public class Deployable { }
   public class DeployableMinionSpawner { }
-  public class DeployableSlot { }
   public class DeskPlantController {
     public class DeathState { }
     public class DeskPlantBaseState { }
@@ -1439,12 +1430,6 @@ namespace RoR2 {
   public class DifficultyCatalog { }
   public class DifficultyDef { }
   public class DifficultyIndex { }
-  public class DirectorCard { }
-  public class DirectorCardCategorySelection {
-    public class Category { }
-  }
-  public class DirectorPlacementRule { }
-  public class DirectorSpawnRequest { }
   public class DisableCollisionsBetweenColliders { }
   public class DisableCollisionsIfInTrigger { }
   public class DisableIfGameModded { }
@@ -1509,9 +1494,6 @@ namespace RoR2 {
     public class GenericObjectiveTracker { }
   }
   public class GenericOwnership { }
-  public class GenericPickupController {
-    public class CreatePickupInfo { }
-  }
   public class GhostGunController { }
   public class GivePickupsOnStart { }
   partial class GlobalEventManager {
@@ -1666,7 +1648,6 @@ namespace RoR2 {
   public class NetworkRuleBook { }
   public class NetworkRuleChoiceMask { }
   public class NetworkSoundEventDef { }
-  public class NetworkUIPromptController { }
   partial class NetworkUser {
     public class NetworkUserGenericDelegate { }
   }
@@ -1711,19 +1692,14 @@ namespace RoR2 {
   }
   public class PauseManager { }
   public class PhaseCounter { }
-  public class PickupCatalog {
+  partial class PickupCatalog {
     public class Enumerator { }
   }
-  public class PickupDef { }
   public class PickupDisplay { }
-  public class PickupDropletController {
-    public class PickupDropletHitGroundDelegate { }
-  }
-  public class PickupIndex {
+  partial struct PickupIndex {
     public class Enumerator { }
   }
-  public class PickupIndexNetworker { }
-  public class PickupPickerController {
+  partial class PickupPickerController {
     public class Option { }
     public class PickupIndexUnityEvent { }
   }
@@ -1771,7 +1747,7 @@ namespace RoR2 {
   public class RigidbodyMotor { }
   public class RigidbodySoundOnImpact { }
   public class RigidbodyStickOnImpact { }
-  public class RoR2Content {
+  partial class RoR2Content {
     public class AssetNameAttribute { }
   }
   public class RoachController {
@@ -1799,7 +1775,6 @@ namespace RoR2 {
     public class RunStopwatch { }
     public class TimeStamp { }
   }
-  public class RunArtifactManager { }
   public class RunReport {
     public class PlayerInfo { }
   }
@@ -1810,7 +1785,7 @@ namespace RoR2 {
   }
   public class SceneCatalog { }
   public class SceneDef { }
-  public class SceneDirector {
+  partial class SceneDirector {
     public class GenerateSpawnPointsDelegate { }
   }
   public class SceneExitController {
@@ -1858,15 +1833,11 @@ namespace RoR2 {
   }
   public class SkinIndex { }
   public class SnailAnimator { }
-  public class SpawnCard {
-    public class SpawnResult { }
-  }
   public class SpawnPoint { }
   public class SphereSearch {
     public class Candidate { }
     public class SearchData { }
   }
-  public class SpiteBombController { }
   public class SplashScreenController { }
   public class SprintEffectController { }
   public class StageCountObjectFilter { }
@@ -1900,7 +1871,6 @@ namespace RoR2 {
   public class TarTetherController { }
   public class TeamCatalog { }
   public class TeamDef { }
-  public class TeamFilter { }
   public class TeamManager { }
   public class TeamMask { }
   public class TeleportOutController { }
@@ -1961,7 +1931,6 @@ namespace RoR2 {
   }
   public class WarCryOnCombatDisplayController { }
   public class WeatherParticles { }
-  public class WeightedSelection<T> { }
   public class WheelVehicleMotor { }
   public class WinchControl { }
   public class WindowsConVars {
@@ -2110,16 +2079,11 @@ namespace RoR2.Achievements.Toolbot {
   }
 }
 namespace RoR2.Artifacts {
-  public class BombArtifactManager {
+  partial class BombArtifactManager {
     public class BombRequest { }
   }
-  public class CommandArtifactManager { }
-  public class DoppelgangerInvasionManager { }
   public class EnigmaArtifactManager { }
   public class FriendlyFireArtifactManager { }
-  public class MonsterTeamGainsItemsArtifactManager { }
-  public class SacrificeArtifactManager { }
-  public class SwarmsArtifactManager { }
 }
 namespace RoR2.Audio {
   public class AkEventIdArg { }
@@ -2131,13 +2095,11 @@ namespace RoR2.BodyAnimatorSmoothingParameters {
   public class SmoothingParameters { }
 }
 namespace RoR2.CharacterAI {
-  public class AIOwnership { }
   public class AISkillDriver { }
+  partial class BaseAI {
+    public class BodyInputs { }
+  }
   public class EmergencyDroneCustomTarget { }
-}
-namespace RoR2.CharacterAI.BaseAI {
-  public class BodyInputs { }
-  public class Target { }
 }
 namespace RoR2.CharacterSpeech {
   public class BaseCharacterSpeechDriver { }
@@ -2149,7 +2111,6 @@ namespace RoR2.CharacterSpeech {
 }
 namespace RoR2.ConVar {
   public class BaseConVar { }
-  public class BoolConVar { }
   public class IntConVar { }
 }
 namespace RoR2.ContentManagement {
@@ -2687,7 +2648,6 @@ namespace UnityEngine {
   public class ParticleSystem { }
   public class PhysicMaterial { }
   public class Rect { }
-  public class RectTransform { }
   public class RenderTexture { }
   public class Vector4 { }
   public class WheelCollider { }
@@ -2714,7 +2674,6 @@ namespace UnityEngine.Rendering.PostProcessing.DepthOfField {
   public class BlendMode { }
 }
 namespace UnityEngine.UI {
-  public class Image { }
   public class LayoutElement { }
   public class Scrollbar { }
   public class VertexHelper { }
