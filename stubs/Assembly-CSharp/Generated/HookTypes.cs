@@ -934,6 +934,9 @@ namespace EntityStates.RoboBallMini.Weapon {
 namespace EntityStates.RoboCratePod {
   public class Descent { }
 }
+namespace EntityStates.ScavBackpack {
+  public class Opening { }
+}
 namespace EntityStates.ScavMonster {
   public class BaseSitState { }
   public class EnterSit { }
@@ -1226,6 +1229,7 @@ namespace RoR2 {
   }
   public class BlueprintController { }
   public class BlurOptimized { }
+  public class BodyIndex { }
   public class BodySpawnCard { }
   partial class BossGroup {
     public class DefeatBossObjectiveTracker { }
@@ -1828,7 +1832,7 @@ namespace RoR2 {
   public class SiphonNearbyController { }
   public class SkillSlot { }
   public class SkinCatalog { }
-  partial class SkinDef {
+  public class SkinDef {
     public class RuntimeSkin { }
   }
   public class SkinIndex { }

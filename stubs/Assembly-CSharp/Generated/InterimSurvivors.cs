@@ -1,6 +1,0 @@
-// Stand-in for the game: interim, replaced by the generated HookTypes.cs (types the hook library's On.RoR2.BodyCatalog names only in signatures).
-namespace RoR2
-{
-    public partial struct BodyIndex { }
-    public partial class SkinDef { }
-}
