@@ -334,11 +334,15 @@ namespace Tests
         [Fact]
         public void GoldTitansHelpDuringTheChargeAndDieWhenItEnds()
         {
+            Run.instance.AdvanceStage();
+            EngineLoop.Step();
             CharacterMaster player = Host.Game.localPlayer.master;
             player.inventory.GiveItem(ItemIndex.TitanGoldDuringTP);
-            var exit = TeleporterInteraction.instance.gameObject.AddComponent<EntityStateMachine>();
-            exit.SetNextState(new TeleporterInteraction.ChargingState { chargeDuration = 1f });
-            EngineLoop.Step(2);
+            TeleporterInteraction.instance.OnInteractionBegin(null);
+            EngineLoop.Step();
+            var charging = (TeleporterInteraction.ChargingState)TeleporterInteraction.instance.GetComponent<EntityStateMachine>().state;
+            charging.chargeDuration = 1f;
+            EngineLoop.Step();
             player.inventory.RemoveItem(ItemIndex.TitanGoldDuringTP);
             CharacterMaster titan = Plugin.genericAlliesInstance.titanGoldBossMasters.Single();
             Assert.Equal(TeamIndex.Player, titan.teamIndex);
@@ -347,7 +351,6 @@ namespace Tests
             EngineLoop.Run(1f);
             Assert.False(titan.hasBody);
             Assert.Empty(Plugin.genericAlliesInstance.titanGoldBossMasters);
-            UnityEngine.Object.Destroy(exit);
         }
 
         [Fact]

@@ -17,6 +17,7 @@ namespace RoR2
             GameObject exit = MakePrefab("Teleporter");
             exit.AddComponent<NetworkIdentity>();
             exit.AddComponent<TeleporterInteraction>();
+            exit.AddComponent<EntityStateMachine>().customName = "Main";
             exit.AddComponent<SphereCollider>().radius = 5f;
             Register(TeleporterPath, exit);
 

@@ -18,9 +18,13 @@ namespace RoR2
             if (instance == this) instance = null;
         }
 
-        /// <summary>The player activates the exit (the charging that follows belongs to the exit's states).</summary>
+        /// <summary>The player activates the exit, which starts charging.</summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void OnInteractionBegin(Interactor activator) { }
+        public void OnInteractionBegin(Interactor activator)
+        {
+            EntityStateMachine machine = GetComponent<EntityStateMachine>();
+            if (machine && !(machine.state is ChargingState)) machine.SetNextState(new ChargingState());
+        }
     }
 
     /// <summary>What a character interacts with things through.</summary>
