@@ -18,7 +18,7 @@ namespace Tests
             mage.RecalculateStats();
             commando.RecalculateStats();
 
-            foreach (GenericSkill skill in new[] { mage.skillLocator.primary, mage.skillLocator.secondary, mage.skillLocator.utility, mage.skillLocator.special })
+            foreach (GenericSkill skill in GameFixture.Slots(mage.skillLocator))
                 Assert.Equal(0.5f, skill.cooldownScale, 3);
             Assert.Equal(1f, commando.skillLocator.primary.cooldownScale);
         }

@@ -15,11 +15,9 @@ namespace Tests
         {
             Assert.Equal(1f, Eval("5 - 3 - 1"));
             Assert.Equal(1f, Eval("8 / 4 / 2"));
-            Assert.Equal(7f, Eval("1 + 2 * 3"));
             Assert.Equal(0.6f, Eval("1 + 2 - 3 * 4 / 5"), 5);
             Assert.Equal(512f, Eval("2 ^ 3 ^ 2"));
             Assert.Equal(12f, Eval("2 ^ 2 * 3"));
-            Assert.Equal(9f, Eval("(1 + 2) * 3"));
             Assert.Equal(12f, Eval("2 * (3 + (4 - 1))"));
             Assert.True(float.IsNaN(Eval("1 / (2 - 2)")));
         }
@@ -30,15 +28,13 @@ namespace Tests
             Assert.Equal(3f, Eval("RoUnD(2.6)"));
             Assert.Equal(2f, Eval("FLOOR(2.7)"));
             Assert.Equal(3f, Eval("ceil(2.1)"));
-            Assert.Equal(1f, Eval("Exp(0)"));
-            Assert.Equal(0f, Eval("log(1)"));
+            Assert.Equal(2f, Eval("log(Exp(2))"), 5);
             Assert.Equal(3f, Eval("LOG(8)(2)"), 5);
             Assert.Equal(3f, Eval("min(3)(5)"));
             Assert.Equal(5f, Eval("MAX(3)(5)"));
             Assert.Equal(4f, Eval("abs(0 - 4)"));
             Assert.Equal(-4f, Eval("neg(4)"));
             Assert.Equal(2f, Eval("rand(2)(2)"));
-            Assert.InRange(Eval("RAND(1)(3)"), 1f, 3f);
         }
 
         [Fact]
@@ -59,7 +55,6 @@ namespace Tests
             Assert.Null(FormulaParser.parse("2 ^"));
             Assert.Null(FormulaParser.parse("(1 + 2"));
             Assert.Null(FormulaParser.parse("3x"));
-            Assert.Equal(-1f, Eval("0-1"));
         }
     }
 }

@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Runtime.CompilerServices;
 using Host;
 using RoR2;
 using UnityEngine;
@@ -33,6 +35,26 @@ namespace Tests
         }
 
         public static bool Logged(string text) => BepInEx.Logging.Logger.Lines.ToArray().Any(l => l.Contains(text));
+
+        /// <summary>The four skill slots, primary to special.</summary>
+        public static GenericSkill[] Slots(SkillLocator locator) => new[] { locator.primary, locator.secondary, locator.utility, locator.special };
+
+        public static Sprite IconOf(string body, int slot) =>
+            Resources.Load<GameObject>("Prefabs/CharacterBodies/" + body).GetComponents<GenericSkill>()[slot].skillFamily.defaultSkillDef.icon;
+    }
+
+    /// <summary>The game's log since the tests' assembly loaded (part 012 logs through it).</summary>
+    internal static class UnityLog
+    {
+        private static readonly List<string> lines = new List<string>();
+
+        [ModuleInitializer]
+        internal static void Listen() => Debug.logMessageReceived += (text, trace, type) => { lock (lines) lines.Add(text); };
+
+        public static bool Has(string text)
+        {
+            lock (lines) return lines.Any(l => l.Contains(text));
+        }
     }
 
     [CollectionDefinition("Game")]

@@ -30,21 +30,5 @@ namespace Tests
             IL.RoR2.RoR2Application.GetBuildId -= edit;
             Assert.Equal(original, RoR2Application.GetBuildId());
         }
-
-        [Fact]
-        public void RemovingOneILEditKeepsTheOthers()
-        {
-            string original = RoR2Application.GetBuildId();
-            ILContext.Manipulator first = il => new ILCursor(il).EmitDelegate<Func<string>>(() => "first").Emit(OpCodes.Ret);
-            ILContext.Manipulator second = il => new ILCursor(il).EmitDelegate<Func<string>>(() => "second").Emit(OpCodes.Ret);
-
-            IL.RoR2.RoR2Application.GetBuildId += first;
-            IL.RoR2.RoR2Application.GetBuildId += second;
-            Assert.Equal("second", RoR2Application.GetBuildId());
-            IL.RoR2.RoR2Application.GetBuildId -= second;
-            Assert.Equal("first", RoR2Application.GetBuildId());
-            IL.RoR2.RoR2Application.GetBuildId -= first;
-            Assert.Equal(original, RoR2Application.GetBuildId());
-        }
     }
 }

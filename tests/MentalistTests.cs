@@ -12,9 +12,6 @@ namespace Tests
     [Collection("Game")]
     public class MentalistTests
     {
-        private static Sprite IconOf(string body, int slot) =>
-            Resources.Load<GameObject>("Prefabs/CharacterBodies/" + body).GetComponents<GenericSkill>()[slot].skillFamily.defaultSkillDef.icon;
-
         [Fact]
         public void SurvivorIsRegisteredAndRenamedOnceTheCatalogLoads()
         {
@@ -34,15 +31,14 @@ namespace Tests
             Assert.Equal("MercBodyPrimary", merc.GetComponent<SkillLocator>().primary.skillFamily.defaultSkillDef.skillName);
             Assert.Equal(4, merc.GetComponents<GenericSkill>().Length);
 
-            SkillLocator locator = prefab.GetComponent<SkillLocator>();
-            GenericSkill[] slots = { locator.primary, locator.secondary, locator.utility, locator.special };
+            GenericSkill[] slots = GameFixture.Slots(prefab.GetComponent<SkillLocator>());
             Assert.Equal(slots, prefab.GetComponents<GenericSkill>());
             var expected = new (Type state, int maxStock, float recharge, int consume, bool restock, bool keyPress, Sprite icon, string name)[]
             {
-                (typeof(MainSword.Sword), 1, 0f, 1, true, false, IconOf("MageBody", 1), "Aura Of Energy"),
-                (typeof(MainSword.sword2), 0, 0f, 0, true, false, IconOf("CaptainBody", 0), "Aura Of Chaos"),
-                (typeof(EntityStates.Huntress.BlinkState), 1, 1.5f, 1, true, true, IconOf("CommandoBody", 1), "Frame of Mind"),
-                (typeof(MainSword.sword3), 0, 0f, 1, false, false, IconOf("MageBody", 0), "Aura Of Fire"),
+                (typeof(MainSword.Sword), 1, 0f, 1, true, false, GameFixture.IconOf("MageBody", 1), "Aura Of Energy"),
+                (typeof(MainSword.sword2), 0, 0f, 0, true, false, GameFixture.IconOf("CaptainBody", 0), "Aura Of Chaos"),
+                (typeof(EntityStates.Huntress.BlinkState), 1, 1.5f, 1, true, true, GameFixture.IconOf("CommandoBody", 1), "Frame of Mind"),
+                (typeof(MainSword.sword3), 0, 0f, 1, false, false, GameFixture.IconOf("MageBody", 0), "Aura Of Fire"),
             };
             for (int i = 0; i < 4; i++)
             {
@@ -73,7 +69,7 @@ namespace Tests
             int effectsBefore = EffectManager.spawned.Count;
             try
             {
-                Assert.True(GetSlot(mentalist, slot).ExecuteIfReady());
+                Assert.True(GameFixture.Slots(mentalist.skillLocator)[slot].ExecuteIfReady());
                 EngineLoop.Step();
             }
             finally { GlobalEventManager.onServerDamageDealt -= record; }
@@ -107,8 +103,5 @@ namespace Tests
             Assert.Equal(-5f, mentalist.characterMotor.velocity.y);
             UnityEngine.Object.Destroy(mentalist.gameObject);
         }
-
-        private static GenericSkill GetSlot(CharacterBody body, int slot) =>
-            new[] { body.skillLocator.primary, body.skillLocator.secondary, body.skillLocator.utility, body.skillLocator.special }[slot];
     }
 }

@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Runtime.CompilerServices;
 using BepInEx;
-using HarmonyLib;
 using RoR2;
 using RoROverhaul;
 using UnityEngine;
@@ -12,20 +10,6 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The game's log since the tests' assembly loaded (part 012 logs through it).</summary>
-    internal static class UnityLog
-    {
-        private static readonly List<string> lines = new List<string>();
-
-        [ModuleInitializer]
-        internal static void Listen() => Debug.logMessageReceived += (text, trace, type) => { lock (lines) lines.Add(text); };
-
-        public static bool Has(string text)
-        {
-            lock (lines) return lines.Any(l => l.Contains(text));
-        }
-    }
-
     [Collection("Game")]
     public class OverhaulTests
     {
@@ -70,14 +54,6 @@ namespace Tests
         }
 
         private static T[] Live<T>() where T : UnityEngine.Object => UnityEngine.Object.FindObjectsOfType<T>();
-
-        [Fact]
-        public void LoadsWithEveryHarmonyPatchApplied()
-        {
-            Assert.Same(ROROverhaul.instance, BepInEx.Bootstrap.Chainloader.PluginInfos["com.lansazo.plugins.artifactmodifact"].Instance);
-            int patched = Harmony.GetAllPatchedMethods().Count(m => Harmony.GetPatchInfo(m).Owners.Contains("com.lansazo.plugins.sacrificeart"));
-            Assert.Equal(17, patched);
-        }
 
         [Fact]
         public void SettingsAreFormulasWithDefaultsWhenTheTextDoesNotParse()

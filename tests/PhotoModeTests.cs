@@ -33,7 +33,12 @@ namespace Tests
             for (int i = 0; i < times; i++) button.onClick.Invoke();
         }
 
-        private static void AssertClose(Vector3 expected, Vector3 actual) => Assert.True((expected - actual).magnitude < 1e-4f, expected + " != " + actual);
+        private static void AssertOffsets(Vector3[] start, float scale)
+        {
+            Vector3[] now = Offsets();
+            for (int i = 0; i < survivors.Length; i++)
+                Assert.True((start[i] * scale - now[i]).magnitude < 1e-4f, survivors[i] + ": " + start[i] * scale + " != " + now[i]);
+        }
 
         [Fact]
         public void ZoomButtonStepsTheLevelAndScalesCameraOffsets()
@@ -49,28 +54,13 @@ namespace Tests
                 Vector3[] start = Offsets();
 
                 zoom.onClick.Invoke();
-
                 Assert.Equal(Token(9), label.token);
-                Vector3[] now = Offsets();
-                for (int i = 0; i < survivors.Length; i++) AssertClose(start[i] * (10f / 9f), now[i]);
-                Click(zoom, 9);
-            }
-            finally { Object.DestroyImmediate(screen); }
-        }
+                AssertOffsets(start, 10f / 9f);
 
-        [Fact]
-        public void TenClicksRestoreEveryOffset()
-        {
-            GameObject screen = Pause();
-            try
-            {
-                HGButton zoom = ZoomButton(screen);
-                string token = zoom.GetComponent<LanguageTextMeshController>().token;
-                Vector3[] start = Offsets();
-                Click(zoom, 10);
-                Vector3[] now = Offsets();
-                for (int i = 0; i < survivors.Length; i++) AssertClose(start[i], now[i]);
-                Assert.Equal(token, zoom.GetComponent<LanguageTextMeshController>().token);
+                // Nine more clicks step down to 1 and wrap to 10: every offset is back at its base.
+                Click(zoom, 9);
+                Assert.Equal(Token(10), label.token);
+                AssertOffsets(start, 1f);
             }
             finally { Object.DestroyImmediate(screen); }
         }

@@ -13,9 +13,6 @@ namespace Tests
     [Collection("Game")]
     public class SummonerTests
     {
-        private static Sprite IconOf(string body, int slot) =>
-            Resources.Load<GameObject>("Prefabs/CharacterBodies/" + body).GetComponents<GenericSkill>()[slot].skillFamily.defaultSkillDef.icon;
-
         [Fact]
         public void SurvivorIsRegisteredAndRenamedOnceTheCatalogLoads()
         {
@@ -34,15 +31,14 @@ namespace Tests
             Assert.Equal("MAGE_BODY_NAME", mage.GetComponent<CharacterBody>().baseNameToken);
             Assert.Equal("MageBodyPrimary", mage.GetComponent<SkillLocator>().primary.skillFamily.defaultSkillDef.skillName);
 
-            SkillLocator locator = prefab.GetComponent<SkillLocator>();
-            GenericSkill[] slots = { locator.primary, locator.secondary, locator.utility, locator.special };
+            GenericSkill[] slots = GameFixture.Slots(prefab.GetComponent<SkillLocator>());
             Assert.Equal(slots, prefab.GetComponents<GenericSkill>());
             var expected = new (Type state, float recharge, bool restock, bool noSprint, Sprite icon, string name)[]
             {
-                (typeof(MainSouls), 0.1f, true, false, IconOf("TreebotBody", 3), "Soul Rift"),
-                (typeof(MainSouls2), 10f, true, true, IconOf("CommandoBody", 1), "Bird Keeper"),
-                (typeof(MainSouls3), 10f, true, true, IconOf("MageBody", 2), "Heart Of Stone"),
-                (typeof(MainSouls4), 60f, false, true, IconOf("EngiBody", 3), "Let it Rip"),
+                (typeof(MainSouls), 0.1f, true, false, GameFixture.IconOf("TreebotBody", 3), "Soul Rift"),
+                (typeof(MainSouls2), 10f, true, true, GameFixture.IconOf("CommandoBody", 1), "Bird Keeper"),
+                (typeof(MainSouls3), 10f, true, true, GameFixture.IconOf("MageBody", 2), "Heart Of Stone"),
+                (typeof(MainSouls4), 60f, false, true, GameFixture.IconOf("EngiBody", 3), "Let it Rip"),
             };
             for (int i = 0; i < 4; i++)
             {
@@ -97,7 +93,7 @@ namespace Tests
         {
             CharacterBody summoner = GameFixture.Spawn("SummonerBody", new Vector3(2000f, 0f, 100f * slot), TeamIndex.Monster);
             summoner.transform.rotation = Quaternion.Euler(0f, 90f, 0f);
-            GenericSkill skill = new[] { summoner.skillLocator.primary, summoner.skillLocator.secondary, summoner.skillLocator.utility, summoner.skillLocator.special }[slot];
+            GenericSkill skill = GameFixture.Slots(summoner.skillLocator)[slot];
             EngineLoop.Run(skill.cooldownRemaining + 0.02f);
             var before = CharacterMaster.instancesList.ToList();
             Assert.True(skill.ExecuteIfReady());

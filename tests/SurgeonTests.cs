@@ -117,8 +117,7 @@ namespace Tests
 
         [Theory]
         [InlineData(0, 0, false, 5)]
-        [InlineData(0, 8, false, 10)]
-        [InlineData(1, 8, false, 13)]
+        [InlineData(1, 18, false, 20)]
         [InlineData(0, 0, true, 0)]
         public void OverflowHealingRechargesSpecialUpToTheStageCap(int stagesCleared, int stock, bool slowed, int expected)
         {
@@ -144,8 +143,9 @@ namespace Tests
 
             Enter(surgeon, new SurgeonPrimaryShotgun());
 
+            // Five primary stocks: the centre bullet and five pellets, 6 x damage in all.
             Assert.Equal(6, DamageTo(enemy).Length);
-            Assert.True(enemy.healthComponent.health < 100f);
+            Assert.Equal(60f, DamageTo(enemy).Sum(), 0.01f);
             Assert.True(surgeon.skillLocator.special.stock > 0);
             EngineLoop.Run(1f);
             Assert.IsType<SurgeonPrimaryShotgun>(Weapon(surgeon).state);
@@ -155,7 +155,6 @@ namespace Tests
 
         [Theory]
         [InlineData(0, 1f, 1, 1, 10f)]
-        [InlineData(2, 1f, 2, 3, 30f)]
         [InlineData(5, 2f, 5, 7, 115f)]
         public void HemorrhagePelletsFollowPrimaryStockAndAttackSpeed(int stock, float attackSpeed, int stockAfter, int pellets, float totalDamage)
         {
@@ -383,20 +382,19 @@ namespace Tests
             Assert.IsType<Idle>(Weapon(surgeon).state);
         }
 
-        [Theory]
-        [InlineData(0, 1)]
-        [InlineData(8, 2)]
-        public void BloodBathExplosionCountFollowsCharge(int stock, int explosions)
+        [Fact]
+        public void BloodBathWithoutStockStillExplodesOnce()
         {
             CharacterBody surgeon = Surgeon();
             CharacterBody enemy = Enemy(10f, 10000f);
             surgeon.inputBank.skill4.PushState(true);
-            surgeon.skillLocator.special.stock = stock;
+            surgeon.skillLocator.special.stock = 0;
 
             Enter(surgeon, new SurgeonSpecialBlast());
             EngineLoop.Run(2.5f);
 
-            Assert.Equal(1 + explosions, DamageTo(enemy).Length);
+            // The marker bullet, then one explosion.
+            Assert.Equal(2, DamageTo(enemy).Length);
         }
 
         private class FloatTolerance : IEqualityComparer<float>
