@@ -28,7 +28,7 @@ namespace Tests
         {
             CharacterBody mage = GameFixture.Spawn("MageBody", new Vector3(520f, 0f, 0f));
             mage.baseAttackSpeed = 4f;
-            Object.DestroyImmediate(mage.skillLocator.secondary);
+            mage.skillLocator.secondary = null;
 
             mage.RecalculateStats();
 
