@@ -7,20 +7,18 @@ using UnityEngine;
 
 namespace EntityStates
 {
-    public enum InterruptPriority { Any, Skill, PrioritySkill, Pain, Stun, Frozen, Vehicle, Death }
+    public enum InterruptPriority { Any, Skill, PrioritySkill, Stun, Death }
 
     [Serializable]
     public partial struct SerializableEntityStateType
     {
         [SerializeField] private string _typeName;
         public SerializableEntityStateType(Type stateType) { _typeName = stateType?.AssemblyQualifiedName ?? ""; }
-        public SerializableEntityStateType(string typeName) { _typeName = typeName; }
         public Type stateType
         {
             get => string.IsNullOrEmpty(_typeName) ? null : Type.GetType(_typeName);
             set => _typeName = value?.AssemblyQualifiedName ?? "";
         }
-        public string typeName => _typeName;
     }
 
     public static partial class EntityStateCatalog
@@ -35,14 +33,12 @@ namespace EntityStates
     public partial class EntityState
     {
         public EntityStateMachine outer;
-        public float age { get; set; }
         public float fixedAge { get; set; }
 
         protected GameObject gameObject => outer ? outer.gameObject : null;
         protected Transform transform => outer ? outer.transform : null;
         protected bool isAuthority => outer && (!outer.networkIdentity || outer.networkIdentity.hasAuthority);
         protected bool isServer => UnityEngine.Networking.NetworkServer.active;
-        protected bool isClient => UnityEngine.Networking.NetworkClient.active;
         public CharacterBody characterBody => outer ? outer.commonComponents.characterBody : null;
         protected SkillLocator skillLocator => outer ? outer.commonComponents.skillLocator : null;
         protected HealthComponent healthComponent => outer ? outer.commonComponents.healthComponent : null;
@@ -60,17 +56,13 @@ namespace EntityStates
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void FixedUpdate() => fixedAge += Time.fixedDeltaTime;
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual void Update() => age += Time.deltaTime;
+        public virtual void Update() { }
         public virtual InterruptPriority GetMinimumInterruptPriority() => InterruptPriority.Any;
 
-        protected Transform GetModelTransform() => modelLocator ? modelLocator.modelTransform : null;
-        protected Animator GetModelAnimator() => GetModelTransform() ? GetModelTransform().GetComponent<Animator>() : null;
         protected T GetComponent<T>() where T : Component => outer ? outer.GetComponent<T>() : null;
         protected static void Destroy(UnityEngine.Object obj) => UnityEngine.Object.Destroy(obj);
         protected void PlayAnimation(string layerName, string animationStateName) { }
         protected void PlayAnimation(string layerName, string animationStateName, string playbackRateParam, float duration) { }
-        protected void PlayCrossfade(string layerName, string animationStateName, string playbackRateParam, float duration, float crossfadeDuration) { }
-        protected void PlayCrossfade(string layerName, string animationStateName, float crossfadeDuration) { }
         protected Ray GetAimRay() => inputBank ? inputBank.GetAimRay() : new Ray(transform.position, transform.forward);
     }
 
@@ -94,7 +86,6 @@ namespace EntityStates
 
         protected bool RollCrit() => characterBody && Util.CheckRoll(critStat, characterBody.master);
         public TeamIndex GetTeam() => characterBody ? characterBody.GetTeam() : TeamIndex.Neutral;
-        protected void StartAimMode(float duration = 2f, bool snap = false) { }
         protected void StartAimMode(Ray aimRay, float duration = 2f, bool snap = false) { }
     }
 
@@ -103,10 +94,7 @@ namespace EntityStates
 
     public partial class Idle : EntityState { }
 
-    public partial class BaseSkillState : BaseState
-    {
-        protected bool IsKeyDownAuthority() => inputBank && inputBank.skill1.down;
-    }
+    public partial class BaseSkillState : BaseState { }
 }
 
 namespace RoR2
