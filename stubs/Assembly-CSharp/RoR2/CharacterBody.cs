@@ -15,13 +15,9 @@ namespace RoR2
         public string baseNameToken;
         public string subtitleNameToken;
         public GameObject crosshairPrefab;
-        public Texture portraitIcon;
-        public bool isChampion;
         public float baseMaxHealth, levelMaxHealth, baseRegen, levelRegen, baseMaxShield, levelMaxShield;
-        public float baseMoveSpeed, levelMoveSpeed, baseAcceleration = 80f, baseJumpPower, levelJumpPower;
-        public float baseDamage, levelDamage, baseAttackSpeed = 1f, levelAttackSpeed, baseCrit, levelCrit, baseArmor, levelArmor;
-        public int baseJumpCount = 1;
-        public float sprintingSpeedMultiplier = 1.45f;
+        public float baseMoveSpeed, baseJumpPower;
+        public float baseDamage, levelDamage, baseAttackSpeed = 1f, levelAttackSpeed, baseCrit, levelCrit, baseArmor;
         public bool wasLucky;
 
         private int[] buffs = new int[BuffCatalog.buffCount];
@@ -40,20 +36,14 @@ namespace RoR2
         public float maxShield { get; private set; }
         public float regen { get; private set; }
         public float moveSpeed { get; private set; }
-        public float acceleration { get; private set; }
-        public float jumpPower { get; private set; }
-        public int maxJumpCount { get; private set; }
         public float damage { get; set; }
         public float attackSpeed { get; private set; }
         public float crit { get; private set; }
         public float armor { get; set; }
-        public bool isSprinting { get; set; }
-        public bool outOfCombat { get; set; } = true;
 
         public CharacterMaster master { get => _master; set => _master = value; }
         public GameObject masterObject => _master ? _master.gameObject : null;
         public Inventory inventory => _master ? _master.inventory : null;
-        public bool isPlayerControlled => _master && _master.playerCharacterMasterController;
         public SkillLocator skillLocator => GetComponent<SkillLocator>();
         public HealthComponent healthComponent => GetComponent<HealthComponent>();
         public TeamComponent teamComponent => GetComponent<TeamComponent>();
@@ -66,8 +56,6 @@ namespace RoR2
         public Vector3 footPosition => transform.position;
         public Vector3 aimOrigin => inputBank ? inputBank.aimOrigin : corePosition;
         public float radius => 0.5f;
-        public string GetDisplayName() => baseNameToken;
-        public string GetUserName() => _master && _master.playerCharacterMasterController ? _master.name : GetDisplayName();
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void Awake()
@@ -114,14 +102,11 @@ namespace RoR2
             maxHealth = baseMaxHealth + levelMaxHealth * levels;
             maxShield = baseMaxShield + levelMaxShield * levels;
             regen = baseRegen + levelRegen * levels;
-            moveSpeed = baseMoveSpeed + levelMoveSpeed * levels;
-            acceleration = baseAcceleration;
-            jumpPower = baseJumpPower + levelJumpPower * levels;
-            maxJumpCount = baseJumpCount;
+            moveSpeed = baseMoveSpeed;
             damage = baseDamage + levelDamage * levels;
             attackSpeed = baseAttackSpeed + levelAttackSpeed * levels;
             crit = baseCrit + levelCrit * levels;
-            armor = baseArmor + levelArmor * levels;
+            armor = baseArmor;
             if (HasBuff(BuffIndex.FullCrit)) crit += 100f;
             if (HasBuff(BuffIndex.ElephantArmorBoost)) armor += 500f;
             if (HasBuff(BuffIndex.Slow60)) moveSpeed *= 0.4f;
@@ -196,27 +181,22 @@ namespace RoR2
 
         public GenericSkill[] skillSlots => allSkills;
         internal void SetAllSkills(GenericSkill[] skills) => allSkills = skills;
-        public GenericSkill FindSkill(string skillName) => Array.Find(allSkills, s => s && s.skillName == skillName);
     }
 
-    public enum TeamIndex : sbyte { None = -1, Neutral, Player, Monster, Lunar, Void, Count }
+    public enum TeamIndex : sbyte { None = -1, Neutral, Player, Monster, Lunar, Count }
 
     public partial class TeamComponent : MonoBehaviour
     {
         [SerializeField] private TeamIndex _teamIndex = TeamIndex.Monster;
         public TeamIndex teamIndex { get => _teamIndex; set => _teamIndex = value; }
         public CharacterBody body => GetComponent<CharacterBody>();
-
-        public static TeamComponent[] GetTeamMembers(TeamIndex teamIndex) =>
-            Array.FindAll(FindObjectsOfType<TeamComponent>(), t => t.teamIndex == teamIndex);
     }
 
     public partial class CharacterMotor : MonoBehaviour
     {
         public Vector3 velocity;
         public float mass = 100f;
-        public bool isGrounded = true;
-        public void ApplyForce(Vector3 force, bool alwaysApply = false) => velocity += force / mass;
+        public void ApplyForce(Vector3 force) => velocity += force / mass;
     }
 
     public partial class CharacterDirection : MonoBehaviour
@@ -230,13 +210,10 @@ namespace RoR2
         public struct ButtonState
         {
             public bool down;
-            public bool wasDown;
-            public bool justPressed => down && !wasDown;
-            public bool justReleased => !down && wasDown;
-            public void PushState(bool newState) { wasDown = down; down = newState; }
+            public void PushState(bool newState) => down = newState;
         }
 
-        public ButtonState skill1, skill2, skill3, skill4, interact, jump, sprint, activateEquipment, ping;
+        public ButtonState skill4;
         public Vector3 moveVector;
         private Vector3 _aimDirection = Vector3.forward;
         public Vector3 aimDirection { get => _aimDirection; set => _aimDirection = value.normalized; }
@@ -256,10 +233,8 @@ namespace RoR2
         public HealthComponent healthComponent;
         public HurtBoxGroup hurtBoxGroup;
         public bool isBullseye;
-        public bool isSniperTarget;
         public Collider collider => GetComponent<Collider>();
         public TeamIndex teamIndex => healthComponent ? healthComponent.body.GetTeam() : TeamIndex.None;
-        public static HurtBox FindEntityObject(Collider c) => c ? c.GetComponent<HurtBox>() : null;
     }
 
     public partial class HurtBoxGroup : MonoBehaviour
@@ -272,15 +247,11 @@ namespace RoR2
     {
         public int intVal;
         public LayerMask mask => 1 << intVal;
-        public LayerMask collisionMask => ~0;
         private LayerIndex(string name) { intVal = LayerMask.NameToLayer(name); }
 
         public static readonly LayerIndex defaultLayer = new LayerIndex("Default");
         public static readonly LayerIndex world = new LayerIndex("World");
         public static readonly LayerIndex entityPrecise = new LayerIndex("EntityPrecise");
         public static readonly LayerIndex pickups = new LayerIndex("Pickups");
-        public static readonly LayerIndex debris = new LayerIndex("Debris");
-        public static readonly LayerIndex projectile = new LayerIndex("Projectile");
-        public static readonly LayerIndex ragdoll = new LayerIndex("Ragdoll");
     }
 }

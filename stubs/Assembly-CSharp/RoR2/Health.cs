@@ -67,9 +67,7 @@ namespace RoR2
         public CharacterBody body => GetComponent<CharacterBody>();
         public float fullHealth => body ? body.maxHealth : 0f;
         public float fullShield => body ? body.maxShield : 0f;
-        public float fullCombinedHealth => fullHealth + fullShield;
         public float combinedHealth => health + shield;
-        public float combinedHealthFraction => fullCombinedHealth > 0f ? combinedHealth / fullCombinedHealth : 0f;
         public bool alive => health > 0f;
 
         private void Start()
