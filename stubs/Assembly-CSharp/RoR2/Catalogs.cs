@@ -72,7 +72,7 @@ namespace RoR2
         public bool ContainsTag(ItemTag tag) => Array.IndexOf(tags, tag) >= 0;
     }
 
-    public enum ItemTag { Any, Damage, Healing, Utility, Scrap, WorldUnique, AIBlacklist, BrotherBlacklist }
+    public enum ItemTag { Any, Damage, Healing, Utility, Scrap }
 
     public static partial class ItemCatalog
     {
@@ -112,7 +112,6 @@ namespace RoR2
         }
 
         public static ItemDef GetItemDef(ItemIndex itemIndex) => itemIndex >= 0 && (int)itemIndex < itemDefs.Count ? itemDefs[(int)itemIndex] : null;
-        public static ItemIndex FindItemIndex(string itemName) => itemDefs.FirstOrDefault(d => d.name == itemName)?.itemIndex ?? ItemIndex.None;
 
         /// <summary>Adds an item after the built-in ones and returns its new index.</summary>
         public static ItemIndex RegisterItem(ItemDef itemDef)
@@ -127,8 +126,6 @@ namespace RoR2
     {
         private static GameObject[] bodyPrefabs = new GameObject[0];
         public static event Action<List<GameObject>> getAdditionalEntries;
-        public static int bodyCount => bodyPrefabs.Length;
-        public static IEnumerable<GameObject> allBodyPrefabs => bodyPrefabs;
 
         /// <summary>Collects the standard bodies and the extra entries, and gives each its body index.</summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -142,13 +139,10 @@ namespace RoR2
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static int FindBodyIndex(string bodyName) => Array.FindIndex(bodyPrefabs, p => p.name == bodyName);
-        public static int FindBodyIndex(GameObject bodyObject) => bodyObject ? bodyObject.GetComponent<CharacterBody>().bodyIndex : -1;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static GameObject GetBodyPrefab(int bodyIndex) => bodyIndex >= 0 && bodyIndex < bodyPrefabs.Length ? bodyPrefabs[bodyIndex] : null;
-        public static CharacterBody GetBodyPrefabBodyComponent(int bodyIndex) => GetBodyPrefab(bodyIndex)?.GetComponent<CharacterBody>();
         public static GameObject FindBodyPrefab(string bodyName) => GetBodyPrefab(FindBodyIndex(bodyName));
-        public static string GetBodyName(int bodyIndex) => GetBodyPrefab(bodyIndex)?.name;
     }
 
     public static partial class MasterCatalog
@@ -181,19 +175,12 @@ namespace RoR2
     public enum SurvivorIndex { None = -1 }
 
     [Serializable]
-    public partial struct ItemDisplayRule
-    {
-        public GameObject followerPrefab;
-        public string childName;
-        public Vector3 localPos, localAngles, localScale;
-    }
+    public partial struct ItemDisplayRule { }
 
     public static partial class SurvivorCatalog
     {
         private static readonly List<SurvivorDef> survivorDefs = new List<SurvivorDef>();
         public static event Action<List<SurvivorDef>> getAdditionalSurvivorDefs;
-        public static IEnumerable<SurvivorDef> allSurvivorDefs => survivorDefs;
-        public static int survivorCount => survivorDefs.Count;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void Init()
@@ -208,7 +195,6 @@ namespace RoR2
             }
         }
 
-        public static SurvivorDef GetSurvivorDef(SurvivorIndex index) => index >= 0 && (int)index < survivorDefs.Count ? survivorDefs[(int)index] : null;
         public static SurvivorDef FindSurvivorDefFromBody(GameObject body) => survivorDefs.FirstOrDefault(s => s.bodyPrefab == body);
     }
 }
