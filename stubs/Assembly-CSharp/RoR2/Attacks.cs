@@ -30,7 +30,7 @@ namespace RoR2
         public GameObject weapon;
         public Vector3 origin;
         public Vector3 aimVector;
-        public float minSpread, maxSpread, spreadPitchScale = 1f, spreadYawScale = 1f;
+        public float minSpread, maxSpread, spreadPitchScale = 1f;
         public uint bulletCount = 1;
         public float damage = 1f;
         public float force;
@@ -41,7 +41,6 @@ namespace RoR2
         public bool smartCollision;
         public bool HitEffectNormal = true;
         public GameObject hitEffectPrefab, tracerEffectPrefab;
-        public string muzzleName = "";
         public DamageType damageType;
         public DamageColorIndex damageColorIndex;
         public FalloffModel falloffModel = FalloffModel.DefaultBullet;
@@ -215,7 +214,6 @@ namespace RoR2
         public Quaternion rotation = Quaternion.identity;
         public float scale = 1f;
         public Color color = Color.white;
-        public GameObject rootObject;
         public Vector3 start;
     }
 
@@ -237,8 +235,5 @@ namespace RoR2
 
         public static void SimpleImpactEffect(GameObject effectPrefab, Vector3 hitPos, Vector3 normal, bool transmit) =>
             SpawnEffect(effectPrefab, new EffectData { origin = hitPos, rotation = normal == Vector3.zero ? Quaternion.identity : Quaternion.LookRotation(normal) }, transmit);
-
-        public static void SimpleMuzzleFlash(GameObject effectPrefab, GameObject obj, string muzzleName, bool transmit) =>
-            SpawnEffect(effectPrefab, new EffectData { origin = obj ? obj.transform.position : Vector3.zero }, transmit);
     }
 }

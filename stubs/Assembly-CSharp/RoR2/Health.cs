@@ -13,7 +13,7 @@ namespace RoR2
         IgniteOnHit = 64, PoisonOnHit = 128, SiphonOnHit = 256, Silent = 512, BypassBlock = 1024, AOE = 2048,
     }
 
-    public enum DamageColorIndex : byte { Default, Poison, Heal, Item, WeakPoint, Bleed }
+    public enum DamageColorIndex : byte { Default, Item, WeakPoint }
 
     public partial class DamageInfo
     {

@@ -7,7 +7,6 @@ namespace RoR2
 {
     public partial class PurchaseInteraction : NetworkBehaviour
     {
-        public string displayNameToken;
         public int cost;
         public bool available = true;
         public GameObject lockGameObject;

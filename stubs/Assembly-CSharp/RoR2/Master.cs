@@ -83,7 +83,6 @@ namespace RoR2
         public GameObject masterObject;
         public LocalUser localUser;
         public CharacterMaster master => masterObject ? masterObject.GetComponent<CharacterMaster>() : null;
-        public string userName => name;
         public CharacterBody GetCurrentBody() => master ? master.GetBody() : null;
         private void Awake() => instancesList.Add(this);
         private void OnDestroy() => instancesList.Remove(this);
@@ -94,22 +93,17 @@ namespace RoR2
         public NetworkUser currentNetworkUser;
         public CharacterMaster cachedMaster => currentNetworkUser ? currentNetworkUser.master : null;
         public CharacterBody cachedBody => cachedMaster ? cachedMaster.GetBody() : null;
-        public GameObject cachedMasterObject => currentNetworkUser ? currentNetworkUser.masterObject : null;
     }
 
     public static partial class LocalUserManager
     {
         public static readonly List<LocalUser> localUsersList = new List<LocalUser>();
-        public static ReadOnlyCollection<LocalUser> readOnlyLocalUsersList => localUsersList.AsReadOnly();
         public static LocalUser GetFirstLocalUser() => localUsersList.Count > 0 ? localUsersList[0] : null;
     }
 
     public partial class Inventory : NetworkBehaviour
     {
         private int[] itemStacks = new int[ItemCatalog.itemCount];
-        public EquipmentIndex currentEquipmentIndex = EquipmentIndex.None;
-        public event Action onInventoryChanged;
-        public static event Action<Inventory> onServerItemGiven;
 
         private void Ensure()
         {
@@ -152,7 +146,6 @@ namespace RoR2
 
         private void Changed()
         {
-            onInventoryChanged?.Invoke();
             CharacterMaster master = GetComponent<CharacterMaster>();
             CharacterBody body = master ? master.GetBody() : null;
             if (body) body.RecalculateStats();

@@ -19,7 +19,6 @@ namespace RoR2
         public float time => fixedTime;
         public float fixedTime { get; private set; }
         public int participatingPlayerCount => PlayerCharacterMasterController.instances.Count;
-        public int livingPlayerCount => PlayerCharacterMasterController.instances.FindAll(p => p.master && p.master.hasBody).Count;
         public string playerBodyName = "CommandoBody";
 
         [MethodImpl(MethodImplOptions.NoInlining)]

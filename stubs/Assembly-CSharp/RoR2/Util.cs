@@ -25,9 +25,7 @@ namespace RoR2
 
         public static bool CheckRoll(float percentChance, CharacterMaster master) => CheckRoll(percentChance, 0f, master);
 
-        public static uint PlaySound(string soundString, GameObject gameObject) => 0u;
         public static uint PlayScaledSound(string soundString, GameObject gameObject, float playbackRate) => 0u;
-        public static uint PlayAttackSpeedSound(string soundString, GameObject gameObject, float attackSpeedStat) => 0u;
 
         public static string GenerateColoredString(string str, Color32 color) =>
             "<color=#" + ColorUtility.ToHtmlStringRGB(color) + ">" + str + "</color>";
@@ -45,7 +43,5 @@ namespace RoR2
             CharacterMaster.readOnlyInstancesList
                 .Where(m => m && m.teamIndex == teamIndex && m.inventory && (!requiresAlive || m.hasBody))
                 .Sum(m => m.inventory.GetItemCount(itemIndex));
-
-        public static Quaternion QuaternionSafeLookRotation(Vector3 forward) => forward == Vector3.zero ? Quaternion.identity : Quaternion.LookRotation(forward);
     }
 }

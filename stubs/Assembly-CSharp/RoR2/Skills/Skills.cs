@@ -11,7 +11,6 @@ namespace RoR2.Skills
         public string skillName;
         public string skillNameToken;
         public string skillDescriptionToken;
-        public string[] keywordTokens;
         public Sprite icon;
         public string activationStateMachineName = "Weapon";
         public SerializableEntityStateType activationState;
@@ -29,10 +28,6 @@ namespace RoR2.Skills
         public bool canceledFromSprinting;
         public bool mustKeyPress;
         public bool fullRestockOnAssign = true;
-        public bool dontAllowPastMaxStocks;
-        public bool resetCooldownTimerOnUse;
-        public bool cancelSprintingOnActivation = true;
-        public bool forceSprintDuringState;
     }
 
     public partial class SkillFamily : ScriptableObject
@@ -75,19 +70,16 @@ namespace RoR2
         public string skillName;
         public float cooldownScale = 1f;
         public int bonusStockFromBody;
-        private Skills.SkillDef _skillDef;
         private int _stock;
         private float rechargeStopwatch;
 
         public Skills.SkillFamily skillFamily => _skillFamily;
-        public Skills.SkillDef skillDef => _skillDef ? _skillDef : _skillFamily ? _skillFamily.defaultSkillDef : null;
-        public Skills.SkillDef baseSkill => _skillFamily ? _skillFamily.defaultSkillDef : null;
+        public Skills.SkillDef skillDef => _skillFamily ? _skillFamily.defaultSkillDef : null;
         public CharacterBody characterBody => GetComponent<CharacterBody>();
         public int maxStock => (skillDef ? skillDef.baseMaxStock : 1) + bonusStockFromBody;
         public float baseRechargeInterval => skillDef ? skillDef.baseRechargeInterval : 0f;
         public float finalRechargeInterval => Math.Max(0.5f, baseRechargeInterval * cooldownScale);
         public float cooldownRemaining => stock >= maxStock ? 0f : finalRechargeInterval - rechargeStopwatch;
-        public float rechargeStopwatchValue => rechargeStopwatch;
 
         public int stock
         {
@@ -123,7 +115,6 @@ namespace RoR2
         public void RemoveAllStocks() { _stock = 0; rechargeStopwatch = 0f; }
         public void Reset() { _stock = maxStock; rechargeStopwatch = 0f; }
         public bool CanExecute() => skillDef && _stock >= skillDef.requiredStock;
-        public void SetSkillOverride(object source, Skills.SkillDef def, int priority) => _skillDef = def;
 
         /// <summary>Spends stock and enters the skill's state on its state machine, when ready.</summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
