@@ -46,8 +46,6 @@ namespace EntityStates
         protected CharacterMotor characterMotor => outer ? outer.commonComponents.characterMotor : null;
         protected CharacterDirection characterDirection => outer ? outer.commonComponents.characterDirection : null;
         protected InputBankTest inputBank => outer ? outer.commonComponents.inputBank : null;
-        protected ModelLocator modelLocator => outer ? outer.commonComponents.modelLocator : null;
-        protected Rigidbody rigidbody => outer ? outer.commonComponents.rigidbody : null;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void OnEnter() { }
@@ -118,8 +116,6 @@ namespace RoR2
             public CharacterMotor characterMotor;
             public CharacterDirection characterDirection;
             public InputBankTest inputBank;
-            public ModelLocator modelLocator;
-            public Rigidbody rigidbody;
 
             public CommonComponentCache(GameObject gameObject)
             {
@@ -130,8 +126,6 @@ namespace RoR2
                 characterMotor = gameObject.GetComponent<CharacterMotor>();
                 characterDirection = gameObject.GetComponent<CharacterDirection>();
                 inputBank = gameObject.GetComponent<InputBankTest>();
-                modelLocator = gameObject.GetComponent<ModelLocator>();
-                rigidbody = gameObject.GetComponent<Rigidbody>();
             }
         }
 

@@ -42,7 +42,6 @@ namespace RoR2
         public float armor { get; set; }
 
         public CharacterMaster master { get => _master; set => _master = value; }
-        public GameObject masterObject => _master ? _master.gameObject : null;
         public Inventory inventory => _master ? _master.inventory : null;
         public SkillLocator skillLocator => GetComponent<SkillLocator>();
         public HealthComponent healthComponent => GetComponent<HealthComponent>();
@@ -50,8 +49,6 @@ namespace RoR2
         public CharacterMotor characterMotor => GetComponent<CharacterMotor>();
         public CharacterDirection characterDirection => GetComponent<CharacterDirection>();
         public InputBankTest inputBank => GetComponent<InputBankTest>();
-        public ModelLocator modelLocator => GetComponent<ModelLocator>();
-        public HurtBox mainHurtBox => GetComponentInChildren<HurtBox>();
         public Vector3 corePosition => transform.position + Vector3.up * 1f;
         public Vector3 footPosition => transform.position;
         public Vector3 aimOrigin => inputBank ? inputBank.aimOrigin : corePosition;
@@ -224,24 +221,17 @@ namespace RoR2
     public partial class ModelLocator : MonoBehaviour
     {
         public Transform modelBaseTransform;
-        [SerializeField] private Transform _modelTransform;
-        public Transform modelTransform { get => _modelTransform; set => _modelTransform = value; }
     }
 
     public partial class HurtBox : MonoBehaviour
     {
         public HealthComponent healthComponent;
         public HurtBoxGroup hurtBoxGroup;
-        public bool isBullseye;
         public Collider collider => GetComponent<Collider>();
         public TeamIndex teamIndex => healthComponent ? healthComponent.body.GetTeam() : TeamIndex.None;
     }
 
-    public partial class HurtBoxGroup : MonoBehaviour
-    {
-        public HurtBox[] hurtBoxes = new HurtBox[0];
-        public HurtBox mainHurtBox;
-    }
+    public partial class HurtBoxGroup : MonoBehaviour { }
 
     public struct LayerIndex
     {

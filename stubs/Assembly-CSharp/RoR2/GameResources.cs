@@ -122,9 +122,7 @@ namespace RoR2
             modelBase.transform.SetParent(go.transform, false);
             var model = new GameObject("mdl" + name.Replace("Body", ""));
             model.transform.SetParent(modelBase.transform, false);
-            var modelLocator = go.AddComponent<ModelLocator>();
-            modelLocator.modelBaseTransform = modelBase.transform;
-            modelLocator.modelTransform = model.transform;
+            go.AddComponent<ModelLocator>().modelBaseTransform = modelBase.transform;
             var hurtBoxObject = new GameObject("HurtBox");
             hurtBoxObject.layer = LayerIndex.entityPrecise.intVal;
             hurtBoxObject.transform.SetParent(model.transform, false);
@@ -133,11 +131,7 @@ namespace RoR2
             sphere.radius = 1f;
             var hurtBox = hurtBoxObject.AddComponent<HurtBox>();
             hurtBox.healthComponent = go.GetComponent<HealthComponent>();
-            hurtBox.isBullseye = true;
-            var group = model.AddComponent<HurtBoxGroup>();
-            group.hurtBoxes = new[] { hurtBox };
-            group.mainHurtBox = hurtBox;
-            hurtBox.hurtBoxGroup = group;
+            hurtBox.hurtBoxGroup = model.AddComponent<HurtBoxGroup>();
             return go;
         }
 
