@@ -21,7 +21,6 @@ namespace RoR2
             public float distance;
             public Collider collider;
             public HurtBox hitHurtBox;
-            public GameObject entityObject;
         }
 
         public delegate bool HitCallback(ref BulletHit hitInfo);
@@ -131,7 +130,6 @@ namespace RoR2
 
         private static BulletHit MakeHit(Ray ray, Collider c, Vector3 point, Vector3 normal, float distance)
         {
-            HurtBox hurtBox = c.GetComponent<HurtBox>();
             return new BulletHit
             {
                 direction = ray.direction,
@@ -139,8 +137,7 @@ namespace RoR2
                 surfaceNormal = normal,
                 distance = distance,
                 collider = c,
-                hitHurtBox = hurtBox,
-                entityObject = hurtBox && hurtBox.healthComponent ? hurtBox.healthComponent.gameObject : c.gameObject,
+                hitHurtBox = c.GetComponent<HurtBox>(),
             };
         }
     }

@@ -169,7 +169,6 @@ namespace RoR2
         public string name;
         public string unlockableName;
         public Color primaryColor;
-        public SurvivorIndex survivorIndex = SurvivorIndex.None;
     }
 
     public enum SurvivorIndex { None = -1 }
@@ -188,11 +187,7 @@ namespace RoR2
             var list = new List<SurvivorDef>();
             getAdditionalSurvivorDefs?.Invoke(list);
             survivorDefs.Clear();
-            foreach (SurvivorDef def in list)
-            {
-                def.survivorIndex = (SurvivorIndex)survivorDefs.Count;
-                survivorDefs.Add(def);
-            }
+            survivorDefs.AddRange(list);
         }
 
         public static SurvivorDef FindSurvivorDefFromBody(GameObject body) => survivorDefs.FirstOrDefault(s => s.bodyPrefab == body);

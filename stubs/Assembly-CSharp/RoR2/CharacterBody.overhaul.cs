@@ -26,7 +26,6 @@ namespace RoR2
         /// <summary>Kills the body with no life left to come back with.</summary>
         public void TrueKill()
         {
-            lives = 0;
             CharacterBody body = GetBody();
             if (body && body.healthComponent) body.healthComponent.Suicide();
         }

@@ -23,7 +23,6 @@ namespace RoR2
         public GameObject inflictor;
         public Vector3 position;
         public Vector3 force;
-        public bool rejected;
         public float procCoefficient = 1f;
         public DamageType damageType;
         public DamageColorIndex damageColorIndex;
@@ -38,7 +37,6 @@ namespace RoR2
         public TeamIndex victimTeamIndex;
         public GameObject attacker;
         public CharacterBody attackerBody;
-        public CharacterMaster attackerMaster;
         public TeamIndex attackerTeamIndex;
         public float damageDealt;
         public bool victimIsBoss => victimMaster && victimMaster.isBoss;
@@ -53,7 +51,6 @@ namespace RoR2
             victimTeamIndex = victimBody ? victimBody.GetTeam() : TeamIndex.None;
             attacker = damageInfo.attacker;
             attackerBody = attacker ? attacker.GetComponent<CharacterBody>() : null;
-            attackerMaster = attackerBody ? attackerBody.master : null;
             attackerTeamIndex = attackerBody ? attackerBody.GetTeam() : TeamIndex.None;
         }
     }
@@ -62,7 +59,6 @@ namespace RoR2
     {
         public float health;
         public float shield;
-        public bool godMode;
         public GameObject lastHitAttacker { get; private set; }
         public CharacterBody body => GetComponent<CharacterBody>();
         public float fullHealth => body ? body.maxHealth : 0f;
@@ -95,7 +91,7 @@ namespace RoR2
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void TakeDamage(DamageInfo damageInfo)
         {
-            if (!alive || godMode || damageInfo.rejected) return;
+            if (!alive) return;
             float damage = damageInfo.damage;
             CharacterBody victim = body;
             if (victim && (damageInfo.damageType & DamageType.BypassArmor) == 0)

@@ -17,7 +17,6 @@ namespace RoR2
         public TeamIndex teamIndex = TeamIndex.Monster;
         public bool isBoss;
         public bool destroyOnBodyDeath = true;
-        public int lives;
         private GameObject bodyInstanceObject;
         private Vector3 deathFootPosition;
         private bool dead;
@@ -58,8 +57,7 @@ namespace RoR2
         public void OnBodyDeath(CharacterBody body)
         {
             deathFootPosition = body.footPosition;
-            if (lives > 0) lives--;
-            else dead = true;
+            dead = true;
             bodyInstanceObject = null;
             if (destroyOnBodyDeath && !playerCharacterMasterController) Destroy(gameObject, 1f);
         }

@@ -105,7 +105,6 @@ namespace RoR2
         public static event Action<Stage> onStageStartGlobal;
         public static event Action<Stage> onServerStageBegin;
         public bool scavPackDroppedServer;
-        public float entryTime;
 
         private void Awake() => instance = this;
 
@@ -113,7 +112,6 @@ namespace RoR2
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void Start()
         {
-            entryTime = Run.instance ? Run.instance.fixedTime : 0f;
             if (NetworkServer.active)
             {
                 foreach (PlayerCharacterMasterController player in PlayerCharacterMasterController.instances.ToArray())

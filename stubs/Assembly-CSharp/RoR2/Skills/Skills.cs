@@ -69,14 +69,13 @@ namespace RoR2
         [SerializeField] private Skills.SkillFamily _skillFamily;
         public string skillName;
         public float cooldownScale = 1f;
-        public int bonusStockFromBody;
         private int _stock;
         private float rechargeStopwatch;
 
         public Skills.SkillFamily skillFamily => _skillFamily;
         public Skills.SkillDef skillDef => _skillFamily ? _skillFamily.defaultSkillDef : null;
         public CharacterBody characterBody => GetComponent<CharacterBody>();
-        public int maxStock => (skillDef ? skillDef.baseMaxStock : 1) + bonusStockFromBody;
+        public int maxStock => skillDef ? skillDef.baseMaxStock : 1;
         public float baseRechargeInterval => skillDef ? skillDef.baseRechargeInterval : 0f;
         public float finalRechargeInterval => Math.Max(0.5f, baseRechargeInterval * cooldownScale);
         public float cooldownRemaining => stock >= maxStock ? 0f : finalRechargeInterval - rechargeStopwatch;
