@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Runtime.CompilerServices;
 using UnityEngine;
 using UnityEngine.Networking;
 
@@ -140,7 +141,7 @@ namespace RoR2
             if (NetworkServer.active) FixedUpdateServer();
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [MethodImpl(MethodImplOptions.NoInlining)]
         private void FixedUpdateServer()
         {
             CharacterMaster participant = networkUIPromptController ? networkUIPromptController.currentParticipantMaster : null;

@@ -1,4 +1,5 @@
 // Stand-in for the game (RoR2.UI): a character's health bar.
+using System.Runtime.CompilerServices;
 using UnityEngine;
 
 namespace RoR2.UI
@@ -6,7 +7,7 @@ namespace RoR2.UI
     /// <summary>A character's health bar on the HUD.</summary>
     public partial class HealthBar : MonoBehaviour
     {
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [MethodImpl(MethodImplOptions.NoInlining)]
         private void Awake() { }
     }
 }
