@@ -27,7 +27,6 @@ namespace UnityEngine
                 Time.frameCount++;
                 Time.time += Time.deltaTime;
                 Time.fixedTime += Time.fixedDeltaTime;
-                Time.unscaledTime += Time.deltaTime;
                 Behaviour[] live = behaviours.ToArray();
                 foreach (Behaviour b in live) if (Runs(b) && !b.started) { b.started = true; Send(b, "Start", null); }
                 foreach (Behaviour b in live) if (Runs(b)) Send(b, "FixedUpdate", null);
@@ -142,25 +141,19 @@ namespace UnityEngine
     {
         public static float time { get; internal set; }
         public static float fixedTime { get; internal set; }
-        public static float unscaledTime { get; internal set; }
         public static float deltaTime { get; set; } = 0.02f;
         public static float fixedDeltaTime { get; set; } = 0.02f;
-        public static float unscaledDeltaTime => deltaTime;
-        public static float timeScale { get; set; } = 1f;
         public static int frameCount { get; internal set; }
-        public static float realtimeSinceStartup => unscaledTime;
     }
 
-    public sealed class Coroutine : YieldInstruction
+    public sealed class Coroutine
     {
-        internal readonly IEnumerator routine;
         private readonly Stack<IEnumerator> stack = new Stack<IEnumerator>();
         private object waiting;
         internal bool done;
 
         internal Coroutine(IEnumerator routine)
         {
-            this.routine = routine;
             stack.Push(routine);
         }
 
@@ -195,39 +188,16 @@ namespace UnityEngine
             {
                 case WaitForSeconds w: return Time.time >= w.until - 1e-5f;
                 case Coroutine c: return c.done;
-                case CustomYieldInstruction cy: return !cy.keepWaiting;
                 default: return true;
             }
         }
     }
 
-    public class YieldInstruction { }
-    public sealed class WaitForSeconds : YieldInstruction
+    public sealed class WaitForSeconds
     {
         internal readonly float seconds;
         internal float until;
         public WaitForSeconds(float seconds) { this.seconds = seconds; }
-    }
-    public sealed class WaitForFixedUpdate : YieldInstruction { }
-    public sealed class WaitForEndOfFrame : YieldInstruction { }
-    public abstract class CustomYieldInstruction : IEnumerator
-    {
-        public abstract bool keepWaiting { get; }
-        public object Current => null;
-        public bool MoveNext() => keepWaiting;
-        public void Reset() { }
-    }
-    public sealed class WaitUntil : CustomYieldInstruction
-    {
-        private readonly Func<bool> predicate;
-        public WaitUntil(Func<bool> predicate) { this.predicate = predicate; }
-        public override bool keepWaiting => !predicate();
-    }
-    public sealed class WaitWhile : CustomYieldInstruction
-    {
-        private readonly Func<bool> predicate;
-        public WaitWhile(Func<bool> predicate) { this.predicate = predicate; }
-        public override bool keepWaiting => predicate();
     }
 
     public enum LogType { Error, Assert, Warning, Log, Exception }
@@ -239,17 +209,11 @@ namespace UnityEngine
 
         private static void Write(object message, LogType type) => logMessageReceived?.Invoke(message?.ToString() ?? "Null", "", type);
         public static void Log(object message) => Write(message, LogType.Log);
-        public static void Log(object message, Object context) => Write(message, LogType.Log);
         public static void LogFormat(string format, params object[] args) => Write(string.Format(format, args), LogType.Log);
         public static void LogWarning(object message) => Write(message, LogType.Warning);
-        public static void LogWarning(object message, Object context) => Write(message, LogType.Warning);
-        public static void LogWarningFormat(string format, params object[] args) => Write(string.Format(format, args), LogType.Warning);
         public static void LogError(object message) => Write(message, LogType.Error);
-        public static void LogError(object message, Object context) => Write(message, LogType.Error);
         public static void LogErrorFormat(string format, params object[] args) => Write(string.Format(format, args), LogType.Error);
         public static void LogException(Exception exception) => Write(exception, LogType.Exception);
-        public static void DrawLine(Vector3 start, Vector3 end, Color color, float duration = 0f) { }
-        public static void DrawRay(Vector3 start, Vector3 dir, Color color, float duration = 0f) { }
     }
 
     /// <summary>The engine's hook for serving Resources.Load; the game stand-in sets overrideAPI to serve its content.</summary>
@@ -271,22 +235,6 @@ namespace UnityEngine
             if (systemTypeInstance.IsInstanceOfType(asset)) return asset;
             if (asset is GameObject go && typeof(Component).IsAssignableFrom(systemTypeInstance)) return go.GetComponent(systemTypeInstance);
             return null;
-        }
-
-        public static T[] FindObjectsOfTypeAll<T>() where T : Object => Object.FindObjectsOfType<T>();
-    }
-
-    public static class Application
-    {
-        public static bool isPlaying => true;
-        public static string version => "stand-in";
-        public static string dataPath => AppDomain.CurrentDomain.BaseDirectory;
-        public static string persistentDataPath => AppDomain.CurrentDomain.BaseDirectory;
-        public static string productName => "Game";
-        public static event Action<string, string, LogType> logMessageReceived
-        {
-            add => Debug.logMessageReceived += value;
-            remove => Debug.logMessageReceived -= value;
         }
     }
 }
