@@ -13,7 +13,6 @@ namespace UnityEngine.Events
     {
         [NonSerialized] internal List<Delegate> runtimeListeners;
         internal List<Delegate> listeners => runtimeListeners ??= new List<Delegate>();
-        public void RemoveAllListeners() => listeners.Clear();
     }
 
     [Serializable]

@@ -1,6 +1,4 @@
 // Stand-in for the game engine's networking layer (UnityEngine.Networking): one process that is both server and client.
-using System;
-
 namespace UnityEngine.Networking
 {
     public static partial class NetworkServer
@@ -24,14 +22,9 @@ namespace UnityEngine.Networking
 
     public partial class NetworkIdentity : MonoBehaviour
     {
-        private static uint next = 1;
-        private NetworkInstanceId id;
-        public NetworkInstanceId netId => id.Value != 0 ? id : id = new NetworkInstanceId(next++);
         public bool isServer => NetworkServer.active;
         public bool isClient => NetworkClient.active;
         public bool hasAuthority => true;
-        public bool localPlayerAuthority;
-        public bool serverOnly;
     }
 
     public partial class NetworkBehaviour : MonoBehaviour
@@ -39,20 +32,7 @@ namespace UnityEngine.Networking
         public bool isServer => NetworkServer.active;
         public bool isClient => NetworkClient.active;
         public bool hasAuthority => true;
-        public bool isLocalPlayer => true;
-        public bool localPlayerAuthority => true;
-        public NetworkIdentity netIdentity => GetComponent<NetworkIdentity>();
-        public NetworkInstanceId netId => netIdentity ? netIdentity.netId : default;
         public virtual void OnStartServer() { }
         public virtual void OnStartClient() { }
-        protected void SetDirtyBit(uint dirtyBit) { }
     }
-
-    [AttributeUsage(AttributeTargets.Method)] public sealed class ServerAttribute : Attribute { }
-    [AttributeUsage(AttributeTargets.Method)] public sealed class ServerCallbackAttribute : Attribute { }
-    [AttributeUsage(AttributeTargets.Method)] public sealed class ClientAttribute : Attribute { }
-    [AttributeUsage(AttributeTargets.Method)] public sealed class ClientCallbackAttribute : Attribute { }
-    [AttributeUsage(AttributeTargets.Method)] public sealed class CommandAttribute : Attribute { }
-    [AttributeUsage(AttributeTargets.Method)] public sealed class ClientRpcAttribute : Attribute { }
-    [AttributeUsage(AttributeTargets.Field)] public sealed class SyncVarAttribute : Attribute { public string hook; }
 }

@@ -13,7 +13,6 @@ namespace UnityEngine.SceneManagement
     {
         private static Scene active = new Scene { name = "title" };
         public static event Action<Scene, Scene> activeSceneChanged;
-        public static Scene GetActiveScene() => active;
 
         public static void LoadScene(string sceneName)
         {
