@@ -35,17 +35,9 @@ namespace BepInEx
         }
     }
 
-    [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
-    public class BepInProcess : Attribute
-    {
-        public BepInProcess(string ProcessName) { }
-    }
-
     public class PluginInfo
     {
-        public BepInPlugin Metadata { get; internal set; }
         public object Instance { get; internal set; }
-        public string Location { get; internal set; }
     }
 
     public static class Paths
@@ -54,7 +46,6 @@ namespace BepInEx
         public static string GameRootPath { get; private set; } = Directory.GetCurrentDirectory();
         public static string BepInExRootPath => Path.Combine(GameRootPath, "BepInEx");
         public static string ConfigPath => Path.Combine(BepInExRootPath, "config");
-        public static string PluginPath => Path.Combine(BepInExRootPath, "plugins");
 
         public static void SetGameRoot(string root) => GameRootPath = root;
     }
@@ -64,7 +55,7 @@ namespace BepInEx
         protected BaseUnityPlugin()
         {
             var metadata = (BepInPlugin)Attribute.GetCustomAttribute(GetType(), typeof(BepInPlugin));
-            Info = new PluginInfo { Metadata = metadata, Instance = this, Location = GetType().Assembly.Location };
+            Info = new PluginInfo { Instance = this };
             Logger = BepInEx.Logging.Logger.CreateLogSource(metadata?.Name ?? GetType().Name);
             Config = new ConfigFile(Path.Combine(Paths.ConfigPath, (metadata?.GUID ?? GetType().FullName) + ".cfg"), false);
         }
