@@ -19,28 +19,20 @@ namespace BepInEx.Configuration
         public override string ToString() => Section + "." + Key;
     }
 
-    public class ConfigDescription
-    {
-        public string Description { get; }
-        public ConfigDescription(string description) { Description = description ?? ""; }
-    }
-
     public abstract class ConfigEntryBase
     {
-        protected ConfigEntryBase(ConfigFile file, ConfigDefinition definition, Type settingType, object defaultValue, ConfigDescription description)
+        protected ConfigEntryBase(ConfigFile file, Type settingType, object defaultValue, string description)
         {
             ConfigFile = file;
-            Definition = definition;
             SettingType = settingType;
             DefaultValue = defaultValue;
-            Description = description ?? new ConfigDescription("");
+            Description = description ?? "";
         }
 
         public ConfigFile ConfigFile { get; }
-        public ConfigDefinition Definition { get; }
         public Type SettingType { get; }
         public object DefaultValue { get; }
-        public ConfigDescription Description { get; }
+        public string Description { get; }
         public abstract object BoxedValue { get; set; }
 
         public string GetSerializedValue() => TomlTypeConverter.ConvertToString(BoxedValue, SettingType);
@@ -55,10 +47,9 @@ namespace BepInEx.Configuration
     public sealed class ConfigEntry<T> : ConfigEntryBase
     {
         private T _value;
-        public event EventHandler SettingChanged;
 
-        internal ConfigEntry(ConfigFile file, ConfigDefinition definition, T defaultValue, ConfigDescription description)
-            : base(file, definition, typeof(T), defaultValue, description) { _value = defaultValue; }
+        internal ConfigEntry(ConfigFile file, T defaultValue, string description)
+            : base(file, typeof(T), defaultValue, description) { _value = defaultValue; }
 
         public T Value
         {
@@ -67,7 +58,6 @@ namespace BepInEx.Configuration
             {
                 if (Equals(_value, value)) return;
                 _value = value;
-                SettingChanged?.Invoke(this, EventArgs.Empty);
                 if (ConfigFile.SaveOnConfigSet) ConfigFile.Save();
             }
         }
@@ -80,8 +70,6 @@ namespace BepInEx.Configuration
     {
         public ConfigEntry<T> ConfigEntry { get; }
         internal ConfigWrapper(ConfigEntry<T> entry) { ConfigEntry = entry; }
-        public ConfigDefinition Definition => ConfigEntry.Definition;
-        public ConfigFile ConfigFile => ConfigEntry.ConfigFile;
         public T Value { get => ConfigEntry.Value; set => ConfigEntry.Value = value; }
     }
 
@@ -100,16 +88,11 @@ namespace BepInEx.Configuration
             else if (saveOnInit) Save();
         }
 
-        public ConfigEntry<T> Bind<T>(string section, string key, T defaultValue, string description) =>
-            Bind(new ConfigDefinition(section, key), defaultValue, new ConfigDescription(description));
-
-        public ConfigEntry<T> Bind<T>(string section, string key, T defaultValue, ConfigDescription configDescription = null) =>
-            Bind(new ConfigDefinition(section, key), defaultValue, configDescription);
-
-        public ConfigEntry<T> Bind<T>(ConfigDefinition definition, T defaultValue, ConfigDescription configDescription = null)
+        public ConfigEntry<T> Bind<T>(string section, string key, T defaultValue, string description)
         {
+            var definition = new ConfigDefinition(section, key);
             if (entries.TryGetValue(definition, out ConfigEntryBase existing)) return (ConfigEntry<T>)existing;
-            var entry = new ConfigEntry<T>(this, definition, defaultValue, configDescription);
+            var entry = new ConfigEntry<T>(this, defaultValue, description);
             entries[definition] = entry;
             if (orphans.TryGetValue(definition, out string saved))
             {
@@ -162,8 +145,8 @@ namespace BepInEx.Configuration
                 {
                     if (entries.TryGetValue(d, out ConfigEntryBase e))
                     {
-                        if (e.Description.Description.Length > 0)
-                            foreach (string l in e.Description.Description.Split('\n')) text.Append("## ").AppendLine(l.TrimEnd('\r'));
+                        if (e.Description.Length > 0)
+                            foreach (string l in e.Description.Split('\n')) text.Append("## ").AppendLine(l.TrimEnd('\r'));
                         text.Append("# Setting type: ").AppendLine(e.SettingType.Name);
                         text.Append("# Default value: ").AppendLine(TomlTypeConverter.ConvertToString(e.DefaultValue, e.SettingType));
                         text.Append(d.Key).Append(" = ").AppendLine(e.GetSerializedValue()).AppendLine();
