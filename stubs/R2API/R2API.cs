@@ -51,8 +51,6 @@ namespace R2API
 
     public static class SkillAPI
     {
-        public static bool AddSkill(Type t) => LoadoutAPI.AddSkill(t);
-        public static bool AddSkillDef(SkillDef s) => LoadoutAPI.AddSkillDef(s);
         public static bool AddSkillFamily(SkillFamily sf) => LoadoutAPI.AddSkillFamily(sf);
     }
 
@@ -92,12 +90,7 @@ namespace R2API
     public class CustomItem
     {
         public ItemDef ItemDef;
-        public ItemDisplayRule[] ItemDisplayRules;
-        public CustomItem(ItemDef itemDef, ItemDisplayRule[] itemDisplayRules)
-        {
-            ItemDef = itemDef;
-            ItemDisplayRules = itemDisplayRules;
-        }
+        public CustomItem(ItemDef itemDef, ItemDisplayRule[] itemDisplayRules) { ItemDef = itemDef; }
     }
 
     public class CustomBuff

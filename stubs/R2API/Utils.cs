@@ -7,8 +7,7 @@ namespace R2API.Utils
     [AttributeUsage(AttributeTargets.Class | AttributeTargets.Assembly)]
     public class R2APISubmoduleDependency : Attribute
     {
-        public string[] SubmoduleNames { get; }
-        public R2APISubmoduleDependency(params string[] submoduleName) { SubmoduleNames = submoduleName; }
+        public R2APISubmoduleDependency(params string[] submoduleName) { }
     }
 
     public enum CompatibilityLevel { NoNeedForSync, EveryoneMustHaveMod }
@@ -17,13 +16,7 @@ namespace R2API.Utils
     [AttributeUsage(AttributeTargets.Class | AttributeTargets.Assembly)]
     public class NetworkCompatibility : Attribute
     {
-        public CompatibilityLevel CompatibilityLevel { get; }
-        public VersionStrictness VersionStrictness { get; }
-        public NetworkCompatibility(CompatibilityLevel compatibility = CompatibilityLevel.EveryoneMustHaveMod, VersionStrictness versionStrictness = VersionStrictness.EveryoneNeedSameModVersion)
-        {
-            CompatibilityLevel = compatibility;
-            VersionStrictness = versionStrictness;
-        }
+        public NetworkCompatibility(CompatibilityLevel compatibility = CompatibilityLevel.EveryoneMustHaveMod, VersionStrictness versionStrictness = VersionStrictness.EveryoneNeedSameModVersion) { }
     }
 
     public static class Reflection
@@ -51,13 +44,10 @@ namespace R2API.Utils
         }
 
         public static T GetFieldValue<T>(this object instance, string fieldName) => (T)Field(instance.GetType(), fieldName).GetValue(instance);
-        public static T GetFieldValue<T>(this Type staticType, string fieldName) => (T)Field(staticType, fieldName).GetValue(null);
         public static void SetFieldValue<T>(this object instance, string fieldName, T value) => Field(instance.GetType(), fieldName).SetValue(instance, value);
         public static void SetFieldValue<T>(this Type staticType, string fieldName, T value) => Field(staticType, fieldName).SetValue(null, value);
 
         public static T GetPropertyValue<T>(this object instance, string propName) => (T)Property(instance.GetType(), propName).GetValue(instance);
-        public static T GetPropertyValue<T>(this Type staticType, string propName) => (T)Property(staticType, propName).GetValue(null);
         public static void SetPropertyValue<T>(this object instance, string propName, T value) => Property(instance.GetType(), propName).SetValue(instance, value);
-        public static void SetPropertyValue<T>(this Type staticType, string propName, T value) => Property(staticType, propName).SetValue(null, value);
     }
 }
