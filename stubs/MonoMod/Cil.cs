@@ -12,13 +12,11 @@ namespace MonoMod.Cil
     {
         public delegate void Manipulator(ILContext il);
 
-        public MethodBase Method { get; }
         public List<CodeInstruction> Instrs { get; }
         internal ILGenerator Generator { get; }
 
-        public ILContext(MethodBase method, ILGenerator generator, List<CodeInstruction> instrs)
+        public ILContext(ILGenerator generator, List<CodeInstruction> instrs)
         {
-            Method = method;
             Generator = generator;
             Instrs = instrs;
         }

@@ -45,7 +45,7 @@ namespace MonoMod.RuntimeDetour.HookGen
 
         private static IEnumerable<CodeInstruction> Transpile(IEnumerable<CodeInstruction> instructions, ILGenerator generator, MethodBase __originalMethod)
         {
-            ILContext il = new ILContext(__originalMethod, generator, instructions.ToList());
+            ILContext il = new ILContext(generator, instructions.ToList());
             if (manipulators.TryGetValue(__originalMethod, out List<Delegate> list))
                 foreach (Delegate manipulator in list.ToArray())
                     ((ILContext.Manipulator)manipulator)(il);
