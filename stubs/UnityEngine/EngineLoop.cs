@@ -26,7 +26,6 @@ namespace UnityEngine
             {
                 Time.frameCount++;
                 Time.time += Time.deltaTime;
-                Time.fixedTime += Time.fixedDeltaTime;
                 Behaviour[] live = behaviours.ToArray();
                 foreach (Behaviour b in live) if (Runs(b) && !b.started) { b.started = true; Send(b, "Start", null); }
                 foreach (Behaviour b in live) if (Runs(b)) Send(b, "FixedUpdate", null);
@@ -140,7 +139,6 @@ namespace UnityEngine
     public static partial class Time
     {
         public static float time { get; internal set; }
-        public static float fixedTime { get; internal set; }
         public static float deltaTime { get; set; } = 0.02f;
         public static float fixedDeltaTime { get; set; } = 0.02f;
         public static int frameCount { get; internal set; }
