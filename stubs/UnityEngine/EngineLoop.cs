@@ -207,10 +207,8 @@ namespace UnityEngine
 
         private static void Write(object message, LogType type) => logMessageReceived?.Invoke(message?.ToString() ?? "Null", "", type);
         public static void Log(object message) => Write(message, LogType.Log);
-        public static void LogFormat(string format, params object[] args) => Write(string.Format(format, args), LogType.Log);
         public static void LogWarning(object message) => Write(message, LogType.Warning);
         public static void LogError(object message) => Write(message, LogType.Error);
-        public static void LogErrorFormat(string format, params object[] args) => Write(string.Format(format, args), LogType.Error);
         public static void LogException(Exception exception) => Write(exception, LogType.Exception);
     }
 

@@ -5,8 +5,6 @@ using System.Collections.Generic;
 namespace UnityEngine.Events
 {
     public delegate void UnityAction();
-    public delegate void UnityAction<T0>(T0 arg0);
-    public delegate void UnityAction<T0, T1>(T0 arg0, T1 arg1);
 
     [Serializable]
     public abstract partial class UnityEventBase
@@ -24,17 +22,6 @@ namespace UnityEngine.Events
         {
             InvokePersistent();
             foreach (Delegate d in listeners.ToArray()) ((UnityAction)d)();
-        }
-    }
-
-    [Serializable]
-    public partial class UnityEvent<T0> : UnityEventBase
-    {
-        public void AddListener(UnityAction<T0> call) => listeners.Add(call);
-        public void RemoveListener(UnityAction<T0> call) => listeners.Remove(call);
-        public void Invoke(T0 arg0)
-        {
-            foreach (Delegate d in listeners.ToArray()) ((UnityAction<T0>)d)(arg0);
         }
     }
 }
