@@ -6,7 +6,6 @@ namespace UnityEngine.Networking
         /// <summary>Whether this process runs the server; the host sets it.</summary>
         public static bool active { get; set; }
         public static void Spawn(GameObject obj) { }
-        public static void Destroy(GameObject obj) => Object.Destroy(obj);
     }
 
     public partial class NetworkClient
@@ -16,23 +15,14 @@ namespace UnityEngine.Networking
 
     public partial struct NetworkInstanceId
     {
-        public uint Value;
-        public NetworkInstanceId(uint value) { Value = value; }
     }
 
     public partial class NetworkIdentity : MonoBehaviour
     {
-        public bool isServer => NetworkServer.active;
-        public bool isClient => NetworkClient.active;
         public bool hasAuthority => true;
     }
 
     public partial class NetworkBehaviour : MonoBehaviour
     {
-        public bool isServer => NetworkServer.active;
-        public bool isClient => NetworkClient.active;
-        public bool hasAuthority => true;
-        public virtual void OnStartServer() { }
-        public virtual void OnStartClient() { }
     }
 }
