@@ -44,7 +44,6 @@ namespace UnityEngine
     public abstract partial class Collider : Component
     {
         public bool enabled { get; set; } = true;
-        public bool isTrigger;
         public abstract Bounds bounds { get; }
         public Vector3 ClosestPoint(Vector3 p) => bounds.ClosestPoint(p);
         internal abstract bool Raycast(Ray ray, float maxDistance, out float distance, out Vector3 normal);
@@ -126,15 +125,15 @@ namespace UnityEngine
         public const int AllLayers = -1;
         public static Vector3 gravity { get; set; } = new Vector3(0f, -9.81f, 0f);
 
-        private static IEnumerable<Collider> Live(int layerMask, QueryTriggerInteraction q) =>
+        private static IEnumerable<Collider> Live(int layerMask) =>
             GameObject.all.ToArray().Where(g => g && g.activeInHierarchy && (layerMask & 1 << g.layer) != 0)
                 .SelectMany(g => g.GetComponents<Collider>())
-                .Where(c => c.enabled && (!c.isTrigger || q == QueryTriggerInteraction.Collide));
+                .Where(c => c.enabled);
 
         public static RaycastHit[] RaycastAll(Ray ray, float maxDistance = Mathf.Infinity, int layerMask = DefaultRaycastLayers, QueryTriggerInteraction q = QueryTriggerInteraction.UseGlobal)
         {
             var hits = new List<RaycastHit>();
-            foreach (Collider c in Live(layerMask, q))
+            foreach (Collider c in Live(layerMask))
                 if (c.Raycast(ray, maxDistance, out float d, out Vector3 n))
                     hits.Add(new RaycastHit { point = ray.GetPoint(d), normal = n, distance = d, collider = c });
             return hits.OrderBy(h => h.distance).ToArray();
@@ -152,6 +151,6 @@ namespace UnityEngine
             Raycast(new Ray(origin, direction), out _, maxDistance, layerMask, q);
 
         public static Collider[] OverlapSphere(Vector3 position, float radius, int layerMask = AllLayers, QueryTriggerInteraction q = QueryTriggerInteraction.UseGlobal) =>
-            Live(layerMask, q).Where(c => c.DistanceTo(position) <= radius).ToArray();
+            Live(layerMask).Where(c => c.DistanceTo(position) <= radius).ToArray();
     }
 }
