@@ -48,7 +48,6 @@ namespace UnityEngine
         public Vector3 ClosestPoint(Vector3 p) => bounds.ClosestPoint(p);
         internal abstract bool Raycast(Ray ray, float maxDistance, out float distance, out Vector3 normal);
         public virtual float DistanceTo(Vector3 p) => (bounds.ClosestPoint(p) - p).magnitude;
-        public float DistanceToRay(Ray ray, float along) => DistanceTo(ray.GetPoint(along));
     }
 
     public partial class SphereCollider : Collider

@@ -113,7 +113,7 @@ namespace RoR2
                     Vector3 p = c.bounds.center;
                     float along = Vector3.Dot(p - ray.origin, ray.direction);
                     if (along < 0f || along > maxDistance || hits.Any(h => h.collider == c)) continue;
-                    if (c.DistanceToRay(ray, along) > radius) continue;
+                    if (c.DistanceTo(ray.GetPoint(along)) > radius) continue;
                     hits.Add(MakeHit(ray, c, ray.GetPoint(along), -ray.direction, along));
                 }
             var struck = new HashSet<HealthComponent>();

@@ -64,11 +64,9 @@ namespace RoR2
             BeginStage();
         }
 
-        /// <summary>The server's answer to a defeated boss group: its listeners hear of it.</summary>
+        /// <summary>The server's answer to a defeated boss group (plug-ins hook it).</summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual void OnServerBossDefeated(BossGroup bossGroup) => onServerBossDefeatedGlobal?.Invoke(bossGroup);
-
-        public static event Action<BossGroup> onServerBossDefeatedGlobal;
+        public virtual void OnServerBossDefeated(BossGroup bossGroup) { }
 
         private void BeginStage()
         {
@@ -102,7 +100,6 @@ namespace RoR2
     public partial class Stage : NetworkBehaviour
     {
         public static Stage instance { get; private set; }
-        public static event Action<Stage> onStageStartGlobal;
         public static event Action<Stage> onServerStageBegin;
         public bool scavPackDroppedServer;
 
@@ -119,7 +116,6 @@ namespace RoR2
                 Instantiate(Resources.Load<GameObject>(GameResources.TeleporterPath), new Vector3(200f, 0f, 200f), Quaternion.identity);
                 onServerStageBegin?.Invoke(this);
             }
-            onStageStartGlobal?.Invoke(this);
         }
 
         private void OnDestroy()
