@@ -1,5 +1,5 @@
 using System.IO;
-using EntityStates;
+using System.Linq;
 using EntityStates.Scrapper;
 using Host;
 using RoR2;
@@ -20,15 +20,13 @@ namespace Tests
             EngineLoop.Step();
         }
 
-        // The local player, holding only the given number of syringes, uses a scrapper placed on the stage.
+        // The local player, holding only the given number of syringes, walks up to the stage's scrapper and uses it.
         private static Inventory ScrapSyringes(int count)
         {
-            GameObject prefab = GameResources.MakePrefab("Scrapper");
-            prefab.AddComponent<EntityStateMachine>().initialStateType = new SerializableEntityStateType(typeof(EntityStates.Scrapper.Idle));
-            prefab.AddComponent<ScrapperController>();
-            ScrapperController scrapper = Object.Instantiate(prefab).GetComponent<ScrapperController>();
-            EngineLoop.Step();
+            ScrapperController scrapper = Object.FindObjectsOfType<ScrapperController>().Single();
             CharacterBody player = Game.localPlayer.GetCurrentBody();
+            player.transform.position = scrapper.transform.position + new Vector3(2f, 0f, 0f);
+            EngineLoop.Step();
             player.inventory.ResetItem(ItemIndex.Syringe);
             player.inventory.ResetItem(ItemIndex.ScrapWhite);
             player.inventory.GiveItem(ItemIndex.Syringe, count);

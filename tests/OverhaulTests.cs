@@ -223,9 +223,6 @@ namespace Tests
         [Fact]
         public void MonsterDeathsDropBombsThatBlastAfterTheirFuse()
         {
-            var ground = new GameObject("Ground") { layer = LayerIndex.world.intVal };
-            ground.AddComponent<BoxCollider>().size = new Vector3(400f, 1f, 400f);
-            ground.transform.position = new Vector3(0f, -0.5f, 0f);
             WithSettings("bomb.cfg", "[BombArtifact]\nBombBlastRadius = b + 2\nBombFuseTime = 0.5\n", Plugin.bombsInstance.Config, () =>
             {
                 WithArtifact(RoR2Content.Artifacts.bombArtifactDef, () =>
@@ -245,7 +242,6 @@ namespace Tests
                 Assert.Empty(Plugin.bombsInstance.bombRequests);
                 Assert.Empty(Live<SpiteBombController>());
             });
-            UnityEngine.Object.Destroy(ground);
         }
 
         [Fact]
@@ -358,14 +354,10 @@ namespace Tests
         [Fact]
         public void DisabledCombatDirectorLogsItsMoneyWaves()
         {
-            var director = new GameObject("Director").AddComponent<CombatDirector>();
-            director.customName = "Waves";
-            director.creditMultiplier = 1.5f;
-            director.moneyWaveIntervals = new[] { new RangeFloat { min = 1f, max = 2.5f } };
-            director.enabled = false;
-            Assert.True(UnityLog.Has("Money wave possibilities: Waves Director 1 x1.5"));
-            Assert.True(UnityLog.Has("[1,2.5]"));
-            UnityEngine.Object.Destroy(director.gameObject);
+            Run.instance.AdvanceStage();
+            EngineLoop.Step();
+            Assert.True(UnityLog.Has("Money wave possibilities:  Stage 1 x1"));
+            Assert.True(UnityLog.Has("[10,20]"));
         }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the game's content (RoR2): placeholder prefabs of the stage's exit, its position indicator and the pause screen.
+// Stand-in for the game's content (RoR2): placeholder prefabs of the stage's exit, its position indicator, the scrapper and the pause screen.
 using RoR2.UI;
 using RoR2.UI.SkinControllers;
 using UnityEditor.Events;
@@ -10,8 +10,9 @@ namespace RoR2
     public partial class GameResources
     {
         public const string TeleporterPath = "Prefabs/NetworkedObjects/Teleporter";
+        public const string ScrapperPath = "Prefabs/NetworkedObjects/Scrapper";
 
-        /// <summary>Serves the exit, its charging indicator and the pause screen (with its menu buttons) at their paths.</summary>
+        /// <summary>Serves the exit, the scrapper, the exit's charging indicator and the pause screen (with its menu buttons) at their paths.</summary>
         public static void RegisterExitAndPauseScreen()
         {
             GameObject exit = MakePrefab("Teleporter");
@@ -20,6 +21,11 @@ namespace RoR2
             exit.AddComponent<EntityStateMachine>().customName = "Main";
             exit.AddComponent<SphereCollider>().radius = 5f;
             Register(TeleporterPath, exit);
+
+            GameObject scrapper = MakePrefab("Scrapper");
+            scrapper.AddComponent<EntityStateMachine>().initialStateType = new EntityStates.SerializableEntityStateType(typeof(EntityStates.Scrapper.Idle));
+            scrapper.AddComponent<ScrapperController>();
+            Register(ScrapperPath, scrapper);
 
             GameObject indicator = MakePrefab("TeleporterChargingPositionIndicator");
             indicator.AddComponent<PositionIndicator>();

@@ -71,7 +71,14 @@ namespace RoR2
         private void BeginStage()
         {
             if (Stage.instance) DestroyImmediate(Stage.instance.gameObject);
-            new GameObject("Stage", typeof(ClassicStageInfo), typeof(DirectorCore), typeof(SceneDirector)).AddComponent<Stage>();
+            var stage = new GameObject("Stage", typeof(ClassicStageInfo), typeof(DirectorCore), typeof(SceneDirector));
+            // Its combat director (the stage's end disables it) and its floor, whose top is where bodies stand (y = 0).
+            stage.AddComponent<CombatDirector>().moneyWaveIntervals = new[] { new RangeFloat { min = 10f, max = 20f } };
+            var floor = new GameObject("Floor") { layer = LayerIndex.world.intVal }.AddComponent<BoxCollider>();
+            floor.size = new Vector3(600f, 1f, 600f);
+            floor.center = new Vector3(0f, -0.5f, 0f);
+            floor.transform.SetParent(stage.transform, false);
+            stage.AddComponent<Stage>();
         }
     }
 
@@ -105,7 +112,7 @@ namespace RoR2
 
         private void Awake() => instance = this;
 
-        /// <summary>Begins the stage: the players' bodies appear at the spawn point.</summary>
+        /// <summary>Begins the stage: the players' bodies appear at the spawn point; the exit and a scrapper are placed.</summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void Start()
         {
@@ -114,6 +121,7 @@ namespace RoR2
                 foreach (PlayerCharacterMasterController player in PlayerCharacterMasterController.instances.ToArray())
                     if (player.master && !player.master.hasBody) player.master.SpawnBody(Vector3.zero, Quaternion.identity);
                 Instantiate(Resources.Load<GameObject>(GameResources.TeleporterPath), new Vector3(200f, 0f, 200f), Quaternion.identity);
+                Instantiate(Resources.Load<GameObject>(GameResources.ScrapperPath), new Vector3(-20f, 0f, 20f), Quaternion.identity);
                 onServerStageBegin?.Invoke(this);
             }
         }
