@@ -1,3 +1,4 @@
+using System.Linq;
 using EntityStates.Engi.EngiBubbleShield;
 using RoR2;
 using UnityEngine;
@@ -11,16 +12,18 @@ namespace Tests
         [Fact]
         public void BubbleShieldOutlivesItsLifetime()
         {
-            GameObject prefab = GameResources.MakePrefab("EngiBubbleShield");
-            var machine = prefab.AddComponent<EntityStateMachine>();
-            machine.initialStateType = machine.mainStateType = new EntityStates.SerializableEntityStateType(typeof(Deployed));
-            GameObject shield = Object.Instantiate(prefab);
+            CharacterBody engineer = GameFixture.Spawn("EngiBody", new Vector3(-60f, 0f, 60f), TeamIndex.Player);
+            Assert.True(engineer.skillLocator.utility.ExecuteIfReady());
+            EngineLoop.Step();
+            EntityStateMachine shield = Assert.Single(Object.FindObjectsOfType<EntityStateMachine>().Where(m => m.state is Deployed));
 
             EngineLoop.Run(30f);
 
             Assert.True(float.IsPositiveInfinity(Deployed.lifetime));
             Assert.True(shield);
-            Assert.IsType<Deployed>(shield.GetComponent<EntityStateMachine>().state);
+            Assert.IsType<Deployed>(shield.state);
+            Object.Destroy(shield.gameObject);
+            Object.Destroy(engineer.gameObject);
         }
     }
 }

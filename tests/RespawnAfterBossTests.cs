@@ -26,11 +26,10 @@ namespace Tests
                 EngineLoop.Step();
                 Assert.False(second.master.hasBody);
 
-                CharacterMaster boss = Object.Instantiate(Resources.Load<GameObject>("Prefabs/CharacterMasters/TitanGoldMaster")).GetComponent<CharacterMaster>();
-                CharacterBody bossBody = boss.SpawnBody(new Vector3(50f, 0f, 0f), Quaternion.identity);
-                new GameObject("BossGroup").AddComponent<BossGroup>().AddBossMember(boss);
-                EngineLoop.Step();
-                bossBody.healthComponent.Suicide();
+                TeleporterInteraction.instance.OnInteractionBegin(firstBody.gameObject.AddComponent<Interactor>());
+                EngineLoop.Step(2);
+                CharacterMaster boss = Assert.Single(TeleporterInteraction.instance.GetComponent<BossGroup>().members);
+                boss.GetBody().healthComponent.Suicide();
                 EngineLoop.Step(2);
 
                 Assert.True(second.GetCurrentBody());

@@ -518,7 +518,6 @@ namespace EntityStates.Engi.EngiWeapon {
   public class EngiOtherShield { }
   public class EngiSelfShield { }
   public class EngiTeamShield { }
-  public class FireBubbleShield { }
   public class FireConcussionBlast { }
   public class FireMines { }
   public class FireSeekerGrenades { }

@@ -110,6 +110,7 @@ namespace RoR2
             locator.special = skills[3];
             locator.SetAllSkills(skills);
             if (name == "MageBody") AddAlternateSkills(locator);
+            if (name == "EngiBody") AddBubbleShield(skills[2]);
             var bodyMachine = go.AddComponent<EntityStateMachine>();
             bodyMachine.customName = "Body";
             bodyMachine.initialStateType = bodyMachine.mainStateType = new EntityStates.SerializableEntityStateType(typeof(EntityStates.GenericCharacterMain));

@@ -1,6 +1,7 @@
-// Stand-in for the game (RoR2): the exit's charging state and the event of the exit being charged.
+// Stand-in for the game (RoR2): the exit's charging state (which brings the stage's boss) and the event of the exit being charged.
 using System;
 using System.Runtime.CompilerServices;
+using UnityEngine;
 using UnityEngine.Networking;
 
 namespace RoR2
@@ -9,7 +10,7 @@ namespace RoR2
     {
         public static event Action<TeleporterInteraction> onTeleporterChargedGlobal;
 
-        /// <summary>The exit charging: as it starts, the server calls the players' gold titans; once charged, the server announces it.</summary>
+        /// <summary>The exit charging: as it starts, the server calls the players' gold titans and brings the stage's boss in a boss group beside the exit; once charged, the server announces it.</summary>
         public partial class ChargingState : EntityStates.BaseState
         {
             public float chargeDuration = 90f;
@@ -18,7 +19,11 @@ namespace RoR2
             public override void OnEnter()
             {
                 base.OnEnter();
-                if (isServer) TrySpawnTitanGoldServer();
+                if (!isServer) return;
+                TrySpawnTitanGoldServer();
+                var boss = UnityEngine.Object.Instantiate(Resources.Load<GameObject>("Prefabs/CharacterMasters/TitanGoldMaster")).GetComponent<CharacterMaster>();
+                boss.SpawnBody(transform.position + new Vector3(0f, 0f, 30f), Quaternion.identity);
+                gameObject.AddComponent<BossGroup>().AddBossMember(boss);
             }
 
             public override void FixedUpdate()

@@ -1,0 +1,24 @@
+// Stand-in for the game's content (RoR2): the engineer's utility skill and the placeholder bubble shield it places.
+using EntityStates;
+using UnityEngine;
+using UnityEngine.Networking;
+
+namespace RoR2
+{
+    public partial class GameResources
+    {
+        public const string BubbleShieldPath = "Prefabs/Projectiles/EngiBubbleShield";
+
+        /// <summary>Makes the utility place the bubble shield, whose state machine enters its deployed state.</summary>
+        private static void AddBubbleShield(GenericSkill utility)
+        {
+            utility.skillDef.activationState = new SerializableEntityStateType(typeof(EntityStates.Engi.EngiWeapon.FireBubbleShield));
+            GameObject shield = MakePrefab("EngiBubbleShield");
+            shield.AddComponent<NetworkIdentity>();
+            var machine = shield.AddComponent<EntityStateMachine>();
+            machine.customName = "Main";
+            machine.initialStateType = machine.mainStateType = new SerializableEntityStateType(typeof(EntityStates.Engi.EngiBubbleShield.Deployed));
+            Register(BubbleShieldPath, shield);
+        }
+    }
+}
