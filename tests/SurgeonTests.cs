@@ -309,17 +309,23 @@ namespace Tests
         }
 
         [Fact]
-        public void CancellingTransfusionRefundsUtilityCooldown()
+        public void CancellingTransfusionRefundsUtilityCooldownAndPaysOutBankedDamage()
         {
             CharacterBody surgeon = Surgeon();
             GenericSkill utility = surgeon.skillLocator.utility;
             utility.DeductStock(1);
+            HealthComponent health = surgeon.healthComponent;
+            health.health = 30f;
+            CharacterBody enemy = Enemy(50f);
 
             Enter(surgeon, new SurgeonUtility());
+            health.TakeDamage(new DamageInfo { damage = 10f, attacker = enemy.gameObject });
             EngineLoop.Run(1.25f);
+            float banked = health.health;
             Enter(surgeon, new Idle());
 
             Assert.Equal(12.5f - 1.25f - 12.5f * 0.75f * 0.5f, utility.cooldownRemaining, 0.05f);
+            Assert.True(health.health > banked, health.health + " after cancel, " + banked + " before");
         }
 
         [Fact]

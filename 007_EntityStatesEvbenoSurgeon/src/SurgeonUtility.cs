@@ -209,15 +209,13 @@ namespace EntityStates.EvbenoSurgeon
 					// multiplier is 1.5 raised to the remaining tick count, at least 1. With 4
 					// ticks left, 1.5^4 ≈ 5.06.
 					float multiplier = Mathf.Pow(DMGSTORE_MULT, Mathf.Max(1f, Mathf.Floor(1f + (DURATION - fixedAge) / Mathf.Max(tickDuration, 1f / 60f))));
-					// damageStored*(1-multiplier) is zero or negative, so the amount passed to
-					// Heal has that sign.
-					float finalDamageStore = damageStored - (damageStored * multiplier);
+					float finalDamageStore = damageStored * multiplier - damageStored;
 					float healBoost = BLOODBANK_DAMAGE * Mathf.Max(0f, healthComponent.health + finalDamageStore - healthComponent.fullHealth) / damageHealDivisor;
 					if (healBoost > 0f)
 					{
 						Recharge_Special(healBoost);
 					}
-					finalDamageStore += dmgStoredNoBBank - (dmgStoredNoBBank * multiplier);
+					finalDamageStore += dmgStoredNoBBank * multiplier - dmgStoredNoBBank;
 					healthComponent.Heal(finalDamageStore, default(ProcChainMask), true);
 				}
 				if (fixedAge < DURATION)
