@@ -115,7 +115,7 @@ namespace Tests
             var barrel = Resources.Load<SpawnCard>("SpawnCards/InteractableSpawnCard/Barrel1");
             int chestCost = chest.directorCreditCost, barrelCost = barrel.directorCreditCost;
             DirectorCard[] before = GameResources.MakeStageInteractables().categories.SelectMany(c => c.cards).ToArray();
-            WithSettings("objectSpawnWeights.cfg", "[Weights]\nSmallChest = b * 3\n", ConfigSpawn.LoadResourceConfig, () =>
+            WithSettings("objectSpawnWeights.cfg", "[Weights]\nSmallChest = b * 3\nGoldChest = 10000\n", ConfigSpawn.LoadResourceConfig, () =>
                 WithSettings("objectSpawnDirectorCosts.cfg", "[DirectorCosts]\nSmallChest = b + bb\n", ConfigSpawn.LoadResourceConfig, () =>
                 {
                     Run.instance.AdvanceStage();
@@ -127,6 +127,7 @@ namespace Tests
             Assert.Equal(before.First(c => c.spawnCard == chest).selectionWeight * 3, cards.First(c => c.spawnCard == chest).selectionWeight);
             Assert.Equal(barrelCost, barrel.directorCreditCost);
             Assert.Equal(before.First(c => c.spawnCard == barrel).selectionWeight, cards.First(c => c.spawnCard == barrel).selectionWeight);
+            Assert.True(Live<PurchaseInteraction>().Count(p => p.name.StartsWith("GoldChest")) >= 2);
             chest.directorCreditCost = chestCost;
         }
 

@@ -266,7 +266,7 @@ namespace RoROverhaul {
             var methodInfo1 = TeleporterCharging.GetMethod("TrySpawnTitanGoldServer", BindingFlags.Instance |
                                                                                       BindingFlags.NonPublic |
                                                                                       BindingFlags.IgnoreCase);
-            // A missing method is only logged, so startup continues without it.
+            // A missing method is logged here; harmony.Patch below then throws on it, ending Awake.
             if (methodInfo1 == null) {
                 Debug.LogWarning("Could not find orignal method!!!");
             }

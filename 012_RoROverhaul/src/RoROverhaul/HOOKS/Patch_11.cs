@@ -52,6 +52,7 @@ namespace RoROverhaul.HOOKS
 					}
 				}
 			}
+			__result = directorCardCategorySelection.GenerateDirectorCardWeightedSelection();
 		}
 	}
 }
