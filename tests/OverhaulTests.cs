@@ -14,7 +14,7 @@ namespace Tests
     public class OverhaulTests
     {
         private static ROROverhaul Plugin => ROROverhaul.instance;
-        private static string ConfigFile(string name) => Paths.ConfigPath + Plugin.baseConfigPath + name;
+        private static string ConfigFile(string name) => System.IO.Path.Combine(GameFixture.GameRoot, "BepInEx", "config", "RoROverhaul", "lansazo.sacrificeart." + name);
 
         private static CharacterMaster SpawnMaster(string masterName)
         {
@@ -75,7 +75,7 @@ namespace Tests
             Assert.Equal("DamageCut", cut.name);
             Assert.Equal("CommandResist", resist.name);
             Assert.True(cut.hidden && resist.hidden);
-            Assert.True(UnityLog.Has("ITEM IDS: " + Plugin.CutDamage + " " + Plugin.sliceDamage));
+            Assert.True(UnityLog.Has("ITEM IDS: " + (int)Plugin.CutDamage + " " + (int)Plugin.sliceDamage));
         }
 
         [Fact]

@@ -50,7 +50,7 @@ namespace Tests
         }
 
         [Fact]
-        public void SoulRiftFiresFivePiercingBulletsThatStopAtTheWorld()
+        public void SoulRiftFiresFivePiercingBulletsThatStopAtTheWorldAndSpareAllies()
         {
             var origin = new Vector3(2000f, 0f, 0f);
             CharacterBody summoner = GameFixture.Spawn("SummonerBody", origin, TeamIndex.Player);
@@ -58,6 +58,7 @@ namespace Tests
             // Each hurt box centre lies on the aim ray (0.5 above the feet of a body standing 0.5 higher).
             CharacterBody first = GameFixture.Spawn("BeetleBody", origin + new Vector3(3f, 0.5f, 0f));
             CharacterBody second = GameFixture.Spawn("BeetleBody", origin + new Vector3(6f, 0.5f, 0f));
+            CharacterBody ally = GameFixture.Spawn("CommandoBody", origin + new Vector3(4.5f, 0.5f, 0f), TeamIndex.Player);
             CharacterBody behindWall = GameFixture.Spawn("BeetleBody", origin + new Vector3(12f, 0.5f, 0f));
             var wall = new GameObject("Wall") { layer = LayerIndex.world.intVal };
             wall.transform.position = origin + new Vector3(9f, 0f, 0f);
@@ -80,9 +81,10 @@ namespace Tests
                 Assert.Equal(5, onTarget.Length);
                 Assert.All(onTarget, r => Assert.Equal(summoner.damage, r.damageInfo.damage));
             }
-            Assert.DoesNotContain(hits, r => ReferenceEquals(r.victimBody, behindWall));
+            Assert.DoesNotContain(hits, r => ReferenceEquals(r.victimBody, behindWall) || ReferenceEquals(r.victimBody, ally));
+            Assert.Equal(ally.healthComponent.fullHealth, ally.healthComponent.health);
             AssertReturnsToMainAfter(summoner, typeof(MainSouls));
-            foreach (GameObject o in new[] { summoner.gameObject, first.gameObject, second.gameObject, behindWall.gameObject, wall }) UnityEngine.Object.Destroy(o);
+            foreach (GameObject o in new[] { summoner.gameObject, first.gameObject, second.gameObject, ally.gameObject, behindWall.gameObject, wall }) UnityEngine.Object.Destroy(o);
         }
 
         [Theory]

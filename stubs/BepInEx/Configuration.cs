@@ -83,7 +83,7 @@ namespace BepInEx.Configuration
 
         public ConfigFile(string configPath, bool saveOnInit)
         {
-            ConfigFilePath = Path.GetFullPath(configPath);
+            ConfigFilePath = Path.GetFullPath(configPath.Replace('\\', Path.DirectorySeparatorChar)); // "\" separates folders, as on the game's platform
             if (File.Exists(ConfigFilePath)) Reload();
             else if (saveOnInit) Save();
         }

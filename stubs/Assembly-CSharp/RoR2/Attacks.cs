@@ -60,12 +60,14 @@ namespace RoR2
             }
         }
 
-        /// <summary>Deals the bullet's damage (with falloff) to the hurt box hit; says whether the bullet stops here.</summary>
+        /// <summary>Deals the bullet's damage (with falloff) to the hurt box hit, unless it is on the owner's team; says whether the bullet stops here.</summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool DefaultHitCallback(ref BulletHit hitInfo)
         {
             HurtBox hurtBox = hitInfo.hitHurtBox;
-            if (hurtBox && hurtBox.healthComponent && hurtBox.healthComponent.gameObject != owner)
+            TeamComponent ownerTeam = owner ? owner.GetComponent<TeamComponent>() : null;
+            if (hurtBox && hurtBox.healthComponent && hurtBox.healthComponent.gameObject != owner
+                && !(ownerTeam && ownerTeam.teamIndex != TeamIndex.None && hurtBox.teamIndex == ownerTeam.teamIndex))
             {
                 hurtBox.healthComponent.TakeDamage(new DamageInfo
                 {

@@ -54,7 +54,7 @@ namespace RoR2
     {
         None = -1, Syringe, Bear, Tooth, CritGlasses, Hoof, Feather, Mushroom, Crowbar, BleedOnHit, Missile, Infusion, ChainLightning, Seed,
         Behemoth, Clover, ExtraLife, BeetleGland, TitanGoldDuringTP, LunarDagger, ShieldOnly, BoostDamage, BoostHp, CutHp, ArtifactKey, ScrapWhite,
-        ScrapGreen, ScrapRed, Count,
+        ScrapGreen, ScrapRed,
     }
 
     public enum EquipmentIndex { None = -1, Count = 0 }
@@ -77,7 +77,7 @@ namespace RoR2
     public static partial class ItemCatalog
     {
         private static readonly List<ItemDef> itemDefs = Enum.GetValues(typeof(ItemIndex)).Cast<ItemIndex>()
-            .Where(i => i >= 0 && i < ItemIndex.Count)
+            .Where(i => i >= 0)
             .Select(i => new ItemDef { name = i.ToString(), itemIndex = i, nameToken = "ITEM_" + i.ToString().ToUpperInvariant() + "_NAME", tier = TierOf(i) })
             .ToList();
 
