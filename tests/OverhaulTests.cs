@@ -136,24 +136,27 @@ namespace Tests
             WithSettings("objectSpawnForced.cfg", "[ForcedSpawns]\nShrineOfWoods = 1 + 1.4\n", ConfigSpawn.LoadResourceConfig, () =>
             {
                 int price = Resources.Load<GameObject>("Prefabs/NetworkedObjects/ShrineHealing").GetComponent<PurchaseInteraction>().cost;
-                Run.instance.difficultyCoefficient = 3f;
+                float difficulty = 0f;
+                Action<SceneDirector> placed = d => difficulty = Run.instance.difficultyCoefficient;
+                SceneDirector.onPostPopulateSceneServer += placed;
                 try
                 {
                     Run.instance.AdvanceStage();
                     EngineLoop.Step(2);
                 }
-                finally { Run.instance.difficultyCoefficient = 1f; }
+                finally { SceneDirector.onPostPopulateSceneServer -= placed; }
 
                 PurchaseInteraction[] shrines = UnityEngine.Object.FindObjectsOfType<PurchaseInteraction>().Where(p => p.name.StartsWith("ShrineHealing")).ToArray();
                 Assert.Equal(2, shrines.Length);
-                Assert.All(shrines, s => Assert.Equal(price * 3, s.cost));
+                Assert.All(shrines, s => Assert.Equal((int)(price * difficulty), s.cost));
+                Assert.True(shrines[0].cost > price);
             });
         }
 
         [Fact]
         public void SacrificeHalvesCreditFiltersInteractablesAndDropsOnKillsWhileOn()
         {
-            WithSettings("sacrifice.cfg", "[Sacrifice]\nDropChance = 100\nTier1Chance = 2 * b\nEquipChance = 0\n", Plugin.sacrificeInstance.Config, () =>
+            WithSettings("sacrifice.cfg", "[Sacrifice]\nDropChance = 100\nTier1Chance = 0\nTier2Chance = 0\nTier3Chance = 0\nEquipChance = 2 * b\n", Plugin.sacrificeInstance.Config, () =>
             {
                 int credit = -1;
                 bool chestOffered = true;
@@ -176,11 +179,11 @@ namespace Tests
                     }
                     Assert.Equal(ClassicStageInfo.instance.sceneDirectorInteractibleCredits / 2, credit);
                     Assert.False(chestOffered);
-                    Assert.Equal(1.6f, Plugin.sacrificeInstance.dropTable.Otier1Weight, 5);
+                    Assert.Equal(0.1f, Plugin.sacrificeInstance.dropTable.OequipmentWeight, 5);
 
                     CharacterBody victim = KillMonster(new Vector3(30f, 0f, 30f));
                     PickupDropletController droplet = Live<PickupDropletController>().Single(d => (d.transform.position - victim.corePosition).magnitude < 1f);
-                    Assert.NotNull(PickupCatalog.GetPickupDef(droplet.pickupIndex));
+                    Assert.NotEqual(EquipmentIndex.None, PickupCatalog.GetPickupDef(droplet.pickupIndex).equipmentIndex);
                     UnityEngine.Object.Destroy(droplet.gameObject);
                     EngineLoop.Step();
                 });
@@ -259,6 +262,9 @@ namespace Tests
                 Inventory monsters = GameObject.Find("MonsterTeamInventory").GetComponent<Inventory>();
                 Assert.Equal(4, monsters.GetTotalItemCountOfTier(ItemTier.Tier1));
                 Assert.Equal(4, ItemCatalog.allItems.Sum(monsters.GetItemCount));
+                CharacterMaster monster = SpawnMaster("BeetleMaster");
+                Assert.All(ItemCatalog.allItems, i => Assert.Equal(monsters.GetItemCount(i), monster.inventory.GetItemCount(i)));
+                monster.TrueKill();
             }));
         }
 
@@ -269,11 +275,16 @@ namespace Tests
             {
                 PickupIndex syringe = PickupCatalog.FindPickupIndex(ItemIndex.Syringe);
                 int pickups = Live<GenericPickupController>().Length;
+                PickupIndex equipment = Run.instance.availableEquipmentDropList[0];
                 PickupDropletController.CreatePickupDroplet(syringe, new Vector3(-60f, 0f, -60f), Vector3.up * 20f);
+                PickupDropletController.CreatePickupDroplet(equipment, new Vector3(-70f, 0f, -60f), Vector3.up * 20f);
                 EngineLoop.Run(5f);
                 PickupPickerController cube = Live<PickupPickerController>().Single(c => (c.transform.position - new Vector3(-60f, 0f, -60f)).magnitude < 1f);
                 Assert.Equal(syringe, cube.GetComponent<PickupIndexNetworker>().pickupIndex);
                 Assert.Contains(PickupCatalog.FindPickupIndex(ItemIndex.Hoof), cube.options);
+                PickupPickerController equipmentCube = Live<PickupPickerController>().Single(c => (c.transform.position - new Vector3(-70f, 0f, -60f)).magnitude < 1f);
+                Assert.Equal(equipment, equipmentCube.GetComponent<PickupIndexNetworker>().pickupIndex);
+                Assert.Equal(Run.instance.availableEquipmentDropList, equipmentCube.options);
                 Assert.Equal(pickups, Live<GenericPickupController>().Length);
 
                 CharacterMaster player = Host.Game.localPlayer.master;
@@ -288,6 +299,7 @@ namespace Tests
                 EngineLoop.Step();
                 Assert.Equal(armor, body.armor);
                 UnityEngine.Object.Destroy(cube.gameObject);
+                UnityEngine.Object.Destroy(equipmentCube.gameObject);
             }));
         }
 
@@ -323,7 +335,8 @@ namespace Tests
             CharacterMaster titan = Plugin.genericAlliesInstance.titanGoldBossMasters.Single();
             Assert.Equal(TeamIndex.Player, titan.teamIndex);
             Assert.True(titan.hasBody);
-            Assert.Equal(5, titan.inventory.GetItemCount(ItemIndex.BoostHp));
+            // The default GoldHP, ((1 + d / 2) * n - 1) * 10, for one gold item at the run's difficulty d.
+            Assert.Equal(Mathf.RoundToInt(5f * Run.instance.difficultyCoefficient), titan.inventory.GetItemCount(ItemIndex.BoostHp));
             EngineLoop.Run(1f);
             Assert.False(titan.hasBody);
             Assert.Empty(Plugin.genericAlliesInstance.titanGoldBossMasters);

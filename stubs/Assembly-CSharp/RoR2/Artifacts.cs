@@ -127,7 +127,7 @@ namespace RoR2.Artifacts
         private static void OnArtifactDisabled(RunArtifactManager runArtifactManager, ArtifactDef artifactDef) { }
     }
 
-    /// <summary>With the evolution artifact on, the monster team shares one inventory that grows each stage on the server.</summary>
+    /// <summary>With the evolution artifact on, the monster team shares one inventory that grows each stage on the server and that each monster master gets when it starts.</summary>
     public static partial class MonsterTeamGainsItemsArtifactManager
     {
         private static int currentItemIterator;
@@ -147,14 +147,22 @@ namespace RoR2.Artifacts
             monsterTeamInventory = holder.AddComponent<Inventory>();
             currentItemIterator = 0;
             Stage.onServerStageBegin += OnServerStageBegin;
+            CharacterMaster.onStartGlobal += OnMasterStart;
         }
 
         private static void OnArtifactDisabled(RunArtifactManager runArtifactManager, ArtifactDef artifactDef)
         {
             if (artifactDef != RoR2Content.Artifacts.monsterTeamGainsItemsArtifactDef) return;
             Stage.onServerStageBegin -= OnServerStageBegin;
+            CharacterMaster.onStartGlobal -= OnMasterStart;
             if (monsterTeamInventory) UnityEngine.Object.Destroy(monsterTeamInventory.gameObject);
             monsterTeamInventory = null;
+        }
+
+        private static void OnMasterStart(CharacterMaster master)
+        {
+            if (master.teamIndex != TeamIndex.Monster || !master.inventory || !monsterTeamInventory) return;
+            foreach (ItemIndex item in ItemCatalog.allItems) master.inventory.GiveItem(item, monsterTeamInventory.GetItemCount(item));
         }
 
         /// <summary>The game's own growth of the monster team's items (part 012 replaces it).</summary>

@@ -57,7 +57,8 @@ namespace RoR2
         ScrapGreen, ScrapRed, Count,
     }
 
-    public enum EquipmentIndex { None = -1, Count = 0 }
+    /// <summary>A few blank placeholder equipment.</summary>
+    public enum EquipmentIndex { None = -1, Blast, Heal, Dash, Count }
 
     public partial class ItemDef
     {

@@ -12,6 +12,7 @@ namespace RoR2
     {
         public static readonly List<CharacterMaster> instancesList = new List<CharacterMaster>();
         public static readonly ReadOnlyCollection<CharacterMaster> readOnlyInstancesList = instancesList.AsReadOnly();
+        public static event Action<CharacterMaster> onStartGlobal;
 
         public GameObject bodyPrefab;
         public TeamIndex teamIndex = TeamIndex.Monster;
@@ -29,6 +30,9 @@ namespace RoR2
 
         private void Awake() => instancesList.Add(this);
         private void OnDestroy() => instancesList.Remove(this);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void Start() => onStartGlobal?.Invoke(this);
 
         /// <summary>Creates this master's body from its body prefab at the place given.</summary>
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -8,7 +8,7 @@ using UnityEngine.Networking;
 
 namespace RoR2
 {
-    /// <summary>One pickup: an item, by its item index (none is -1).</summary>
+    /// <summary>One pickup: an item, by its item index, or an equipment, by its equipment index after the items' room (none is -1).</summary>
     public partial struct PickupIndex : IEquatable<PickupIndex>
     {
         public readonly int value;
@@ -31,11 +31,18 @@ namespace RoR2
 
     public static partial class PickupCatalog
     {
+        private const int equipmentStart = 100000;
+
         public static PickupIndex FindPickupIndex(ItemIndex itemIndex) =>
             ItemCatalog.GetItemDef(itemIndex) != null ? new PickupIndex((int)itemIndex) : PickupIndex.none;
 
+        public static PickupIndex FindPickupIndex(EquipmentIndex equipmentIndex) =>
+            equipmentIndex >= 0 && equipmentIndex < EquipmentIndex.Count ? new PickupIndex(equipmentStart + (int)equipmentIndex) : PickupIndex.none;
+
         public static PickupDef GetPickupDef(PickupIndex pickupIndex)
         {
+            if (pickupIndex.value >= equipmentStart)
+                return pickupIndex.value < equipmentStart + (int)EquipmentIndex.Count ? new PickupDef { equipmentIndex = (EquipmentIndex)(pickupIndex.value - equipmentStart) } : null;
             ItemDef item = ItemCatalog.GetItemDef((ItemIndex)pickupIndex.value);
             return item == null ? null : new PickupDef { itemIndex = item.itemIndex, isBoss = item.tier == ItemTier.Boss };
         }
@@ -128,11 +135,13 @@ namespace RoR2
 
         private void Awake() => networkUIPromptController = GetComponent<NetworkUIPromptController>();
 
-        /// <summary>The options are every item of the pickup's tier.</summary>
+        /// <summary>The options are every item of the pickup's tier, or every equipment of the run for an equipment.</summary>
         public void SetOptionsFromPickupForCommandArtifact(PickupIndex pickupIndex)
         {
-            ItemDef item = ItemCatalog.GetItemDef(PickupCatalog.GetPickupDef(pickupIndex)?.itemIndex ?? ItemIndex.None);
-            options = item == null ? new[] { pickupIndex } : ItemCatalog.allItems.Select(ItemCatalog.GetItemDef)
+            PickupDef pickup = PickupCatalog.GetPickupDef(pickupIndex);
+            ItemDef item = ItemCatalog.GetItemDef(pickup?.itemIndex ?? ItemIndex.None);
+            options = pickup != null && pickup.equipmentIndex != EquipmentIndex.None && Run.instance ? Run.instance.availableEquipmentDropList.ToArray()
+                : item == null ? new[] { pickupIndex } : ItemCatalog.allItems.Select(ItemCatalog.GetItemDef)
                 .Where(d => d.tier == item.tier && !d.hidden).Select(d => PickupCatalog.FindPickupIndex(d.itemIndex)).ToArray();
         }
 

@@ -13,7 +13,8 @@ namespace RoR2
         public static Run instance { get; private set; }
         public static event Action<Run> onRunStartGlobal;
         public int stageClearCount;
-        public float difficultyCoefficient = 1f;
+        /// <summary>The stand-in's own plain rule: 1 at the start, a half more for each stage cleared and one more for every ten minutes of run time.</summary>
+        public float difficultyCoefficient => 1f + 0.5f * stageClearCount + fixedTime / 600f;
         public float compensatedDifficultyCoefficient => difficultyCoefficient;
         public ulong seed = 1;
         public float time => fixedTime;

@@ -1,4 +1,5 @@
 // Stand-in for the game (RoR2): the run's random number generators, the pickups it can drop, its stopwatch and difficulty-scaled costs.
+using System;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -16,7 +17,8 @@ namespace RoR2
         public List<PickupIndex> availableLunarDropList => DropList(ItemCatalog.lunarItemList);
         public List<PickupIndex> availableBossDropList =>
             DropList(ItemCatalog.allItems.Where(i => ItemCatalog.GetItemDef(i).tier == ItemTier.Boss && !ItemCatalog.GetItemDef(i).hidden));
-        public List<PickupIndex> availableEquipmentDropList => new List<PickupIndex>();
+        public List<PickupIndex> availableEquipmentDropList =>
+            Enum.GetValues(typeof(EquipmentIndex)).Cast<EquipmentIndex>().Where(e => e >= 0 && e < EquipmentIndex.Count).Select(PickupCatalog.FindPickupIndex).ToList();
 
         private static List<PickupIndex> DropList(IEnumerable<ItemIndex> items) => items.Select(PickupCatalog.FindPickupIndex).ToList();
 
