@@ -90,13 +90,13 @@ namespace On {
         /// drop twice, or skip it.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_DropScrapClientRpc(global::GiantKiwiAI self, Unity.Netcode.NetworkObjectReference item, UnityEngine.Vector3 targetFloorPosition, bool droppedInNest, int clientWhoSentRPC);
+        public delegate void orig_DropScrapClientRpc(global::GiantKiwiAI self, global::Unity.Netcode.NetworkObjectReference item, UnityEngine.Vector3 targetFloorPosition, bool droppedInNest, int clientWhoSentRPC);
         /// <summary>
         /// The NetworkObjectReference may not resolve on the receiving peer. A hook that reads the
         /// item before orig runs should expect resolution to fail.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_DropScrapServerRpc(global::GiantKiwiAI self, Unity.Netcode.NetworkObjectReference item, UnityEngine.Vector3 targetFloorPosition, bool droppedInNest, int clientWhoSentRPC);
+        public delegate void orig_DropScrapServerRpc(global::GiantKiwiAI self, global::Unity.Netcode.NetworkObjectReference item, UnityEngine.Vector3 targetFloorPosition, bool droppedInNest, int clientWhoSentRPC);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_FinishPryOpenDoor(global::GiantKiwiAI self, bool cancelledEarly);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -117,11 +117,11 @@ namespace On {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate UnityEngine.Vector3 orig_GetRandomPositionAroundObject(global::GiantKiwiAI self, UnityEngine.Vector3 objectPos, float radius, System.Random seed);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_GrabScrap(global::GiantKiwiAI self, Unity.Netcode.NetworkObject item);
+        public delegate void orig_GrabScrap(global::GiantKiwiAI self, global::Unity.Netcode.NetworkObject item);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_GrabScrapClientRpc(global::GiantKiwiAI self, Unity.Netcode.NetworkObjectReference item, int clientWhoSentRPC);
+        public delegate void orig_GrabScrapClientRpc(global::GiantKiwiAI self, global::Unity.Netcode.NetworkObjectReference item, int clientWhoSentRPC);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_GrabScrapServerRpc(global::GiantKiwiAI self, Unity.Netcode.NetworkObjectReference item, int clientWhoSentRPC);
+        public delegate void orig_GrabScrapServerRpc(global::GiantKiwiAI self, global::Unity.Netcode.NetworkObjectReference item, int clientWhoSentRPC);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_HasLOSToEgg(global::GiantKiwiAI self, global::KiwiBabyItem egg);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -231,7 +231,7 @@ namespace On {
         /// same to the other two, or eggs receive the wrong value or position.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SpawnEggsClientRpc(orig_SpawnEggsClientRpc orig, global::GiantKiwiAI self, Unity.Netcode.NetworkObjectReference[] eggNetworkReferences, int[] eggScrapValues, UnityEngine.Vector3[] nestSpawnPositions);
+        public delegate void hook_SpawnEggsClientRpc(orig_SpawnEggsClientRpc orig, global::GiantKiwiAI self, global::Unity.Netcode.NetworkObjectReference[] eggNetworkReferences, int[] eggScrapValues, UnityEngine.Vector3[] nestSpawnPositions);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_SpawnExplosionAtDeadBodyAndSync(orig_SpawnExplosionAtDeadBodyAndSync orig, global::GiantKiwiAI self);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -250,9 +250,9 @@ namespace On {
         /// inside the original method.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_StartAttackingClientRpc(orig_StartAttackingClientRpc orig, global::GiantKiwiAI self, Unity.Netcode.NetworkObjectReference threat, int playerVal, int playerWhoSent, int[] seenThreatsHoldingEggsPlayerIDs, int abandonedThreatInt);
+        public delegate void hook_StartAttackingClientRpc(orig_StartAttackingClientRpc orig, global::GiantKiwiAI self, global::Unity.Netcode.NetworkObjectReference threat, int playerVal, int playerWhoSent, int[] seenThreatsHoldingEggsPlayerIDs, int abandonedThreatInt);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_StartAttackingThreatServerRpc(orig_StartAttackingThreatServerRpc orig, global::GiantKiwiAI self, Unity.Netcode.NetworkObjectReference threatObjectRef, int playerWhoSent, int[] seenThreatsHoldingEggsPlayerIDs, int abandonedThreatInt);
+        public delegate void hook_StartAttackingThreatServerRpc(orig_StartAttackingThreatServerRpc orig, global::GiantKiwiAI self, global::Unity.Netcode.NetworkObjectReference threatObjectRef, int playerWhoSent, int[] seenThreatsHoldingEggsPlayerIDs, int abandonedThreatInt);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_StartPryOpenDoorAnimationOnLocalClient(orig_StartPryOpenDoorAnimationOnLocalClient orig, global::GiantKiwiAI self);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -260,9 +260,9 @@ namespace On {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_SyncWalkAnimSpeedServerRpc(orig_SyncWalkAnimSpeedServerRpc orig, global::GiantKiwiAI self, float speed);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SyncWatchingThreatClientRpc(orig_SyncWatchingThreatClientRpc orig, global::GiantKiwiAI self, Unity.Netcode.NetworkObjectReference seenThreatNetworkObject, int playerWhoSent);
+        public delegate void hook_SyncWatchingThreatClientRpc(orig_SyncWatchingThreatClientRpc orig, global::GiantKiwiAI self, global::Unity.Netcode.NetworkObjectReference seenThreatNetworkObject, int playerWhoSent);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SyncWatchingThreatServerRpc(orig_SyncWatchingThreatServerRpc orig, global::GiantKiwiAI self, Unity.Netcode.NetworkObjectReference seenThreatNetworkObject, int playerWhoSent);
+        public delegate void hook_SyncWatchingThreatServerRpc(orig_SyncWatchingThreatServerRpc orig, global::GiantKiwiAI self, global::Unity.Netcode.NetworkObjectReference seenThreatNetworkObject, int playerWhoSent);
         /// <summary>
         /// The bool result decides whether the egg is given up. actualEggPosition is supplied by
         /// the caller, usually from GetActualEggPosition, so changing it here does not change what
@@ -292,61 +292,61 @@ namespace On {
         /// exactly as written.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook___rpc_handler_1143323347(orig___rpc_handler_1143323347 orig, Unity.Netcode.NetworkBehaviour target, Unity.Netcode.FastBufferReader reader, Unity.Netcode.__RpcParams rpcParams);
+        public delegate void hook___rpc_handler_1143323347(orig___rpc_handler_1143323347 orig, global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook___rpc_handler_1509496551(orig___rpc_handler_1509496551 orig, Unity.Netcode.NetworkBehaviour target, Unity.Netcode.FastBufferReader reader, Unity.Netcode.__RpcParams rpcParams);
+        public delegate void hook___rpc_handler_1509496551(orig___rpc_handler_1509496551 orig, global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook___rpc_handler_1775051963(orig___rpc_handler_1775051963 orig, Unity.Netcode.NetworkBehaviour target, Unity.Netcode.FastBufferReader reader, Unity.Netcode.__RpcParams rpcParams);
+        public delegate void hook___rpc_handler_1775051963(orig___rpc_handler_1775051963 orig, global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook___rpc_handler_1803512774(orig___rpc_handler_1803512774 orig, Unity.Netcode.NetworkBehaviour target, Unity.Netcode.FastBufferReader reader, Unity.Netcode.__RpcParams rpcParams);
+        public delegate void hook___rpc_handler_1803512774(orig___rpc_handler_1803512774 orig, global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook___rpc_handler_1965629606(orig___rpc_handler_1965629606 orig, Unity.Netcode.NetworkBehaviour target, Unity.Netcode.FastBufferReader reader, Unity.Netcode.__RpcParams rpcParams);
+        public delegate void hook___rpc_handler_1965629606(orig___rpc_handler_1965629606 orig, global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook___rpc_handler_2000046764(orig___rpc_handler_2000046764 orig, Unity.Netcode.NetworkBehaviour target, Unity.Netcode.FastBufferReader reader, Unity.Netcode.__RpcParams rpcParams);
+        public delegate void hook___rpc_handler_2000046764(orig___rpc_handler_2000046764 orig, global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook___rpc_handler_2000979301(orig___rpc_handler_2000979301 orig, Unity.Netcode.NetworkBehaviour target, Unity.Netcode.FastBufferReader reader, Unity.Netcode.__RpcParams rpcParams);
+        public delegate void hook___rpc_handler_2000979301(orig___rpc_handler_2000979301 orig, global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook___rpc_handler_2152766841(orig___rpc_handler_2152766841 orig, Unity.Netcode.NetworkBehaviour target, Unity.Netcode.FastBufferReader reader, Unity.Netcode.__RpcParams rpcParams);
+        public delegate void hook___rpc_handler_2152766841(orig___rpc_handler_2152766841 orig, global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook___rpc_handler_2329433375(orig___rpc_handler_2329433375 orig, Unity.Netcode.NetworkBehaviour target, Unity.Netcode.FastBufferReader reader, Unity.Netcode.__RpcParams rpcParams);
+        public delegate void hook___rpc_handler_2329433375(orig___rpc_handler_2329433375 orig, global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook___rpc_handler_2370506911(orig___rpc_handler_2370506911 orig, Unity.Netcode.NetworkBehaviour target, Unity.Netcode.FastBufferReader reader, Unity.Netcode.__RpcParams rpcParams);
+        public delegate void hook___rpc_handler_2370506911(orig___rpc_handler_2370506911 orig, global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook___rpc_handler_2397901577(orig___rpc_handler_2397901577 orig, Unity.Netcode.NetworkBehaviour target, Unity.Netcode.FastBufferReader reader, Unity.Netcode.__RpcParams rpcParams);
+        public delegate void hook___rpc_handler_2397901577(orig___rpc_handler_2397901577 orig, global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook___rpc_handler_2658683365(orig___rpc_handler_2658683365 orig, Unity.Netcode.NetworkBehaviour target, Unity.Netcode.FastBufferReader reader, Unity.Netcode.__RpcParams rpcParams);
+        public delegate void hook___rpc_handler_2658683365(orig___rpc_handler_2658683365 orig, global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook___rpc_handler_2757245750(orig___rpc_handler_2757245750 orig, Unity.Netcode.NetworkBehaviour target, Unity.Netcode.FastBufferReader reader, Unity.Netcode.__RpcParams rpcParams);
+        public delegate void hook___rpc_handler_2757245750(orig___rpc_handler_2757245750 orig, global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook___rpc_handler_276418090(orig___rpc_handler_276418090 orig, Unity.Netcode.NetworkBehaviour target, Unity.Netcode.FastBufferReader reader, Unity.Netcode.__RpcParams rpcParams);
+        public delegate void hook___rpc_handler_276418090(orig___rpc_handler_276418090 orig, global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook___rpc_handler_2934149737(orig___rpc_handler_2934149737 orig, Unity.Netcode.NetworkBehaviour target, Unity.Netcode.FastBufferReader reader, Unity.Netcode.__RpcParams rpcParams);
+        public delegate void hook___rpc_handler_2934149737(orig___rpc_handler_2934149737 orig, global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook___rpc_handler_321322077(orig___rpc_handler_321322077 orig, Unity.Netcode.NetworkBehaviour target, Unity.Netcode.FastBufferReader reader, Unity.Netcode.__RpcParams rpcParams);
+        public delegate void hook___rpc_handler_321322077(orig___rpc_handler_321322077 orig, global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook___rpc_handler_3238921108(orig___rpc_handler_3238921108 orig, Unity.Netcode.NetworkBehaviour target, Unity.Netcode.FastBufferReader reader, Unity.Netcode.__RpcParams rpcParams);
+        public delegate void hook___rpc_handler_3238921108(orig___rpc_handler_3238921108 orig, global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook___rpc_handler_3294500800(orig___rpc_handler_3294500800 orig, Unity.Netcode.NetworkBehaviour target, Unity.Netcode.FastBufferReader reader, Unity.Netcode.__RpcParams rpcParams);
+        public delegate void hook___rpc_handler_3294500800(orig___rpc_handler_3294500800 orig, global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook___rpc_handler_3575423690(orig___rpc_handler_3575423690 orig, Unity.Netcode.NetworkBehaviour target, Unity.Netcode.FastBufferReader reader, Unity.Netcode.__RpcParams rpcParams);
+        public delegate void hook___rpc_handler_3575423690(orig___rpc_handler_3575423690 orig, global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook___rpc_handler_3612179633(orig___rpc_handler_3612179633 orig, Unity.Netcode.NetworkBehaviour target, Unity.Netcode.FastBufferReader reader, Unity.Netcode.__RpcParams rpcParams);
+        public delegate void hook___rpc_handler_3612179633(orig___rpc_handler_3612179633 orig, global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook___rpc_handler_3671496547(orig___rpc_handler_3671496547 orig, Unity.Netcode.NetworkBehaviour target, Unity.Netcode.FastBufferReader reader, Unity.Netcode.__RpcParams rpcParams);
+        public delegate void hook___rpc_handler_3671496547(orig___rpc_handler_3671496547 orig, global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook___rpc_handler_3785748456(orig___rpc_handler_3785748456 orig, Unity.Netcode.NetworkBehaviour target, Unity.Netcode.FastBufferReader reader, Unity.Netcode.__RpcParams rpcParams);
+        public delegate void hook___rpc_handler_3785748456(orig___rpc_handler_3785748456 orig, global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook___rpc_handler_4019607224(orig___rpc_handler_4019607224 orig, Unity.Netcode.NetworkBehaviour target, Unity.Netcode.FastBufferReader reader, Unity.Netcode.__RpcParams rpcParams);
+        public delegate void hook___rpc_handler_4019607224(orig___rpc_handler_4019607224 orig, global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook___rpc_handler_4085505192(orig___rpc_handler_4085505192 orig, Unity.Netcode.NetworkBehaviour target, Unity.Netcode.FastBufferReader reader, Unity.Netcode.__RpcParams rpcParams);
+        public delegate void hook___rpc_handler_4085505192(orig___rpc_handler_4085505192 orig, global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook___rpc_handler_4160656602(orig___rpc_handler_4160656602 orig, Unity.Netcode.NetworkBehaviour target, Unity.Netcode.FastBufferReader reader, Unity.Netcode.__RpcParams rpcParams);
+        public delegate void hook___rpc_handler_4160656602(orig___rpc_handler_4160656602 orig, global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook___rpc_handler_538806819(orig___rpc_handler_538806819 orig, Unity.Netcode.NetworkBehaviour target, Unity.Netcode.FastBufferReader reader, Unity.Netcode.__RpcParams rpcParams);
+        public delegate void hook___rpc_handler_538806819(orig___rpc_handler_538806819 orig, global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook___rpc_handler_639546879(orig___rpc_handler_639546879 orig, Unity.Netcode.NetworkBehaviour target, Unity.Netcode.FastBufferReader reader, Unity.Netcode.__RpcParams rpcParams);
+        public delegate void hook___rpc_handler_639546879(orig___rpc_handler_639546879 orig, global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook___rpc_handler_712000225(orig___rpc_handler_712000225 orig, Unity.Netcode.NetworkBehaviour target, Unity.Netcode.FastBufferReader reader, Unity.Netcode.__RpcParams rpcParams);
+        public delegate void hook___rpc_handler_712000225(orig___rpc_handler_712000225 orig, global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
         /// <summary>
         /// hook_ctor wraps the constructor. Unity objects are not fully set up at that point, so
         /// component lookups belong in the Start hook instead.

@@ -70,9 +70,9 @@ namespace On {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_DropScrap(orig_DropScrap orig, global::GiantKiwiAI self, Vector3 targetFloorPosition, bool droppedInNest);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DropScrapClientRpc(orig_DropScrapClientRpc orig, global::GiantKiwiAI self, Unity.Netcode.NetworkObjectReference item, Vector3 targetFloorPosition, bool droppedInNest, int clientWhoSentRPC);
+        public delegate void hook_DropScrapClientRpc(orig_DropScrapClientRpc orig, global::GiantKiwiAI self, global::Unity.Netcode.NetworkObjectReference item, Vector3 targetFloorPosition, bool droppedInNest, int clientWhoSentRPC);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DropScrapServerRpc(orig_DropScrapServerRpc orig, global::GiantKiwiAI self, Unity.Netcode.NetworkObjectReference item, Vector3 targetFloorPosition, bool droppedInNest, int clientWhoSentRPC);
+        public delegate void hook_DropScrapServerRpc(orig_DropScrapServerRpc orig, global::GiantKiwiAI self, global::Unity.Netcode.NetworkObjectReference item, Vector3 targetFloorPosition, bool droppedInNest, int clientWhoSentRPC);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_FinishPryOpenDoor(orig_FinishPryOpenDoor orig, global::GiantKiwiAI self, bool cancelledEarly);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -84,11 +84,11 @@ namespace On {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate Vector3 hook_GetRandomPositionAroundObject(orig_GetRandomPositionAroundObject orig, global::GiantKiwiAI self, Vector3 objectPos, float radius, System.Random seed);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_GrabScrap(orig_GrabScrap orig, global::GiantKiwiAI self, Unity.Netcode.NetworkObject item);
+        public delegate void hook_GrabScrap(orig_GrabScrap orig, global::GiantKiwiAI self, global::Unity.Netcode.NetworkObject item);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_GrabScrapClientRpc(orig_GrabScrapClientRpc orig, global::GiantKiwiAI self, Unity.Netcode.NetworkObjectReference item, int clientWhoSentRPC);
+        public delegate void hook_GrabScrapClientRpc(orig_GrabScrapClientRpc orig, global::GiantKiwiAI self, global::Unity.Netcode.NetworkObjectReference item, int clientWhoSentRPC);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_GrabScrapServerRpc(orig_GrabScrapServerRpc orig, global::GiantKiwiAI self, Unity.Netcode.NetworkObjectReference item, int clientWhoSentRPC);
+        public delegate void hook_GrabScrapServerRpc(orig_GrabScrapServerRpc orig, global::GiantKiwiAI self, global::Unity.Netcode.NetworkObjectReference item, int clientWhoSentRPC);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_HasLOSToEgg(orig_HasLOSToEgg orig, global::GiantKiwiAI self, global::KiwiBabyItem egg);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -174,82 +174,82 @@ namespace On {
             // Static binding flags are needed because these network message handlers are static
             // methods taking the behaviour as their first argument, not instance methods; an
             // instance-only lookup would not find them.
-            add => HookEndpointManager.Add<hook___rpc_handler_4085505192>(typeof(global::GiantKiwiAI).GetMethod("__rpc_handler_4085505192", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(Unity.Netcode.NetworkBehaviour), typeof(Unity.Netcode.FastBufferReader), typeof(Unity.Netcode.__RpcParams) }, null), value);
+            add => HookEndpointManager.Add<hook___rpc_handler_4085505192>(typeof(global::GiantKiwiAI).GetMethod("__rpc_handler_4085505192", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams) }, null), value);
             // Remove repeats the same lookup as add so the detour is detached from the same method
             // it was attached to; keep both lookups identical when editing either.
-            remove => HookEndpointManager.Remove<hook___rpc_handler_4085505192>(typeof(global::GiantKiwiAI).GetMethod("__rpc_handler_4085505192", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(Unity.Netcode.NetworkBehaviour), typeof(Unity.Netcode.FastBufferReader), typeof(Unity.Netcode.__RpcParams) }, null), value);
+            remove => HookEndpointManager.Remove<hook___rpc_handler_4085505192>(typeof(global::GiantKiwiAI).GetMethod("__rpc_handler_4085505192", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams) }, null), value);
         }
         /// <summary>
         /// The numeric suffix is part of the handler's name as it exists on the game type and is
         /// used verbatim in the lookup string, so it must be copied exactly and not renamed.
         /// </summary>
         public static event hook___rpc_handler_2658683365 __rpc_handler_2658683365 {
-            add => HookEndpointManager.Add<hook___rpc_handler_2658683365>(typeof(global::GiantKiwiAI).GetMethod("__rpc_handler_2658683365", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(Unity.Netcode.NetworkBehaviour), typeof(Unity.Netcode.FastBufferReader), typeof(Unity.Netcode.__RpcParams) }, null), value);
-            remove => HookEndpointManager.Remove<hook___rpc_handler_2658683365>(typeof(global::GiantKiwiAI).GetMethod("__rpc_handler_2658683365", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(Unity.Netcode.NetworkBehaviour), typeof(Unity.Netcode.FastBufferReader), typeof(Unity.Netcode.__RpcParams) }, null), value);
+            add => HookEndpointManager.Add<hook___rpc_handler_2658683365>(typeof(global::GiantKiwiAI).GetMethod("__rpc_handler_2658683365", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams) }, null), value);
+            remove => HookEndpointManager.Remove<hook___rpc_handler_2658683365>(typeof(global::GiantKiwiAI).GetMethod("__rpc_handler_2658683365", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams) }, null), value);
         }
         /// <summary>
         /// Like the other handlers, this one takes the behaviour, a buffer reader and the RPC
         /// parameters; those three types form the exact signature passed to the lookup.
         /// </summary>
         public static event hook___rpc_handler_639546879 __rpc_handler_639546879 {
-            add => HookEndpointManager.Add<hook___rpc_handler_639546879>(typeof(global::GiantKiwiAI).GetMethod("__rpc_handler_639546879", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(Unity.Netcode.NetworkBehaviour), typeof(Unity.Netcode.FastBufferReader), typeof(Unity.Netcode.__RpcParams) }, null), value);
-            remove => HookEndpointManager.Remove<hook___rpc_handler_639546879>(typeof(global::GiantKiwiAI).GetMethod("__rpc_handler_639546879", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(Unity.Netcode.NetworkBehaviour), typeof(Unity.Netcode.FastBufferReader), typeof(Unity.Netcode.__RpcParams) }, null), value);
+            add => HookEndpointManager.Add<hook___rpc_handler_639546879>(typeof(global::GiantKiwiAI).GetMethod("__rpc_handler_639546879", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams) }, null), value);
+            remove => HookEndpointManager.Remove<hook___rpc_handler_639546879>(typeof(global::GiantKiwiAI).GetMethod("__rpc_handler_639546879", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams) }, null), value);
         }
         /// <summary>
         /// Name and signature here follow the same pattern as the neighbouring handler events; only
         /// the method name string differs.
         /// </summary>
         public static event hook___rpc_handler_2397901577 __rpc_handler_2397901577 {
-            add => HookEndpointManager.Add<hook___rpc_handler_2397901577>(typeof(global::GiantKiwiAI).GetMethod("__rpc_handler_2397901577", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(Unity.Netcode.NetworkBehaviour), typeof(Unity.Netcode.FastBufferReader), typeof(Unity.Netcode.__RpcParams) }, null), value);
-            remove => HookEndpointManager.Remove<hook___rpc_handler_2397901577>(typeof(global::GiantKiwiAI).GetMethod("__rpc_handler_2397901577", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(Unity.Netcode.NetworkBehaviour), typeof(Unity.Netcode.FastBufferReader), typeof(Unity.Netcode.__RpcParams) }, null), value);
+            add => HookEndpointManager.Add<hook___rpc_handler_2397901577>(typeof(global::GiantKiwiAI).GetMethod("__rpc_handler_2397901577", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams) }, null), value);
+            remove => HookEndpointManager.Remove<hook___rpc_handler_2397901577>(typeof(global::GiantKiwiAI).GetMethod("__rpc_handler_2397901577", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams) }, null), value);
         }
         /// <summary>
         /// A subscriber receives the original handler and can choose whether to call it, so
         /// skipping it drops that incoming network message on this peer.
         /// </summary>
         public static event hook___rpc_handler_3575423690 __rpc_handler_3575423690 {
-            add => HookEndpointManager.Add<hook___rpc_handler_3575423690>(typeof(global::GiantKiwiAI).GetMethod("__rpc_handler_3575423690", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(Unity.Netcode.NetworkBehaviour), typeof(Unity.Netcode.FastBufferReader), typeof(Unity.Netcode.__RpcParams) }, null), value);
-            remove => HookEndpointManager.Remove<hook___rpc_handler_3575423690>(typeof(global::GiantKiwiAI).GetMethod("__rpc_handler_3575423690", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(Unity.Netcode.NetworkBehaviour), typeof(Unity.Netcode.FastBufferReader), typeof(Unity.Netcode.__RpcParams) }, null), value);
+            add => HookEndpointManager.Add<hook___rpc_handler_3575423690>(typeof(global::GiantKiwiAI).GetMethod("__rpc_handler_3575423690", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams) }, null), value);
+            remove => HookEndpointManager.Remove<hook___rpc_handler_3575423690>(typeof(global::GiantKiwiAI).GetMethod("__rpc_handler_3575423690", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams) }, null), value);
         }
         /// <summary>
         /// Changing these parameter types without a matching change in the game method makes the
         /// lookup fail, even if the name is still right.
         /// </summary>
         public static event hook___rpc_handler_276418090 __rpc_handler_276418090 {
-            add => HookEndpointManager.Add<hook___rpc_handler_276418090>(typeof(global::GiantKiwiAI).GetMethod("__rpc_handler_276418090", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(Unity.Netcode.NetworkBehaviour), typeof(Unity.Netcode.FastBufferReader), typeof(Unity.Netcode.__RpcParams) }, null), value);
-            remove => HookEndpointManager.Remove<hook___rpc_handler_276418090>(typeof(global::GiantKiwiAI).GetMethod("__rpc_handler_276418090", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(Unity.Netcode.NetworkBehaviour), typeof(Unity.Netcode.FastBufferReader), typeof(Unity.Netcode.__RpcParams) }, null), value);
+            add => HookEndpointManager.Add<hook___rpc_handler_276418090>(typeof(global::GiantKiwiAI).GetMethod("__rpc_handler_276418090", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams) }, null), value);
+            remove => HookEndpointManager.Remove<hook___rpc_handler_276418090>(typeof(global::GiantKiwiAI).GetMethod("__rpc_handler_276418090", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams) }, null), value);
         }
         /// <summary>
         /// Adding the same delegate twice attaches it twice; remove must be called once per add to
         /// fully detach it.
         /// </summary>
         public static event hook___rpc_handler_2934149737 __rpc_handler_2934149737 {
-            add => HookEndpointManager.Add<hook___rpc_handler_2934149737>(typeof(global::GiantKiwiAI).GetMethod("__rpc_handler_2934149737", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(Unity.Netcode.NetworkBehaviour), typeof(Unity.Netcode.FastBufferReader), typeof(Unity.Netcode.__RpcParams) }, null), value);
-            remove => HookEndpointManager.Remove<hook___rpc_handler_2934149737>(typeof(global::GiantKiwiAI).GetMethod("__rpc_handler_2934149737", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(Unity.Netcode.NetworkBehaviour), typeof(Unity.Netcode.FastBufferReader), typeof(Unity.Netcode.__RpcParams) }, null), value);
+            add => HookEndpointManager.Add<hook___rpc_handler_2934149737>(typeof(global::GiantKiwiAI).GetMethod("__rpc_handler_2934149737", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams) }, null), value);
+            remove => HookEndpointManager.Remove<hook___rpc_handler_2934149737>(typeof(global::GiantKiwiAI).GetMethod("__rpc_handler_2934149737", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams) }, null), value);
         }
         /// <summary>
         /// The event name mirrors the handler name so subscribers can find the hook for a given
         /// handler without translating names.
         /// </summary>
         public static event hook___rpc_handler_3785748456 __rpc_handler_3785748456 {
-            add => HookEndpointManager.Add<hook___rpc_handler_3785748456>(typeof(global::GiantKiwiAI).GetMethod("__rpc_handler_3785748456", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(Unity.Netcode.NetworkBehaviour), typeof(Unity.Netcode.FastBufferReader), typeof(Unity.Netcode.__RpcParams) }, null), value);
-            remove => HookEndpointManager.Remove<hook___rpc_handler_3785748456>(typeof(global::GiantKiwiAI).GetMethod("__rpc_handler_3785748456", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(Unity.Netcode.NetworkBehaviour), typeof(Unity.Netcode.FastBufferReader), typeof(Unity.Netcode.__RpcParams) }, null), value);
+            add => HookEndpointManager.Add<hook___rpc_handler_3785748456>(typeof(global::GiantKiwiAI).GetMethod("__rpc_handler_3785748456", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams) }, null), value);
+            remove => HookEndpointManager.Remove<hook___rpc_handler_3785748456>(typeof(global::GiantKiwiAI).GetMethod("__rpc_handler_3785748456", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams) }, null), value);
         }
         /// <summary>
         /// Same pattern as the other handler events: static flags plus the three network parameter
         /// types.
         /// </summary>
         public static event hook___rpc_handler_2000979301 __rpc_handler_2000979301 {
-            add => HookEndpointManager.Add<hook___rpc_handler_2000979301>(typeof(global::GiantKiwiAI).GetMethod("__rpc_handler_2000979301", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(Unity.Netcode.NetworkBehaviour), typeof(Unity.Netcode.FastBufferReader), typeof(Unity.Netcode.__RpcParams) }, null), value);
-            remove => HookEndpointManager.Remove<hook___rpc_handler_2000979301>(typeof(global::GiantKiwiAI).GetMethod("__rpc_handler_2000979301", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(Unity.Netcode.NetworkBehaviour), typeof(Unity.Netcode.FastBufferReader), typeof(Unity.Netcode.__RpcParams) }, null), value);
+            add => HookEndpointManager.Add<hook___rpc_handler_2000979301>(typeof(global::GiantKiwiAI).GetMethod("__rpc_handler_2000979301", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams) }, null), value);
+            remove => HookEndpointManager.Remove<hook___rpc_handler_2000979301>(typeof(global::GiantKiwiAI).GetMethod("__rpc_handler_2000979301", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams) }, null), value);
         }
         /// <summary>
         /// Last of the static handler hooks; any new handler added to the game type needs its own
         /// event written in this same shape.
         /// </summary>
         public static event hook___rpc_handler_3294500800 __rpc_handler_3294500800 {
-            add => HookEndpointManager.Add<hook___rpc_handler_3294500800>(typeof(global::GiantKiwiAI).GetMethod("__rpc_handler_3294500800", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(Unity.Netcode.NetworkBehaviour), typeof(Unity.Netcode.FastBufferReader), typeof(Unity.Netcode.__RpcParams) }, null), value);
-            remove => HookEndpointManager.Remove<hook___rpc_handler_3294500800>(typeof(global::GiantKiwiAI).GetMethod("__rpc_handler_3294500800", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(Unity.Netcode.NetworkBehaviour), typeof(Unity.Netcode.FastBufferReader), typeof(Unity.Netcode.__RpcParams) }, null), value);
+            add => HookEndpointManager.Add<hook___rpc_handler_3294500800>(typeof(global::GiantKiwiAI).GetMethod("__rpc_handler_3294500800", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams) }, null), value);
+            remove => HookEndpointManager.Remove<hook___rpc_handler_3294500800>(typeof(global::GiantKiwiAI).GetMethod("__rpc_handler_3294500800", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams) }, null), value);
         }
         /// <summary>
         /// Unlike the handlers above, this target is an instance method with no parameters, so the

@@ -63,6 +63,7 @@ namespace On {
 		[EditorBrowsable(EditorBrowsableState.Never)] public delegate System.Single hook_Remap(orig_Remap orig, System.Single origFrom, System.Single origTo, System.Single targetFrom, System.Single targetTo, System.Single value);
 		[EditorBrowsable(EditorBrowsableState.Never)] public delegate System.Boolean hook_Robin(orig_Robin orig);
 		[EditorBrowsable(EditorBrowsableState.Never)] public delegate System.Boolean hook_Ruben(orig_Ruben orig);
+		[EditorBrowsable(EditorBrowsableState.Never)] public delegate System.Boolean orig_Ruben();
 		[EditorBrowsable(EditorBrowsableState.Never)] public delegate System.Single hook_RunGetDifficultyMultiplier(orig_RunGetDifficultyMultiplier orig);
 		[EditorBrowsable(EditorBrowsableState.Never)] public delegate System.Int32 hook_RunGetLevelsCompleted(orig_RunGetLevelsCompleted orig);
 		[EditorBrowsable(EditorBrowsableState.Never)] public delegate System.Int32 hook_RunGetLevelsMax(orig_RunGetLevelsMax orig);

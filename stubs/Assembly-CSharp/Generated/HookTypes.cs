@@ -20,6 +20,7 @@
   public class ElectricEffect { }
   public class EmptyDelegate { }
   public class Enemy { }
+  public class EnemyAI { }
   public class EnemyAnimal {
     public class State { }
   }
@@ -53,6 +54,7 @@
   public class GameDirector { }
   public class GiantKiwiAI { }
   public class GlobalShaderTextures { }
+  public class GrabbableObject { }
   public class GrandparentEnergyFXController { }
   public class HGMath { }
   public class HUDManager { }
@@ -1928,6 +1930,7 @@ namespace RoR2 {
     public class InteractabilityCheckDelegate { }
     public class PassengerInfo { }
   }
+  public class VelocityRandomOnStart { }
   public class VisibilityLevel { }
   public class VoteController {
     public class SyncListUserVote { }
@@ -2634,6 +2637,7 @@ namespace Unity {
 namespace Unity.Netcode {
   public class FastBufferReader { }
   public class NetworkBehaviour { }
+  public class NetworkObject { }
   public class NetworkObjectReference { }
   public class __RpcParams { }
 }

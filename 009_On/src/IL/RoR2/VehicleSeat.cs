@@ -238,6 +238,13 @@ namespace IL.RoR2
         {
             private static readonly Type CheckType = typeof(global::RoR2.VehicleSeat.InteractabilityCheckDelegate);
 
+            /// <summary>
+            /// Invoke, BeginInvoke and EndInvoke take the result as a by-ref
+            /// Nullable&lt;Interactability&gt;, so the lookup must use MakeByRefType; a plain
+            /// Nullable type would match no overload and the hook would get a null target.
+            /// </summary>
+            private static readonly Type InteractabilityByRef = typeof(Nullable<global::RoR2.Interactability>).MakeByRefType();
+
             public static event MonoMod.Cil.ILContext.Manipulator ctor
             {
                 // A delegate's constructor always takes a target object and a native method

@@ -33,6 +33,11 @@ namespace On.RoR2
         /// is null and every message hook below fails with a null reference.
         /// </summary>
         private static readonly Type MessageType = AttackType.GetNestedType("OverlapAttackMessage", AnyNested);
+        /// <summary>
+        /// ProcessHits and PerformDamage take a list of the nested OverlapInfo type, so the closed
+        /// generic List type is built at runtime to match their exact parameter signature.
+        /// </summary>
+        private static readonly Type OverlapInfoListType = typeof(List<>).MakeGenericType(AttackType.GetNestedType("OverlapInfo", AnyNested));
 
         internal static MethodBase HurtBoxPassesFilter()
         {

@@ -21,6 +21,11 @@ namespace On.RoR2
 			get { return typeof(global::RoR2.VelocityRandomOnStart).GetMethod("Start", InstanceFlags, null, Type.EmptyTypes, null); }
 		}
 
+		internal static MethodBase Constructor
+		{
+			get { return typeof(global::RoR2.VelocityRandomOnStart).GetConstructor(InstanceFlags, null, Type.EmptyTypes, null); }
+		}
+
 		/// <summary>
 		/// Handlers run in place of Start and must call orig to keep the original random launch
 		/// speed.
