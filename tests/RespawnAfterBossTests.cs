@@ -26,7 +26,7 @@ namespace Tests
                 EngineLoop.Step();
                 Assert.False(second.master.hasBody);
 
-                TeleporterInteraction.instance.OnInteractionBegin(firstBody.gameObject.AddComponent<Interactor>());
+                TeleporterInteraction.instance.OnInteractionBegin(firstBody.GetComponent<Interactor>());
                 EngineLoop.Step(2);
                 CharacterMaster boss = Assert.Single(TeleporterInteraction.instance.GetComponent<BossGroup>().members);
                 boss.GetBody().healthComponent.Suicide();

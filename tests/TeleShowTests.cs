@@ -69,7 +69,7 @@ namespace Tests
             TeleporterInteraction exit = NewStage();
             PlaceBody(exit, -80f);
             Ping(exit);
-            exit.OnInteractionBegin(Player.gameObject.AddComponent<Interactor>());
+            exit.OnInteractionBegin(Player.GetComponent<Interactor>());
             EngineLoop.Step();
             PlaceBody(exit, 10f);
             EngineLoop.Step();

@@ -84,6 +84,7 @@ namespace RoR2
             go.AddComponent<CharacterMotor>();
             go.AddComponent<CharacterDirection>();
             go.AddComponent<InputBankTest>();
+            go.AddComponent<Interactor>();
             go.AddComponent<CameraTargetParams>().cameraParams = ScriptableObject.CreateInstance<CharacterCameraParams>();
             var collider = go.AddComponent<CapsuleCollider>();
             collider.radius = 0.5f;
