@@ -1,7 +1,6 @@
 // Stand-in for the game's content (RoR2): the engineer's utility skill and the placeholder bubble shield it places.
 using EntityStates;
 using UnityEngine;
-using UnityEngine.Networking;
 
 namespace RoR2
 {
@@ -14,9 +13,7 @@ namespace RoR2
         {
             utility.skillDef.activationState = new SerializableEntityStateType(typeof(EntityStates.Engi.EngiWeapon.FireBubbleShield));
             GameObject shield = MakePrefab("EngiBubbleShield");
-            shield.AddComponent<NetworkIdentity>();
             var machine = shield.AddComponent<EntityStateMachine>();
-            machine.customName = "Main";
             machine.initialStateType = machine.mainStateType = new SerializableEntityStateType(typeof(EntityStates.Engi.EngiBubbleShield.Deployed));
             Register(BubbleShieldPath, shield);
         }
