@@ -403,6 +403,20 @@ namespace Tests
             Assert.Equal(2, DamageTo(enemy).Length);
         }
 
+        [Fact]
+        public void BloodBathAimedAtNothingExplodesAtTheEndOfItsReach()
+        {
+            CharacterBody surgeon = Surgeon();
+            int effects = EffectManager.spawned.Count;
+
+            Enter(surgeon, new SurgeonSpecialBlast());
+            EngineLoop.Run(2.5f);
+
+            // The marker shot hits nothing within its reach of 8192.
+            EffectData blast = EffectManager.spawned.Skip(effects).Single(e => e.Key.name == "magmaorbexplosion").Value;
+            Assert.Equal(surgeon.inputBank.GetAimRay().GetPoint(8192f), blast.origin);
+        }
+
         private class FloatTolerance : IEqualityComparer<float>
         {
             private readonly float tolerance;

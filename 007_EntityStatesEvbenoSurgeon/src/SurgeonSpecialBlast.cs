@@ -133,6 +133,7 @@ namespace EntityStates.EvbenoSurgeon
                         // On_Hit uses the stored default callback and records the impact point.
                         // The explosions go where the marker shot lands.
                         this.hitCallback = bullet.DefaultHitCallback;
+                        this.blastPoint = ray.GetPoint(DISTANCE);
                         bullet.Fire();
                         this.hitCallback = null;
 
