@@ -9,7 +9,7 @@ namespace On.EntityStates.AI.Walker {
     /// Hook signatures for the LookBusy state; its methods are matched by name against LookBusy,
     /// not against the base class.
     /// </summary>
-    public static class LookBusy {
+    public static partial class LookBusy {
 
         [EditorBrowsable(EditorBrowsableState.Never)] // This section is auto-generated.
         public delegate void orig_FixedUpdate(global::EntityStates.AI.Walker.LookBusy self);
