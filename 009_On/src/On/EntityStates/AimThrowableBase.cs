@@ -204,9 +204,9 @@ namespace On.EntityStates
         /// boxed and must cast it back to the real struct to read its fields.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_UpdateTrajectoryInfo(global::EntityStates.AimThrowableBase self, [global::System.Runtime.InteropServices.Out] global::System.ValueType dest);
+        public delegate void orig_UpdateTrajectoryInfo(global::EntityStates.AimThrowableBase self, out global::System.ValueType dest);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_UpdateTrajectoryInfo(orig_UpdateTrajectoryInfo orig, global::EntityStates.AimThrowableBase self, [global::System.Runtime.InteropServices.Out] global::System.ValueType dest);
+        public delegate void hook_UpdateTrajectoryInfo(orig_UpdateTrajectoryInfo orig, global::EntityStates.AimThrowableBase self, out global::System.ValueType dest);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_UpdateVisualizers(global::EntityStates.AimThrowableBase self, global::System.ValueType trajectoryInfo);
