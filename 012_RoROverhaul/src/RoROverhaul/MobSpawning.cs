@@ -62,9 +62,9 @@ namespace RoROverhaul
             // Rebuilding destroys the previous panel and text first, so repeated calls keep one
             // panel.
             if (panel != null) {
-                GameObject.Destroy(MobSpawning.text);
+                GameObject.Destroy(text);
                 GameObject.Destroy(panel);
-                panel = MobSpawning.text = null;
+                panel = text = null;
             }
 
 
@@ -98,8 +98,8 @@ namespace RoROverhaul
 
             textRect.anchoredPosition = new Vector2(10, -10);
 
-            Text text = cbobj1.AddComponent<Text>();
-            text.text = "Hi";
+            Text textComponent = cbobj1.AddComponent<Text>();
+            textComponent.text = "Hi";
             MobSpawning.text = cbobj1;
         }
         #endregion
