@@ -5,6 +5,7 @@ using RoR2;
 using RoR2.Skills;
 using System;
 using UnityEngine;
+using UnityEngine.Networking;
 using MonoMod.Cil;
 using Mono.Cecil.Cil;
 using BepInEx.Configuration;
@@ -30,7 +31,10 @@ namespace Summonerskills.EntityStates{
             base.StartAimMode(aimRay, 2f, false);
             // The FullCrit buff is added before the bullet is built and lasts only 0.1 s, so it
             // ends well before the 0.25 s state at base attack speed.
-            base.characterBody.AddTimedBuff(BuffIndex.FullCrit, 0.1f);
+            if (NetworkServer.active)
+            {
+                base.characterBody.AddTimedBuff(BuffIndex.FullCrit, 0.1f);
+            }
             // Only the authority fires the bullets, so one shot per press is produced across the
             // network.
             if (base.isAuthority)
@@ -49,7 +53,7 @@ namespace Summonerskills.EntityStates{
                     force = 3f,
                     falloffModel = BulletAttack.FalloffModel.DefaultBullet,
                     hitEffectPrefab = this.hitEffectPrefab,
-                    isCrit = base.RollCrit(),
+                    isCrit = true,
                     HitEffectNormal = false,
                     stopperMask = LayerIndex.world.mask,
 
@@ -106,6 +110,7 @@ namespace Summonerskills.EntityStates
             base.PlayAnimation("Gesture, Additive", "PrepWall", "PrepWall.playbackRate", this.duration);
             // The summon is not gated on isAuthority and has no summoner body set. It is placed by
             // teamIndexOverride only, on the Player team.
+            if (NetworkServer.active)
             new MasterSummon()
             {
                 // FindMasterPrefab looks the prefab up by its exact master name.
@@ -153,6 +158,7 @@ namespace Summonerskills.EntityStates
             UnityEngine.Ray aimRay = base.GetAimRay();
             base.StartAimMode(aimRay, 2f, false);
             base.PlayAnimation("Gesture, Additive", "PrepWall", "PrepWall.playbackRate", this.duration);
+            if (NetworkServer.active)
             new MasterSummon()
             {
                 masterPrefab = MasterCatalog.FindMasterPrefab("GolemMaster"),
@@ -199,6 +205,7 @@ namespace Summonerskills.EntityStates
             UnityEngine.Ray aimRay = base.GetAimRay();
             base.StartAimMode(aimRay, 2f, false);
             base.PlayAnimation("Gesture, Additive", "PrepWall", "PrepWall.playbackRate", this.duration);
+            if (NetworkServer.active)
             new MasterSummon()
             {
                 masterPrefab = MasterCatalog.FindMasterPrefab("ClayBruiserMaster"),
