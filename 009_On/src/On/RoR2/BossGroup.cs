@@ -333,8 +333,8 @@ namespace On.RoR2
         /// The memory parameter is typed as ValueType because the struct is not accessible from
         /// here. Hooks can pass it on to orig, but they must cast it to reach its fields.
         /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_UpdateObservations(global::RoR2.BossGroup self, ValueType memory);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_UpdateObservations(orig_UpdateObservations orig, global::RoR2.BossGroup self, ValueType memory);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_UpdateObservations(global::RoR2.BossGroup self, ref ValueType memory);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_UpdateObservations(orig_UpdateObservations orig, global::RoR2.BossGroup self, ref ValueType memory);
         public static event hook_UpdateObservations UpdateObservations
         {
             add

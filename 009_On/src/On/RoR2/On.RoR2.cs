@@ -361,7 +361,7 @@ namespace On.RoR2 {
         ///  1. BlastAttack.BlastAttackDamageInfo blastAttackDamageInfo  
         /// </remarks>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ClientReportDamage(orig_ClientReportDamage orig, [System.Runtime.InteropServices.In] System.ValueType blastAttackDamageInfo);
+        public delegate void hook_ClientReportDamage(orig_ClientReportDamage orig, [System.Runtime.InteropServices.In] ref System.ValueType blastAttackDamageInfo);
 
         /// <summary>
         /// Call this method to call the original method.
@@ -371,7 +371,7 @@ namespace On.RoR2 {
         ///  1. BlastAttack.BlastAttackDamageInfo blastAttackDamageInfo  
         /// </remarks>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ClientReportDamage([System.Runtime.InteropServices.In] System.ValueType blastAttackDamageInfo);
+        public delegate void orig_ClientReportDamage([System.Runtime.InteropServices.In] ref System.ValueType blastAttackDamageInfo);
 
         #endregion
 
@@ -399,7 +399,7 @@ namespace On.RoR2 {
         ///  1. BlastAttack.BlastAttackDamageInfo blastAttackDamageInfo  
         /// </remarks>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_PerformDamageServer(orig_PerformDamageServer orig, [System.Runtime.InteropServices.In] System.ValueType blastAttackDamageInfo);
+        public delegate void hook_PerformDamageServer(orig_PerformDamageServer orig, [System.Runtime.InteropServices.In] ref System.ValueType blastAttackDamageInfo);
 
         /// <summary>
         /// Call this method to call the original method.
@@ -409,7 +409,7 @@ namespace On.RoR2 {
         ///  1. BlastAttack.BlastAttackDamageInfo blastAttackDamageInfo  
         /// </remarks>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_PerformDamageServer([System.Runtime.InteropServices.In] System.ValueType blastAttackDamageInfo);
+        public delegate void orig_PerformDamageServer([System.Runtime.InteropServices.In] ref System.ValueType blastAttackDamageInfo);
 
         #endregion
 

@@ -188,7 +188,7 @@ namespace On.RoR2.UI
         /// has LayoutValues by reference, matched in the event lookup above.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CalculateLayoutValues(orig_CalculateLayoutValues orig, global::RoR2.UI.ItemInventoryDisplay self, [global::System.Runtime.InteropServices.Out] System.ValueType v, int iconCount);
+        public delegate void hook_CalculateLayoutValues(orig_CalculateLayoutValues orig, global::RoR2.UI.ItemInventoryDisplay self, out System.ValueType v, int iconCount);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_LayoutAllIcons(orig_LayoutAllIcons orig, global::RoR2.UI.ItemInventoryDisplay self);
         /// <summary>
@@ -196,7 +196,7 @@ namespace On.RoR2.UI
         /// int argument passed through unchanged.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_LayoutIndividualIcon(orig_LayoutIndividualIcon orig, global::RoR2.UI.ItemInventoryDisplay self, [global::System.Runtime.InteropServices.In] System.ValueType layoutValues, int i);
+        public delegate void hook_LayoutIndividualIcon(orig_LayoutIndividualIcon orig, global::RoR2.UI.ItemInventoryDisplay self, [global::System.Runtime.InteropServices.In] ref System.ValueType layoutValues, int i);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_CacheComponents(orig_CacheComponents orig, global::RoR2.UI.ItemInventoryDisplay self);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -255,11 +255,11 @@ namespace On.RoR2.UI
         /// to orig without conversion.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_CalculateLayoutValues(global::RoR2.UI.ItemInventoryDisplay self, [global::System.Runtime.InteropServices.Out] System.ValueType v, int iconCount);
+        public delegate void orig_CalculateLayoutValues(global::RoR2.UI.ItemInventoryDisplay self, out System.ValueType v, int iconCount);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_LayoutAllIcons(global::RoR2.UI.ItemInventoryDisplay self);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_LayoutIndividualIcon(global::RoR2.UI.ItemInventoryDisplay self, [global::System.Runtime.InteropServices.In] System.ValueType layoutValues, int i);
+        public delegate void orig_LayoutIndividualIcon(global::RoR2.UI.ItemInventoryDisplay self, [global::System.Runtime.InteropServices.In] ref System.ValueType layoutValues, int i);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_CacheComponents(global::RoR2.UI.ItemInventoryDisplay self);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
