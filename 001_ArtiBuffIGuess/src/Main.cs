@@ -34,12 +34,12 @@ namespace ArtiBuffIGuess
                 // The hook fires for every body; only this prefab's body index is changed.
                 if(self.bodyIndex == Arti.bodyIndex)
                 {
-                    // The bool cast is Unity's null check, skipping absent or destroyed slots.
+                    // A slot tests false when it is absent or destroyed (Unity's null check), and is skipped.
                     // Attack speed 2 turns scale 1.0 into 0.5.
-                    if ((bool)self.skillLocator.primary) self.skillLocator.primary.cooldownScale /= self.attackSpeed;
-                    if ((bool)self.skillLocator.secondary) self.skillLocator.secondary.cooldownScale /= self.attackSpeed;
-                    if ((bool)self.skillLocator.utility) self.skillLocator.utility.cooldownScale /= self.attackSpeed;
-                    if ((bool)self.skillLocator.special) self.skillLocator.special.cooldownScale /= self.attackSpeed;
+                    if (self.skillLocator.primary) self.skillLocator.primary.cooldownScale /= self.attackSpeed;
+                    if (self.skillLocator.secondary) self.skillLocator.secondary.cooldownScale /= self.attackSpeed;
+                    if (self.skillLocator.utility) self.skillLocator.utility.cooldownScale /= self.attackSpeed;
+                    if (self.skillLocator.special) self.skillLocator.special.cooldownScale /= self.attackSpeed;
                 }
                 
 
