@@ -20,7 +20,7 @@ namespace TeleShow
             get; set;
         }
         bool shouldShow;
-        bool pung;
+        bool pinged;
 
         public void Awake()
         {
@@ -32,7 +32,7 @@ namespace TeleShow
             On.RoR2.TeleporterInteraction.Awake += (orig, self) =>
             {
                 orig(self);
-                pung = false;
+                pinged = false;
                 shouldShow = true;
             };
 
@@ -40,7 +40,7 @@ namespace TeleShow
             // activated neither distance nor an earlier ping can bring the marker back.
             On.RoR2.TeleporterInteraction.OnInteractionBegin += (orig, self, activator) =>
             {
-                pung = false;
+                pinged = false;
                 shouldShow = false;
                 orig(self, activator);
             };
@@ -50,33 +50,31 @@ namespace TeleShow
             On.RoR2.PingerController.AttemptPing += (orig, self, aimRay, bodyobj) =>
             {
                 NetworkIdentity networkIdentity = null;
-                GameObject gameObject = bodyobj;
-                Ray ray = aimRay;
                 float maxDistance = 1000f;
                 RaycastHit raycastHit;
-                if (Util.CharacterRaycast(gameObject, ray, out raycastHit, maxDistance, LayerIndex.world.mask | LayerIndex.defaultLayer.mask | LayerIndex.pickups.mask, QueryTriggerInteraction.Collide))
+                if (Util.CharacterRaycast(bodyobj, aimRay, out raycastHit, maxDistance, LayerIndex.world.mask | LayerIndex.defaultLayer.mask | LayerIndex.pickups.mask, QueryTriggerInteraction.Collide))
                 {
-                    GameObject gameObject2 = raycastHit.collider.gameObject;
-                    if (gameObject2)
+                    GameObject hitObject = raycastHit.collider.gameObject;
+                    if (hitObject)
                     {
-                        networkIdentity = gameObject2.GetComponentInParent<NetworkIdentity>();
+                        networkIdentity = hitObject.GetComponentInParent<NetworkIdentity>();
                         // Colliders without a network identity in their parents are resolved
                         // through an entity locator, found among the parent's children or on the
                         // hit object when it has no parent.
                         if (!networkIdentity)
                         {
-                            Transform parent = gameObject2.transform.parent;
-                            EntityLocator entityLocator = parent ? parent.GetComponentInChildren<EntityLocator>() : gameObject2.GetComponent<EntityLocator>();
+                            Transform parent = hitObject.transform.parent;
+                            EntityLocator entityLocator = parent ? parent.GetComponentInChildren<EntityLocator>() : hitObject.GetComponent<EntityLocator>();
                             if (entityLocator)
                             {
-                                gameObject2 = entityLocator.entity;
-                                networkIdentity = gameObject2.GetComponent<NetworkIdentity>();
+                                hitObject = entityLocator.entity;
+                                networkIdentity = hitObject.GetComponent<NetworkIdentity>();
                             }
                         }
                         if (networkIdentity)
                         {
                             if (networkIdentity.gameObject.GetComponent<TeleporterInteraction>())
-                                pung = true;
+                                pinged = true;
                         }
                     }
                 }
@@ -117,10 +115,10 @@ namespace TeleShow
             {
                 Vector3 footPosition = firstLocalUser.cachedBody.footPosition;
                 Vector3 position = instance.transform.position;
-                float num = Vector3.Distance(footPosition, position);
+                float distance = Vector3.Distance(footPosition, position);
                 // A distance of zero or below shows the marker at once; otherwise it appears only
                 // within that radius, for example under 50 units from the feet with the default.
-                if (TeleShowDist.Value > 0.0f && num < TeleShowDist.Value)
+                if (TeleShowDist.Value > 0.0f && distance < TeleShowDist.Value)
                 {
                     ShowTele();
                     return;
@@ -134,7 +132,7 @@ namespace TeleShow
                 {
                     // A ping counts only when pinging is enabled and the player is still outside
                     // the distance.
-                    if (pung && CanPing.Value)
+                    if (pinged && CanPing.Value)
                         ShowTele();
                 }
             }
