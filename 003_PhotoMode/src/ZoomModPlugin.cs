@@ -29,8 +29,8 @@ namespace PhotoMode
         /// Shared by every pause-menu button this plugin creates, so the level persists across
         /// menus. Keep it in 1..10, because it is also a divisor.
         /// </summary>
-        int dis = 10;
-        List<CharacterCameraParams> camparams = new List<CharacterCameraParams> ();
+        int zoomLevel = 10;
+        List<CharacterCameraParams> cameraParams = new List<CharacterCameraParams> ();
 
         public void Awake()
         {
@@ -61,9 +61,9 @@ namespace PhotoMode
         /// </summary>
         void safeAdd(CharacterCameraParams ccp)
         {
-            if (!camparams.Contains(ccp))
+            if (!cameraParams.Contains(ccp))
             {
-                camparams.Add(ccp);
+                cameraParams.Add(ccp);
             }
             
         }
@@ -82,7 +82,7 @@ namespace PhotoMode
 
 
             var newButtonSkinController = newFullscreenButton.GetComponent<ButtonSkinController>();
-            newButtonSkinController.GetComponent<LanguageTextMeshController>().token = "Zoom Level: " + Util.GenerateColoredString(dis + "x", Color.yellow);
+            newButtonSkinController.GetComponent<LanguageTextMeshController>().token = "Zoom Level: " + Util.GenerateColoredString(zoomLevel + "x", Color.yellow);
 
             HGButton newHgButton = newFullscreenButton.GetComponent<HGButton>();
 
@@ -98,25 +98,25 @@ namespace PhotoMode
 
             newHgButton.onClick.AddListener((UnityAction)delegate
              {
-                 foreach (CharacterCameraParams ccp in camparams)
+                 foreach (CharacterCameraParams ccp in cameraParams)
                  {
-                     // Undo the current scale first, while dis still holds the old level; dividing
-                     // after the decrement would leave drift. Example: at dis 9 the offset was
-                     // multiplied by 10/9, so dividing by 10/9 restores the base.
-                     ccp.standardLocalCameraPos /= (10 / (float)(dis));
+                     // Undo the current scale first, while zoomLevel still holds the old level;
+                     // dividing after the decrement would leave drift. Example: at zoomLevel 9 the
+                     // offset was multiplied by 10/9, so dividing by 10/9 restores the base.
+                     ccp.standardLocalCameraPos /= (10 / (float)zoomLevel);
                  }
 
 
-                 dis--;
-                 // Wraps 1 back to 10, so dis stays in 1..10 and the division below never sees
-                 // zero. Going from 1 to 10 multiplies by 1, restoring the base offset.
-                 if (dis == 0) dis = 10;
-                 newButtonSkinController.GetComponent<LanguageTextMeshController>().token = "Zoom Level: " + Util.GenerateColoredString(dis + "x", Color.yellow);
-                 foreach (CharacterCameraParams ccp in camparams)
+                 zoomLevel--;
+                 // Wraps 1 back to 10, so zoomLevel stays in 1..10 and the division below never
+                 // sees zero. Going from 1 to 10 multiplies by 1, restoring the base offset.
+                 if (zoomLevel == 0) zoomLevel = 10;
+                 newButtonSkinController.GetComponent<LanguageTextMeshController>().token = "Zoom Level: " + Util.GenerateColoredString(zoomLevel + "x", Color.yellow);
+                 foreach (CharacterCameraParams ccp in cameraParams)
                  {
-                     // Scales the base offset by 10/dis. Examples: dis 9 gives about 1.11, dis 5
-                     // gives 2, dis 1 gives 10.
-                     ccp.standardLocalCameraPos *= (10 / (float)(dis));
+                     // Scales the base offset by 10/zoomLevel. Examples: zoomLevel 9 gives about
+                     // 1.11, zoomLevel 5 gives 2, zoomLevel 1 gives 10.
+                     ccp.standardLocalCameraPos *= (10 / (float)zoomLevel);
                      
                  }
              }
