@@ -21,14 +21,13 @@ namespace Mentalsit
             // Clone of the Merc body under a new name. Everything below edits this copy, leaving
             // the original prefab unchanged.
             MentalBody = PrefabAPI.InstantiateClone(Resources.Load<GameObject>("Prefabs/CharacterBodies/MercBody"), "MentalBody");
-            GameObject model2 = MentalBody.GetComponent<ModelLocator>().modelBaseTransform.gameObject;
             GameObject display = Resources.Load<GameObject>("prefabs/characterdisplays/MercDisplay");
             var skillLocator = MentalBody.GetComponent<SkillLocator>();
             // All inherited skill slots are removed before new ones are added. Otherwise the clone
             // would keep its old slots next to the new four.
-            foreach (GenericSkill obj in MentalBody.GetComponentsInChildren<GenericSkill>())
+            foreach (GenericSkill skill in MentalBody.GetComponentsInChildren<GenericSkill>())
             {
-                UnityEngine.Object.DestroyImmediate(obj);
+                UnityEngine.Object.DestroyImmediate(skill);
             }
             // Emptying the private skill list stops the locator from holding the components just
             // destroyed.
@@ -36,56 +35,56 @@ namespace Mentalsit
             skillLocator.primary = MentalBody.AddComponent<GenericSkill>();
             // Each family gets exactly one variant slot. Skills() later fills index 0, so Skills()
             // must run after all four families exist.
-            SkillFamily skillFamily2 = ScriptableObject.CreateInstance<SkillFamily>();
-            skillFamily2.variants = new SkillFamily.Variant[1];
+            SkillFamily primaryFamily = ScriptableObject.CreateInstance<SkillFamily>();
+            primaryFamily.variants = new SkillFamily.Variant[1];
             // The family is registered with SkillAPI so the skill catalog can find it.
-            SkillAPI.AddSkillFamily(skillFamily2);
-            skillLocator.primary.SetFieldValue("_skillFamily", skillFamily2);
+            SkillAPI.AddSkillFamily(primaryFamily);
+            skillLocator.primary.SetFieldValue("_skillFamily", primaryFamily);
             skillLocator.secondary = MentalBody.AddComponent<GenericSkill>();
-            SkillFamily skillFamily3 = ScriptableObject.CreateInstance<SkillFamily>();
-            skillFamily3.variants = new SkillFamily.Variant[1];
-            SkillAPI.AddSkillFamily(skillFamily3);
-            skillLocator.secondary.SetFieldValue("_skillFamily", skillFamily3);
+            SkillFamily secondaryFamily = ScriptableObject.CreateInstance<SkillFamily>();
+            secondaryFamily.variants = new SkillFamily.Variant[1];
+            SkillAPI.AddSkillFamily(secondaryFamily);
+            skillLocator.secondary.SetFieldValue("_skillFamily", secondaryFamily);
             skillLocator.utility = MentalBody.AddComponent<GenericSkill>();
-            SkillFamily skillFamily4 = ScriptableObject.CreateInstance<SkillFamily>();
-            skillFamily4.variants = new SkillFamily.Variant[1];
-            SkillAPI.AddSkillFamily(skillFamily4);
-            skillLocator.utility.SetFieldValue("_skillFamily", skillFamily4);
+            SkillFamily utilityFamily = ScriptableObject.CreateInstance<SkillFamily>();
+            utilityFamily.variants = new SkillFamily.Variant[1];
+            SkillAPI.AddSkillFamily(utilityFamily);
+            skillLocator.utility.SetFieldValue("_skillFamily", utilityFamily);
             skillLocator.special = MentalBody.AddComponent<GenericSkill>();
-            SkillFamily skillFamily5 = ScriptableObject.CreateInstance<SkillFamily>();
-            skillFamily5.variants = new SkillFamily.Variant[1];
-            SkillAPI.AddSkillFamily(skillFamily5);
-            skillLocator.special.SetFieldValue("_skillFamily", skillFamily5);
+            SkillFamily specialFamily = ScriptableObject.CreateInstance<SkillFamily>();
+            specialFamily.variants = new SkillFamily.Variant[1];
+            SkillAPI.AddSkillFamily(specialFamily);
+            skillLocator.special.SetFieldValue("_skillFamily", specialFamily);
             this.Skills();
             // The stats below are set after Skills(). They go on the same clone, so the order
             // between the two does not matter.
-            CharacterBody component = MentalBody.GetComponentInChildren<CharacterBody>();
-            component.crosshairPrefab = Resources.Load<GameObject>("prefabs/crosshair/standardcrosshair");
-            component.baseDamage = 4f;
-            component.levelDamage = 2f;
-            component.baseCrit = 10f;
-            component.levelCrit = 0.5f;
-            component.baseMaxHealth = 150f;
-            component.levelMaxHealth = 25f;
-            component.baseArmor = 100f;
-            component.baseRegen = 10f;
-            component.levelRegen = 1f;
-            component.baseMoveSpeed = 14f;
-            component.baseJumpPower = 19f;
+            CharacterBody body = MentalBody.GetComponentInChildren<CharacterBody>();
+            body.crosshairPrefab = Resources.Load<GameObject>("prefabs/crosshair/standardcrosshair");
+            body.baseDamage = 4f;
+            body.levelDamage = 2f;
+            body.baseCrit = 10f;
+            body.levelCrit = 0.5f;
+            body.baseMaxHealth = 150f;
+            body.levelMaxHealth = 25f;
+            body.baseArmor = 100f;
+            body.baseRegen = 10f;
+            body.levelRegen = 1f;
+            body.baseMoveSpeed = 14f;
+            body.baseJumpPower = 19f;
             // Attack speed is the divisor for the aura lockouts: 10 at level 1 gives 0.3 / 10 =
             // 0.03 s, and each level adds 2.5.
-            component.baseAttackSpeed = 10f;
-            component.levelAttackSpeed = 2.5f;
+            body.baseAttackSpeed = 10f;
+            body.levelAttackSpeed = 2.5f;
             // This token is also the lookup name used by the BodyCatalog hook below. Changing one
             // without the other makes the lookup fail.
-            component.baseNameToken = "MentalBody";
+            body.baseNameToken = "MentalBody";
             // The clone is added to the body catalog when the catalog collects its extra entries,
             // so it gets a body index.
             BodyCatalog.getAdditionalEntries += delegate (List<GameObject> list)
             {
                 list.Add(MentalBody);
             };
-            SurvivorDef item = new SurvivorDef
+            SurvivorDef survivorDef = new SurvivorDef
             {
                 bodyPrefab = MentalBody,
                 descriptionToken = Environment.NewLine + Environment.NewLine,
@@ -95,16 +94,16 @@ namespace Mentalsit
                 unlockableName = ""
 
             };
-            SurvivorAPI.AddSurvivor(item);
+            SurvivorAPI.AddSurvivor(survivorDef);
             // Change in game body name
             On.RoR2.BodyCatalog.Init += (orig) =>
             {
                 // orig must run first. The body index only exists once the catalog has been built.
                 orig();
-                int order = BodyCatalog.FindBodyIndex("MentalBody");
+                int bodyIndex = BodyCatalog.FindBodyIndex("MentalBody");
                 // The name token is replaced after lookup by the old token. Any later lookup by
                 // "MentalBody" will no longer match this body.
-                BodyCatalog.GetBodyPrefab(order).GetComponent<CharacterBody>().baseNameToken = "The Mentalist";
+                BodyCatalog.GetBodyPrefab(bodyIndex).GetComponent<CharacterBody>().baseNameToken = "The Mentalist";
             };
         }
         /// <summary>
@@ -140,10 +139,9 @@ namespace Mentalsit
             skillDefprimary.skillName = "";
             skillDefprimary.skillNameToken = "Aura Of Energy";
             LoadoutAPI.AddSkillDef(skillDefprimary);
-            GameObject bodyPrefab = MentalBody;
-            SkillLocator component = bodyPrefab.GetComponent<SkillLocator>();
-            SkillFamily skillFamily = component.primary.skillFamily;
-            skillFamily.variants[0] = new SkillFamily.Variant
+            SkillLocator skillLocator = MentalBody.GetComponent<SkillLocator>();
+            SkillFamily primaryFamily = skillLocator.primary.skillFamily;
+            primaryFamily.variants[0] = new SkillFamily.Variant
             {
                 skillDef = skillDefprimary,
                 unlockableName = "",
@@ -173,8 +171,8 @@ namespace Mentalsit
             skillDefSecondary.skillName = "";
             skillDefSecondary.skillNameToken = "Aura Of Chaos";
             LoadoutAPI.AddSkillDef(skillDefSecondary);
-            SkillFamily skillFamily2 = component.secondary.skillFamily;
-            skillFamily2.variants[0] = new SkillFamily.Variant
+            SkillFamily secondaryFamily = skillLocator.secondary.skillFamily;
+            secondaryFamily.variants[0] = new SkillFamily.Variant
             {
                 skillDef = skillDefSecondary,
                 unlockableName = "",
@@ -207,8 +205,8 @@ namespace Mentalsit
             skillDefUtility.skillName = "";
             skillDefUtility.skillNameToken = "Frame of Mind";
             LoadoutAPI.AddSkillDef(skillDefUtility);
-            SkillFamily skillFamily3 = component.utility.skillFamily;
-            skillFamily3.variants[0] = new SkillFamily.Variant
+            SkillFamily utilityFamily = skillLocator.utility.skillFamily;
+            utilityFamily.variants[0] = new SkillFamily.Variant
             {
                 skillDef = skillDefUtility,
                 unlockableName = "",
@@ -239,8 +237,8 @@ namespace Mentalsit
             skillDefSpecial.skillName = "";
             skillDefSpecial.skillNameToken = "Aura Of Fire";
             LoadoutAPI.AddSkillDef(skillDefSpecial);
-            SkillFamily skillFamily4 = component.special.skillFamily;
-            skillFamily4.variants[0] = new SkillFamily.Variant
+            SkillFamily specialFamily = skillLocator.special.skillFamily;
+            specialFamily.variants[0] = new SkillFamily.Variant
             {
                 skillDef = skillDefSpecial,
                 unlockableName = "",
