@@ -253,7 +253,6 @@ namespace TestsubjectOne
             #region SummonerBody init Linq
             SummonerBody = PrefabAPI.InstantiateClone(Resources.Load<GameObject>("Prefabs/CharacterBodies/MageBody"), "SummonerBody");
 
-            GameObject golemModel = SummonerBody.GetComponent<RoR2.ModelLocator>().modelBaseTransform.gameObject;
             GameObject Skin = Resources.Load<GameObject>("prefabs/characterdisplays/MageDisplay");
 
             // The clone still carries the mage's own GenericSkill components. They are destroyed
@@ -377,9 +376,8 @@ namespace TestsubjectOne
             PrimarySouls.skillNameToken = "Soul Rift";
             LoadoutAPI.AddSkillDef(PrimarySouls);
 
-            GameObject SummonerBodyObject = SummonerBody; //Adds the skill to the body
-            SkillLocator SummonerSkillLocaltor = SummonerBodyObject.GetComponent<SkillLocator>();
-            SkillFamily SummonerPrimaryFamily = SummonerSkillLocaltor.primary.skillFamily;
+            SkillLocator SummonerSkillLocator = SummonerBody.GetComponent<SkillLocator>(); //Adds the skill to the body
+            SkillFamily SummonerPrimaryFamily = SummonerSkillLocator.primary.skillFamily;
             // This fills the single slot created in Awake. A second variant would need a larger
             // variants array.
             SummonerPrimaryFamily.variants[0] = new SkillFamily.Variant
@@ -415,7 +413,7 @@ namespace TestsubjectOne
             Summon.skillNameToken = "Bird Keeper";
             LoadoutAPI.AddSkillDef(Summon);
 
-            SkillFamily SummonerSecondaryFamily = SummonerSkillLocaltor.secondary.skillFamily;
+            SkillFamily SummonerSecondaryFamily = SummonerSkillLocator.secondary.skillFamily;
             SummonerSecondaryFamily.variants[0] = new SkillFamily.Variant
             {
                 skillDef = Summon,
@@ -448,7 +446,7 @@ namespace TestsubjectOne
             SummonGolem.skillNameToken = "Heart Of Stone";
             LoadoutAPI.AddSkillDef(SummonGolem);
 
-            SkillFamily SummonerUtilityFamily = SummonerSkillLocaltor.utility.skillFamily;
+            SkillFamily SummonerUtilityFamily = SummonerSkillLocator.utility.skillFamily;
             SummonerUtilityFamily.variants[0] = new SkillFamily.Variant
             {
                 skillDef = SummonGolem,
@@ -483,7 +481,7 @@ namespace TestsubjectOne
             SummonClayBurn.skillNameToken = "Let it Rip";
             LoadoutAPI.AddSkillDef(SummonClayBurn);
 
-            SkillFamily SummonerSpecialFamily = SummonerSkillLocaltor.special.skillFamily;
+            SkillFamily SummonerSpecialFamily = SummonerSkillLocator.special.skillFamily;
             SummonerSpecialFamily.variants[0] = new SkillFamily.Variant
             {
                 skillDef = SummonClayBurn,
