@@ -136,7 +136,7 @@ namespace RoR2_Surgeon
 
 			RegisterSkillFamily("surgonPrimaries", locator.primary,
 				RegisterSkill(EntityStates.EvbenoSurgeon.SurgeonPrimaryShotgun.NAME, EntityStates.EvbenoSurgeon.SurgeonPrimaryShotgun.DESCRIPTION, locator.primary.skillFamily.variants[0].skillDef
-				, typeof(EntityStates.EvbenoSurgeon.SurgeonPrimaryShotgun), EntityStates.InterruptPriority.Any, false, true, false, true, 1f, 5),
+				, typeof(EntityStates.EvbenoSurgeon.SurgeonPrimaryShotgun), EntityStates.InterruptPriority.Any, false, true, false, true, EntityStates.EvbenoSurgeon.SurgeonPrimaryShotgun.COOLDOWN, EntityStates.EvbenoSurgeon.SurgeonPrimaryShotgun.MAX_STOCKS),
 				RegisterSkill(EntityStates.EvbenoSurgeon.SurgeonPrimaryBurst.NAME, EntityStates.EvbenoSurgeon.SurgeonPrimaryBurst.DESCRIPTION, locator.primary.skillFamily.variants[1].skillDef
 				, typeof(EntityStates.EvbenoSurgeon.SurgeonPrimaryBurst), EntityStates.InterruptPriority.Any, false, true, false, true));
 
@@ -150,9 +150,9 @@ namespace RoR2_Surgeon
 
 			RegisterSkillFamily("surgeonSpecials", locator.special,
 				RegisterSkill(EntityStates.EvbenoSurgeon.SurgeonSpecialBeam.NAME, EntityStates.EvbenoSurgeon.SurgeonSpecialBeam.DESCRIPTION, locator.special.skillFamily.variants[0].skillDef
-				, typeof(EntityStates.EvbenoSurgeon.SurgeonSpecialBeam), EntityStates.InterruptPriority.PrioritySkill, false, true, false, true, EntityStates.EvbenoSurgeon.SurgeonSpecialBeam.COOLDOWN, 10000),
+				, typeof(EntityStates.EvbenoSurgeon.SurgeonSpecialBeam), EntityStates.InterruptPriority.PrioritySkill, false, true, false, true, EntityStates.EvbenoSurgeon.SurgeonSpecialBeam.COOLDOWN, EntityStates.EvbenoSurgeon.SurgeonSkill.SPECIAL_MAX_STOCKS),
 				RegisterSkill(EntityStates.EvbenoSurgeon.SurgeonSpecialBlast.NAME, EntityStates.EvbenoSurgeon.SurgeonSpecialBlast.DESCRIPTION, locator.special.skillFamily.variants[1].skillDef
-				, typeof(EntityStates.EvbenoSurgeon.SurgeonSpecialBlast), EntityStates.InterruptPriority.PrioritySkill, false, true, false, true, EntityStates.EvbenoSurgeon.SurgeonSpecialBlast.COOLDOWN, 10000));
+				, typeof(EntityStates.EvbenoSurgeon.SurgeonSpecialBlast), EntityStates.InterruptPriority.PrioritySkill, false, true, false, true, EntityStates.EvbenoSurgeon.SurgeonSpecialBlast.COOLDOWN, EntityStates.EvbenoSurgeon.SurgeonSkill.SPECIAL_MAX_STOCKS));
 
 		}
 
