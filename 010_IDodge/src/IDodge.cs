@@ -24,17 +24,17 @@ namespace IDodge
         private static double iFrameDuration = iFrameDurationPercent * EntityStates.Commando.DodgeState.duration;
         private void Awake()
         {
-            IL.EntityStates.Commando.DodgeState.OnEnter += (il1) =>
+            IL.EntityStates.Commando.DodgeState.OnEnter += (il) =>
             {
                 // A new cursor starts at the method's first instruction, so the delegate runs
                 // before the original OnEnter body.
-                var x = new ILCursor(il1);
-                x.Emit(OpCodes.Ldarg_0);
-                x.EmitDelegate<Action<EntityStates.Commando.DodgeState>>((d) =>
+                var cursor = new ILCursor(il);
+                cursor.Emit(OpCodes.Ldarg_0);
+                cursor.EmitDelegate<Action<EntityStates.Commando.DodgeState>>((dodge) =>
                 {
-                    if (!d.outer) return;
-                    if (!d.outer.commonComponents.characterBody) return;
-                    d.outer.commonComponents.characterBody.AddTimedBuff(BuffIndex.Cloak, (float)iFrameDuration);
+                    if (!dodge.outer) return;
+                    if (!dodge.outer.commonComponents.characterBody) return;
+                    dodge.outer.commonComponents.characterBody.AddTimedBuff(BuffIndex.Cloak, (float)iFrameDuration);
                 });
             };
         }
