@@ -89,7 +89,7 @@ namespace RoROverhaul.HOOKS
         }
     }
 
-    class Patch_03
+    class GoldTitanSpawnPatch
     {
         /// <summary>
         /// Returning false skips the original method, so only the Postfix below spawns allies.
@@ -173,7 +173,7 @@ namespace RoROverhaul.HOOKS
 
     [HarmonyPatch(typeof(RoR2.CharacterBody))]
     [HarmonyPatch("UpdateBeetleGuardAllies")]
-    class Patch_02
+    class BeetleGuardAlliesPatch
     {
         /// <summary>
         /// Returning false skips the original summon logic; the Postfix replaces it entirely.

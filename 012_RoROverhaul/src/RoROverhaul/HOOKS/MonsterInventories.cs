@@ -119,7 +119,7 @@ namespace RoROverhaul.HOOKS
 
     [HarmonyPatch("OnServerStageBegin")]
     [HarmonyPatch(typeof(RoR2.Artifacts.MonsterTeamGainsItemsArtifactManager))]
-    class Patch_04
+    class MonsterItemsStageBeginPatch
     {
         /// <summary>
         /// Runs the custom item growth and returns false so the original stage-start handler never

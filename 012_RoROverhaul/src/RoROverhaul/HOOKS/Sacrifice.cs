@@ -214,7 +214,7 @@ namespace RoROverhaul.HOOKS
 
     [HarmonyPatch(typeof(RoR2.Artifacts.SacrificeArtifactManager))]
     [HarmonyPatch("OnArtifactEnabled")]
-    class Patch02
+    class SacrificeEnabledPatch
     {
         static bool Prefix(RunArtifactManager runArtifactManager, ArtifactDef artifactDef)
         {
@@ -238,7 +238,7 @@ namespace RoROverhaul.HOOKS
 
     [HarmonyPatch(typeof(RoR2.Artifacts.SacrificeArtifactManager))]
     [HarmonyPatch("OnArtifactDisabled")]
-    class Patch04
+    class SacrificeDisabledPatch
     {
         static bool Prefix(RunArtifactManager runArtifactManager, ArtifactDef artifactDef)
         {

@@ -164,7 +164,7 @@ namespace RoROverhaul.HOOKS
         }
     }
     [HarmonyPatch(typeof(BombArtifactManager), "OnArtifactDisabled")]
-    internal class Patch_07
+    internal class BombDisabledPatch
     {
         /// <summary>
         /// For the bomb artifact, this replaces the stock disable. It drops pending bombs and
@@ -182,7 +182,7 @@ namespace RoROverhaul.HOOKS
         }
     }
     [HarmonyPatch(typeof(BombArtifactManager), "OnArtifactEnabled")]
-    internal class Patch_08
+    internal class BombEnabledPatch
     {
         private static bool Prefix(ArtifactDef artifactDef)
         {

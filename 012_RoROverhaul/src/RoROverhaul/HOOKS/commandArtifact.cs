@@ -80,7 +80,7 @@ namespace RoROverhaul.HOOKS
         }
     }
     [HarmonyPatch(typeof(PickupPickerController), "FixedUpdateServer")]
-    internal class Patch_13
+    internal class PickupPickerFixedUpdatePatch
     {
         /// <summary>
         /// Runs before the stock server update and always lets it continue. A participant with a
@@ -108,7 +108,7 @@ namespace RoROverhaul.HOOKS
         }
     }
     [HarmonyPatch(typeof(CommandArtifactManager), "OnArtifactEnabled")]
-    internal class Patch01
+    internal class CommandEnabledPatch
     {
         /// <summary>
         /// For any other artifact this returns false, which also skips the original manager method.
@@ -130,7 +130,7 @@ namespace RoROverhaul.HOOKS
     }
 
     [HarmonyPatch(typeof(CommandArtifactManager), "OnArtifactDisabled")]
-    internal class Patch03
+    internal class CommandDisabledPatch
     {
         /// <summary>
         /// No server check here, so unsubscribing also happens on clients, where it does nothing if

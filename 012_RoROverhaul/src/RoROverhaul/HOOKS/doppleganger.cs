@@ -246,7 +246,7 @@ namespace RoROverhaul.HOOKS
     }
 
     [HarmonyPatch(typeof(DoppelgangerSpawnCard), "GetPreSpawnSetupCallback")]
-    internal class Patch_09b
+    internal class DoppelgangerSetupPatch
     {
         /// <summary>
         /// Wraps the stock setup callback so the clone changes apply after the normal clone setup.
@@ -262,7 +262,7 @@ namespace RoROverhaul.HOOKS
     }
 
     [HarmonyPatch(typeof(DoppelgangerInvasionManager), "FixedUpdate")]
-    internal class Patch_09a
+    internal class InvasionFixedUpdatePatch
     {
         /// <summary>
         /// Replaces the stock invasion update everywhere. Clients do nothing and the server uses

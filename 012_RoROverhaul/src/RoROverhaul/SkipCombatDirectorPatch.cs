@@ -26,7 +26,7 @@ namespace RoROverhaul
     /// Harmony prefix that returns false, so the patched CombatDirector method never runs while
     /// this patch is applied.
     /// </summary>
-    class Yeet{
+    class SkipCombatDirectorPatch{
         static bool Prefix(CombatDirector __instance) {
             return false;
         }

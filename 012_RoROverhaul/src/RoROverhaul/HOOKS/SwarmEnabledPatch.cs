@@ -14,7 +14,7 @@ namespace RoROverhaul.HOOKS
 {
 	[HarmonyPatch(typeof(SwarmsArtifactManager))]
 	[HarmonyPatch("OnArtifactEnabled")]
-	class Patch_05
+	class SwarmEnabledPatch
 	{
 		static bool Prefix(ArtifactDef artifactDef)
 		{
@@ -26,8 +26,8 @@ namespace RoROverhaul.HOOKS
 				return true;
 
 			UnityEngine.Debug.Log("Swarm Enabled!");
-			// Pairs with the unsubscribe in Patch_06. Enabling twice with no disable in between
-			// subscribes twice.
+			// Pairs with the unsubscribe in SwarmDisabledPatch. Enabling twice with no disable in
+			// between subscribes twice.
 			SpawnCard.onSpawnedServerGlobal += ROROverhaul.instance.swarmInstance.HandleMonsterSpawn;
 			return false;
 		}

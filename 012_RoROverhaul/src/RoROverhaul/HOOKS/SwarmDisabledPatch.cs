@@ -14,7 +14,7 @@ namespace RoROverhaul.HOOKS
 {
 	[HarmonyPatch(typeof(SwarmsArtifactManager))]
 	[HarmonyPatch("OnArtifactDisabled")]
-	class Patch_06
+	class SwarmDisabledPatch
 	{
 		/// <summary>
 		/// Only the swarms artifact is handled here. It unsubscribes the spawn handler and returns

@@ -8,7 +8,7 @@ namespace RoROverhaul.HOOKS
 {
 	[HarmonyPatch(typeof(Util))]
 	[HarmonyPatch("CheckRoll", new Type[] { typeof(float), typeof(float), typeof(CharacterMaster) })]
-	class Patch_01
+	class CheckRollPatch
 	{
 		// Always skips the original; Postfix computes the whole result.
 		static bool Prefix(float percentChance, float luck = 0f, CharacterMaster effectOriginMaster = null)

@@ -8,7 +8,7 @@ namespace RoROverhaul.HOOKS
 {
 	[HarmonyPatch(typeof(SceneDirector))]
 	[HarmonyPatch("GenerateInteractableCardSelection")]
-	class Patch_11
+	class InteractableCardSelectionPatch
 	{
 		static float BarrelCosts = 1f;
 		/// <summary>
