@@ -69,26 +69,26 @@ namespace RoROverhaul
 
 
 
-            GameObject cbobj = new GameObject("NextSpawnInfoPanel");
+            GameObject panelObject = new GameObject("NextSpawnInfoPanel");
             // HUDroot stays null until a health bar has awoken, and the panel is then parented to
             // nothing.
-            cbobj.transform.SetParent(HUDroot);
+            panelObject.transform.SetParent(HUDroot);
 
-            RectTransform mainPanel = cbobj.AddComponent<RectTransform>();
+            RectTransform mainPanel = panelObject.AddComponent<RectTransform>();
             mainPanel.anchorMin = new Vector2(0, 1);
             mainPanel.anchorMax = new Vector2(0, 1);
             mainPanel.offsetMin = new Vector2(0, -50);
             mainPanel.offsetMax = new Vector2(200, 0);
 
-            cbobj.AddComponent<CanvasRenderer>();
-            Image img = cbobj.AddComponent<Image>();
+            panelObject.AddComponent<CanvasRenderer>();
+            Image img = panelObject.AddComponent<Image>();
             img.color = new Color(1, 1, 1, 0.5882353f);
-            panel = cbobj;
+            panel = panelObject;
 
-            GameObject cbobj1 = new GameObject("NextSpawnInfoText");
-            cbobj1.transform.SetParent(mainPanel);
+            GameObject textObject = new GameObject("NextSpawnInfoText");
+            textObject.transform.SetParent(mainPanel);
 
-            RectTransform textRect = cbobj1.AddComponent<RectTransform>();
+            RectTransform textRect = textObject.AddComponent<RectTransform>();
 
             textRect.anchorMax = new Vector2(0, 1);
             textRect.anchorMin = new Vector2(0, 1);
@@ -98,9 +98,9 @@ namespace RoROverhaul
 
             textRect.anchoredPosition = new Vector2(10, -10);
 
-            Text textComponent = cbobj1.AddComponent<Text>();
+            Text textComponent = textObject.AddComponent<Text>();
             textComponent.text = "Hi";
-            MobSpawning.text = cbobj1;
+            MobSpawning.text = textObject;
         }
         #endregion
     }
@@ -136,7 +136,7 @@ namespace RoROverhaul
 
     [HarmonyPatch(typeof(CombatDirector))]
     [HarmonyPatch("OnDisable")]
-    class Patch_12a {
+    class DirectorLoggerPatch {
         /// <summary>
         /// Logging only; returning true lets the original OnDisable still run.
         /// </summary>
