@@ -26,7 +26,7 @@ namespace RoROverhaul {
         public readonly string baseConfigPath = "\\RoROverhaul\\lansazo.sacrificeart.";
 
         private static ConfigFile CustomConfigFile { get; set; }
-        private static Dictionary<string, float> dd1 = new Dictionary<string, float>();
+        private static Dictionary<string, float> statsVariables = new Dictionary<string, float>();
 
         public Dictionary<string, HashSet<string>> DD = new Dictionary<string, HashSet<string>>();
 
@@ -40,7 +40,7 @@ namespace RoROverhaul {
         public MonsterInventories monsterInvInstance;
         public MobSpawning mobSpawnsInstance;
 
-        private Patch_03 keeper;
+        private GoldTitanSpawnPatch keeper;
 
         private void OnServerStageBegin(Stage stage)
         {
@@ -263,22 +263,22 @@ namespace RoROverhaul {
             // when a type is absent and ignore case.
             TeleporterCharging = Type.GetType("RoR2.TeleporterInteraction+ChargingState, Assembly-CSharp", true, true);
             DirectorMoneyWave = Type.GetType("RoR2.CombatDirector+DirectorMoneyWave, Assembly-CSharp", true, true);
-            var methodInfo1 = TeleporterCharging.GetMethod("TrySpawnTitanGoldServer", BindingFlags.Instance |
+            var trySpawnTitanGold = TeleporterCharging.GetMethod("TrySpawnTitanGoldServer", BindingFlags.Instance |
                                                                                       BindingFlags.NonPublic |
                                                                                       BindingFlags.IgnoreCase);
             // A missing method is logged here; harmony.Patch below then throws on it, ending Awake.
-            if (methodInfo1 == null) {
+            if (trySpawnTitanGold == null) {
                 Debug.LogWarning("Could not find orignal method!!!");
             }
 
-            var method = typeof(Patch_03).GetMethod("Prefix", BindingFlags.NonPublic | BindingFlags.Static |
+            var prefix = typeof(GoldTitanSpawnPatch).GetMethod("Prefix", BindingFlags.NonPublic | BindingFlags.Static |
                                                               BindingFlags.IgnoreCase);
-            var method1 = typeof(Patch_03).GetMethod("Postfix", BindingFlags.NonPublic | BindingFlags.Static |
+            var postfix = typeof(GoldTitanSpawnPatch).GetMethod("Postfix", BindingFlags.NonPublic | BindingFlags.Static |
                                                                 BindingFlags.IgnoreCase);
-            if (method == null) {
+            if (prefix == null) {
                 Debug.LogWarning("Pre not found!");
             }
-            if (method1 == null) {
+            if (postfix == null) {
                 Debug.LogWarning("Post not found!");
             }
 
@@ -300,7 +300,7 @@ namespace RoROverhaul {
             // PatchAll applies every Harmony patch class in this assembly, including the
             // CombatDirector logger.
             harmony.PatchAll();
-            harmony.Patch(methodInfo1, new HarmonyMethod(method), new HarmonyMethod(method1));
+            harmony.Patch(trySpawnTitanGold, new HarmonyMethod(prefix), new HarmonyMethod(postfix));
         }
 
         public Type TeleporterCharging;
@@ -322,14 +322,13 @@ namespace RoROverhaul {
             orig(self);
             float dmg = self.damage;
             if (self.inventory && self.inventory.GetItemCount(CutDamage) > 0) {
-                float prev = dmg;
                 // Damage is divided by 1 + stack count: one stack halves it, three stacks leave a
                 // quarter.
                 dmg /= (1 + self.inventory.GetItemCount(CutDamage));
             }
             // Written back by reflection through the property setter.
             self.SetPropertyValue("damage", dmg);
-            commandInstance.StatsCalculation(self, dd1);
+            commandInstance.StatsCalculation(self, statsVariables);
         }
 
         private void TeleporterInteraction_onTeleporterChargedGlobal(TeleporterInteraction obj) {
