@@ -41,24 +41,24 @@ namespace RoROverhaul.HOOKS
             treasureRng.ResetSeed(Run.instance.treasureRng.nextUlong);
         }
 
-        static Dictionary<string, float> dd1 = new();
+        static Dictionary<string, float> cardVariables = new();
 
         /// <summary>
         /// Cards with no formula entry are kept; otherwise a result of 0.5 or more keeps the card.
         /// </summary>
-        static bool OffersChoice1(DirectorCard card)
+        static bool OffersChoice(DirectorCard card)
         {
             var prefab = card.spawnCard.prefab;
             if (!ConfigSpawn.itemSpawnSacrifice.TryGetValue(prefab.name, out var node)) return true;
-            var res = node.Evaluate(dd1);
+            var res = node.Evaluate(cardVariables);
             return res >= 0.5f;
         }
-        static void OnGenerateInteractableCardSelection1(SceneDirector sceneDirector, DirectorCardCategorySelection dccs)
+        static void OnGenerateInteractableCardSelection(SceneDirector sceneDirector, DirectorCardCategorySelection dccs)
         {
             // Evaluation values are refreshed once per card selection, before filtering reads
             // them.
-            dd1 = ROROverhaul.getDictionary();
-            dccs.RemoveCardsThatFailFilter(OffersChoice1);
+            cardVariables = ROROverhaul.getDictionary();
+            dccs.RemoveCardsThatFailFilter(OffersChoice);
         }
         /// <summary>
         /// Subscribes on enable and unsubscribes on disable; the two branches must stay symmetric
@@ -68,14 +68,14 @@ namespace RoROverhaul.HOOKS
         {
             if (loading)
             {
-                SceneDirector.onGenerateInteractableCardSelection += OnGenerateInteractableCardSelection1;
+                SceneDirector.onGenerateInteractableCardSelection += OnGenerateInteractableCardSelection;
                 GlobalEventManager.onCharacterDeathGlobal += OnServerCharacterDeath;
                 SceneDirector.onPrePopulateSceneServer += OnPrePopulateSceneServer;
                 Stage.onServerStageBegin += OnServerStageBeginSacrificeCompute;
             }
             else
             {
-                SceneDirector.onGenerateInteractableCardSelection -= OnGenerateInteractableCardSelection1;
+                SceneDirector.onGenerateInteractableCardSelection -= OnGenerateInteractableCardSelection;
                 GlobalEventManager.onCharacterDeathGlobal -= OnServerCharacterDeath;
                 SceneDirector.onPrePopulateSceneServer -= OnPrePopulateSceneServer;
                 Stage.onServerStageBegin -= OnServerStageBeginSacrificeCompute;
@@ -156,8 +156,7 @@ namespace RoROverhaul.HOOKS
         {
             // Assumes Config has run; calculationFunc is null until LoadSacrificeFormula assigns
             // it.
-            var result = calculationFunc!(hc);
-            return result;
+            return calculationFunc!(hc);
         }
 
         public void Config()
@@ -166,23 +165,23 @@ namespace RoROverhaul.HOOKS
             Debug.Log("Loading Sacrifice Artifact Config");
             // Default worked example with b = 5: x = 10, cd = 10 gives 5 * log2(2) = 5, used as
             // the roll chance.
-            var stringform = sacrifice.Bind("Sacrifice", "DropChance", "b * LOG((x/cd) + 1)(2)", "A custom drop function. See functionHelper for everything. Special parameter: x (experience from enemy)").Value;
-            var stringform2 = sacrifice.Bind("Sacrifice", "Tier1Chance", "0.7", "Function for determining the drop chance for tier 1 drops. Only recalculated on level change! See functionHelper for more details.").Value;
-            var stringform3 = sacrifice.Bind("Sacrifice", "Tier2Chance", "0.3", "Function for determining the drop chance for tier 2 drops. Only recalculated on level change! See functionHelper for more details.").Value;
-            var stringform4 = sacrifice.Bind("Sacrifice", "Tier3Chance", "0.01", "Function for determining the drop chance for tier 3 drops. Only recalculated on level change! See functionHelper for more details.").Value;
-            var stringform5 = sacrifice.Bind("Sacrifice", "LunarChance", "0.0", "Function for determining the drop chance for lunar drops. Only recalculated on level change! See functionHelper for more details.").Value;
-            var stringform6 = sacrifice.Bind("Sacrifice", "EquipChance", "0.1", "Function for determining the drop chance for equipment drops. Only recalculated on level change! See functionHelper for more details.").Value;
-            var stringform7 = sacrifice.Bind("Sacrifice", "BossChance", "0.0", "Function for determining the drop chance for boss drops. Only recalculated on level change! See functionHelper for more details.").Value;
+            var dropChanceFormula = sacrifice.Bind("Sacrifice", "DropChance", "b * LOG((x/cd) + 1)(2)", "A custom drop function. See functionHelper for everything. Special parameter: x (experience from enemy)").Value;
+            var tier1Formula = sacrifice.Bind("Sacrifice", "Tier1Chance", "0.7", "Function for determining the drop chance for tier 1 drops. Only recalculated on level change! See functionHelper for more details.").Value;
+            var tier2Formula = sacrifice.Bind("Sacrifice", "Tier2Chance", "0.3", "Function for determining the drop chance for tier 2 drops. Only recalculated on level change! See functionHelper for more details.").Value;
+            var tier3Formula = sacrifice.Bind("Sacrifice", "Tier3Chance", "0.01", "Function for determining the drop chance for tier 3 drops. Only recalculated on level change! See functionHelper for more details.").Value;
+            var lunarFormula = sacrifice.Bind("Sacrifice", "LunarChance", "0.0", "Function for determining the drop chance for lunar drops. Only recalculated on level change! See functionHelper for more details.").Value;
+            var equipFormula = sacrifice.Bind("Sacrifice", "EquipChance", "0.1", "Function for determining the drop chance for equipment drops. Only recalculated on level change! See functionHelper for more details.").Value;
+            var bossFormula = sacrifice.Bind("Sacrifice", "BossChance", "0.0", "Function for determining the drop chance for boss drops. Only recalculated on level change! See functionHelper for more details.").Value;
             // The default "0-1.0" evaluates to -1, which is not above 0.5.
-            var stringform8 = sacrifice.Bind("Sacrifice", "AllowNonBossToDropBossItems", "0-1.0", "Function for determining whether boss items drop from non-boss enemies, if it is STRICTLY greater than 0.5 then it will allow for normals to drop boss items, otherwise it will not allow for it. Only recalculated on level change! See functionHelper for more details.").Value;
-            this.tier1 = FormulaParser.parse(stringform2) ?? FormulaParser.parse("0.8", true, "Drop chance for tier 1 items for sacrifice")!;
-            this.tier2 = FormulaParser.parse(stringform3) ?? FormulaParser.parse("0.2", true, "Drop chance for tier 2 items for sacrifice")!;
-            this.tier3 = FormulaParser.parse(stringform4) ?? FormulaParser.parse("0.01", true, "Drop chance for tier 3 items for sacrifice")!;
-            this.lunar = FormulaParser.parse(stringform5) ?? FormulaParser.parse("0.001", true, "Drop chance for lunar items for sacrifice")!;
-            this.equip = FormulaParser.parse(stringform6) ?? FormulaParser.parse("0.05", true, "Drop chance for equipment for sacrifice")!;
-            this.boss = FormulaParser.parse(stringform7) ?? FormulaParser.parse("0.0", true, "Drop chance for boss items for sacrifice")!;
-            this.allowBossToDrop = FormulaParser.parse(stringform8) ?? FormulaParser.parse("0 - 1.0", true, "Whether boss items should drop from non-boss enemies")!;
-            LoadSacrificeFormula(stringform);
+            var allowBossFormula = sacrifice.Bind("Sacrifice", "AllowNonBossToDropBossItems", "0-1.0", "Function for determining whether boss items drop from non-boss enemies, if it is STRICTLY greater than 0.5 then it will allow for normals to drop boss items, otherwise it will not allow for it. Only recalculated on level change! See functionHelper for more details.").Value;
+            this.tier1 = FormulaParser.parse(tier1Formula) ?? FormulaParser.parse("0.8", true, "Drop chance for tier 1 items for sacrifice")!;
+            this.tier2 = FormulaParser.parse(tier2Formula) ?? FormulaParser.parse("0.2", true, "Drop chance for tier 2 items for sacrifice")!;
+            this.tier3 = FormulaParser.parse(tier3Formula) ?? FormulaParser.parse("0.01", true, "Drop chance for tier 3 items for sacrifice")!;
+            this.lunar = FormulaParser.parse(lunarFormula) ?? FormulaParser.parse("0.001", true, "Drop chance for lunar items for sacrifice")!;
+            this.equip = FormulaParser.parse(equipFormula) ?? FormulaParser.parse("0.05", true, "Drop chance for equipment for sacrifice")!;
+            this.boss = FormulaParser.parse(bossFormula) ?? FormulaParser.parse("0.0", true, "Drop chance for boss items for sacrifice")!;
+            this.allowBossToDrop = FormulaParser.parse(allowBossFormula) ?? FormulaParser.parse("0 - 1.0", true, "Whether boss items should drop from non-boss enemies")!;
+            LoadSacrificeFormula(dropChanceFormula);
         }
         void LoadSacrificeFormula(string form)
         {

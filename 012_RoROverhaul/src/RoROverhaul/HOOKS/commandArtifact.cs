@@ -52,15 +52,15 @@ namespace RoROverhaul.HOOKS
         /// adds the configured armor and then removes one stack. The picker patch gives the item
         /// back each frame while the player stays close.
         /// </summary>
-        public void StatsCalculation(CharacterBody self, Dictionary<string, float> dd1)
+        public void StatsCalculation(CharacterBody self, Dictionary<string, float> variables)
         {
             float oldArmor = self.GetPropertyValue<float>("armor");
             if (self.inventory && self.inventory.GetItemCount(ROROverhaul.instance.sliceDamage) > 0)
             {
                 // The armor formula's "b" is 0. The fallback used when parsing fails is 500, while
                 // the config default is 0.
-                dd1["b"] = 0f;
-                oldArmor += damageReductionAmt.Evaluate(dd1);
+                variables["b"] = 0f;
+                oldArmor += damageReductionAmt.Evaluate(variables);
                 self.inventory.RemoveItem(ROROverhaul.instance.sliceDamage, 1);
             }
             self.SetPropertyValue<float>("armor", oldArmor);
@@ -72,9 +72,9 @@ namespace RoROverhaul.HOOKS
             Debug.Log("Loading Command Artifact Config");
             ConfigFile config = new ConfigFile(Paths.ConfigPath + ROROverhaul.instance.baseConfigPath + "command.cfg", true);
 
-            ConfigEntry<string> ffff2 = config.Bind<string>("Command", "ArmorAddAmount", "0", "A custom function to determine how much armor to add to a user when they are in the command menu. A value of 500 reduces 17 dmg to about 3. See functionHelper for everything.");
+            ConfigEntry<string> armorAddAmountConfig = config.Bind<string>("Command", "ArmorAddAmount", "0", "A custom function to determine how much armor to add to a user when they are in the command menu. A value of 500 reduces 17 dmg to about 3. See functionHelper for everything.");
 
-            damageReductionAmt = FormulaParser.parse(ffff2.Value) ?? FormulaParser.parse("500", true, "Command armor added upon choosing");
+            damageReductionAmt = FormulaParser.parse(armorAddAmountConfig.Value) ?? FormulaParser.parse("500", true, "Command armor added upon choosing");
 
 
         }
