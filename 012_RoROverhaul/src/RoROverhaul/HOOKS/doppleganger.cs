@@ -43,13 +43,11 @@ namespace RoROverhaul.HOOKS
         public void CreateDoppelganger(CharacterMaster chr) {
            // Removes the artifact key before any counting, so the key is never copied or
            // randomized.
-           if (!chr || (UnityEngine.Object)chr?.inventory == (UnityEngine.Object) null)
+           if (!chr || !chr.inventory)
                 return;
             chr.inventory.RemoveItem(ItemIndex.ArtifactKey);
             int[] itemStacks = chr.inventory.GetFieldValue<int[]>("itemStacks");
-            int[] removedStack = new int[itemStacks.Length];
-            removedStack.Initialize();
-            int itemCount = ((IEnumerable<int>)itemStacks).Sum();
+            int itemCount = itemStacks.Sum();
             Dictionary<string, float> variables = ROROverhaul.getDictionary();
 
             if (itemCount != 0){
@@ -57,126 +55,126 @@ namespace RoROverhaul.HOOKS
                 // Percent is clamped to 0..100. Example: 10 items at 25% gives 2.5, floored to 2
                 // randomized.
                 float itemsToRandomize = itemCount * Mathf.Min(1f, Mathf.Max(0f, (invasionRandPerc.Evaluate(variables) / 100f)));
-                int num4 = Mathf.FloorToInt(itemsToRandomize);
-                if (num4 > 0 && num4 != itemCount)
+                int itemsToChange = Mathf.FloorToInt(itemsToRandomize);
+                if (itemsToChange > 0 && itemsToChange != itemCount)
                 {
-                    // Reservoir sampling picks num4 distinct positions among the itemCount item
-                    // copies laid out in catalog order.
+                    // Reservoir sampling picks itemsToChange distinct positions among the itemCount
+                    // item copies laid out in catalog order.
                     int index = 0;
-                    int[] array2 = new int[num4];
-                    for (; index < num4; ++index)
+                    int[] sampledPositions = new int[itemsToChange];
+                    for (; index < itemsToChange; ++index)
                     {
-                        array2[index] = index;
+                        sampledPositions[index] = index;
                     }
                     System.Random random = new System.Random();
-                    index = num4;
+                    index = itemsToChange;
                     for (; index < itemCount; ++index)
                     {
                         // Next(0, index) excludes index itself, so the weights differ slightly
                         // from textbook reservoir sampling.
-                        int num6 = random.Next(0, index);
-                        if (num6 < num4)
+                        int slot = random.Next(0, index);
+                        if (slot < itemsToChange)
                         {
-                            array2[num6] = index;
+                            sampledPositions[slot] = index;
                         }
                     }
-                    Array.Sort<int>(array2);
-                    int num7 = 0;
-                    int index2 = 0;
+                    Array.Sort(sampledPositions);
+                    int stacksSoFar = 0;
+                    int sampleIndex = 0;
                     // Walks the cumulative stack totals. A sampled position below the running
                     // total removes one of that item.
                     foreach (ItemIndex itemIndex in ItemCatalog.allItems) 
                     {                        
                         // itemStacks comes from the inventory's stack array before removal, so
                         // totals reflect the original counts even as items are taken out.
-                        num7 += itemStacks[(int)itemIndex];
-                        while (index2 < num4 && array2[index2] < num7)
+                        stacksSoFar += itemStacks[(int)itemIndex];
+                        while (sampleIndex < itemsToChange && sampledPositions[sampleIndex] < stacksSoFar)
                         {
                             chr.inventory.RemoveItem(itemIndex);
-                            ++index2;
+                            ++sampleIndex;
                             
                         }
                     }
                     
-                } else if (num4 == itemCount) {
+                } else if (itemsToChange == itemCount) {
                     foreach (ItemIndex itemIndex in ItemCatalog.allItems) 
                         chr.inventory.RemoveItem(itemIndex, chr.inventory.GetItemCount(itemIndex));
                 }
 
                 // The removed count is replaced with the same number of random items.
-                chr.inventory.GiveRandomItems(num4);
+                chr.inventory.GiveRandomItems(itemsToChange);
 
                 variables["b"] = 0f;
                 // Percentage change in total items. Example: 3 items at 100 adds 3, and at -33 it
                 // removes floor(0.99), which is 0.
-                float num8 = itemCount / 100f * invasionGivenRatio.Evaluate(variables);
+                float itemChange = itemCount / 100f * invasionGivenRatio.Evaluate(variables);
                 // A negative change removes sampled items, capped at itemCount. Positions index
                 // the original stacks, so some picks can hit items already removed above.
-                if (num8 < 0f) {
-                    num4 = Mathf.FloorToInt(Mathf.Clamp(-num8, 0f, (float)itemCount));
+                if (itemChange < 0f) {
+                    itemsToChange = Mathf.FloorToInt(Mathf.Clamp(-itemChange, 0f, itemCount));
                     int index = 0;
-                    int[] array2 = new int[num4];
-                    for (; index < num4; ++index)
+                    int[] sampledPositions = new int[itemsToChange];
+                    for (; index < itemsToChange; ++index)
                     {
-                        array2[index] = index;
+                        sampledPositions[index] = index;
                     }
                     System.Random random = new System.Random();
-                    index = num4;
+                    index = itemsToChange;
                     for (; index < itemCount; ++index)
                     {
-                        int num6 = random.Next(0, index);
-                        if (num6 < num4)
+                        int slot = random.Next(0, index);
+                        if (slot < itemsToChange)
                         {
-                            array2[num6] = index;
+                            sampledPositions[slot] = index;
                         }
                     }
-                    Array.Sort<int>(array2);
-                    int num7 = 0;
-                    int index2 = 0;
+                    Array.Sort(sampledPositions);
+                    int stacksSoFar = 0;
+                    int sampleIndex = 0;
                     foreach (ItemIndex itemIndex in ItemCatalog.allItems) 
                     {                        
-                        num7 += itemStacks[(int)itemIndex];
-                        while (index2 < num4 && array2[index2] < num7)
+                        stacksSoFar += itemStacks[(int)itemIndex];
+                        while (sampleIndex < itemsToChange && sampledPositions[sampleIndex] < stacksSoFar)
                         {
                             chr.inventory.RemoveItem(itemIndex);
-                            ++index2;
+                            ++sampleIndex;
                         }
                     }
                     
                 } else {
-                    chr.inventory.GiveRandomItems(Mathf.RoundToInt(num8));
+                    chr.inventory.GiveRandomItems(Mathf.RoundToInt(itemChange));
                 }
             }
 
 
             variables["b"] = 0f;
-            int num3 = Mathf.RoundToInt(invasionDmgCut.Evaluate(variables));
+            int damageCuts = Mathf.RoundToInt(invasionDmgCut.Evaluate(variables));
             variables["b"] = 0f;
-            int num1 = Mathf.RoundToInt(invasionHPCut.Evaluate(variables));
+            int healthCuts = Mathf.RoundToInt(invasionHPCut.Evaluate(variables));
 
             // A positive value gives that many cut items and a negative value gives the matching
             // boost; zero gives none of either.
-            if (num3 > 0) {
-                chr.inventory.GiveItem(ROROverhaul.instance.CutDamage, num3);
+            if (damageCuts > 0) {
+                chr.inventory.GiveItem(ROROverhaul.instance.CutDamage, damageCuts);
             } else {
-                chr.inventory.GiveItem(ItemIndex.BoostDamage, -num3);
+                chr.inventory.GiveItem(ItemIndex.BoostDamage, -damageCuts);
             }
-            if (num1 > 0) {
-                chr.inventory.GiveItem(ItemIndex.CutHp, num1);
+            if (healthCuts > 0) {
+                chr.inventory.GiveItem(ItemIndex.CutHp, healthCuts);
             } else {
-                chr.inventory.GiveItem(ItemIndex.BoostHp, -num1);
+                chr.inventory.GiveItem(ItemIndex.BoostHp, -healthCuts);
             }
 
-            DeathRewards component = chr.GetBodyObject()?.GetComponent<DeathRewards>();
+            DeathRewards deathRewards = chr.GetBodyObject()?.GetComponent<DeathRewards>();
             variables["b"] = 0f;
             float pow2Exp = invasionExpCut.Evaluate(variables);
             float pow2Gold = invasionGoldCut.Evaluate(variables);
-            if (component)
+            if (deathRewards)
             {
                 // Rewards scale by 2 to the power of minus the value. Example: an exp value of 1
                 // halves exp, and -1 doubles it.
-                component.expReward = (uint)((float)component.expReward * Mathf.Pow(2, -pow2Exp));
-                component.goldReward = (uint)((float)component.goldReward * Mathf.Pow(2, -pow2Gold));
+                deathRewards.expReward = (uint)(deathRewards.expReward * Mathf.Pow(2, -pow2Exp));
+                deathRewards.goldReward = (uint)(deathRewards.goldReward * Mathf.Pow(2, -pow2Gold));
             }
         }
         public void HandleDopplegangerFU()
