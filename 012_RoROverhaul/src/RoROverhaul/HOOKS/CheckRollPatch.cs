@@ -24,20 +24,20 @@ namespace RoROverhaul.HOOKS
 			}
 			// Luck of n gives n+1 tries, taking the absolute value, so negative luck helps too.
 			// For example, 10% with luck 1 gives 1 - 0.9^2 = 19%.
-			int num = Mathf.CeilToInt(Mathf.Abs(luck));
-			float num2 = UnityEngine.Random.Range(0f, 100f) / 100f;
-			if (num2 <= 1f - Mathf.Pow(1f - Mathf.Max(0f, Mathf.Min(100f, percentChance)) / 100f, (float)(num + 1)))
+			int luckRolls = Mathf.CeilToInt(Mathf.Abs(luck));
+			float roll = UnityEngine.Random.Range(0f, 100f) / 100f;
+			if (roll <= 1f - Mathf.Pow(1f - Mathf.Max(0f, Mathf.Min(100f, percentChance)) / 100f, luckRolls + 1))
 			{
 				// wasLucky is set when the roll is at or below the base chance alone.
-				if (effectOriginMaster && num2 <= Mathf.Min(1f, Mathf.Max(0f, percentChance / 100f)))
+				if (effectOriginMaster && roll <= Mathf.Min(1f, Mathf.Max(0f, percentChance / 100f)))
 				{
 					GameObject bodyObject = effectOriginMaster.GetBodyObject();
 					if (bodyObject)
 					{
-						CharacterBody component = bodyObject.GetComponent<CharacterBody>();
-						if (component)
+						CharacterBody body = bodyObject.GetComponent<CharacterBody>();
+						if (body)
 						{
-							component.wasLucky = true;
+							body.wasLucky = true;
 						}
 					}
 				}
