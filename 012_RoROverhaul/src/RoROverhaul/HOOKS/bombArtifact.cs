@@ -21,10 +21,10 @@ namespace RoROverhaul.HOOKS
     {
         public Queue<BombRequest> bombRequests = new Queue<BombRequest>();
         public EvalNode BmaxBombs;
-        public EvalNode Bebpr;
+        public EvalNode BbombsPerRadius;
         public EvalNode BspawnRad;
         public EvalNode Bdmg;
-        public EvalNode BBR;
+        public EvalNode BblastRadius;
         public EvalNode BspawnRadPerRad;
         public EvalNode BmaxFall;
         public EvalNode Bfuse;
@@ -45,10 +45,10 @@ namespace RoROverhaul.HOOKS
 
             // Parse config values
             BmaxBombs = FormulaParser.parse(maxBombsConfig.Value) ?? FormulaParser.parse("30", true, "Max number of bombs in queue");
-            Bebpr = FormulaParser.parse(bombsPerRadiusConfig.Value) ?? FormulaParser.parse("4", true, "Bombs spawned per radius");
+            BbombsPerRadius = FormulaParser.parse(bombsPerRadiusConfig.Value) ?? FormulaParser.parse("4", true, "Bombs spawned per radius");
             BspawnRad = FormulaParser.parse(baseSpawnRadiusConfig.Value) ?? FormulaParser.parse("3", true, "Bombs spawned per unit radius of enemy");
             Bdmg = FormulaParser.parse(damageMultiplierConfig.Value) ?? FormulaParser.parse("1.5", true, "Bombs damage");
-            BBR = FormulaParser.parse(blastRadiusConfig.Value) ?? FormulaParser.parse("7", true, "Bomb explosion radius");
+            BblastRadius = FormulaParser.parse(blastRadiusConfig.Value) ?? FormulaParser.parse("7", true, "Bomb explosion radius");
             BspawnRadPerRad = FormulaParser.parse(spawnRadiusPerRadiusConfig.Value) ?? FormulaParser.parse("4", true, "Bomb spawn radius per unit radius of enemy");
             BmaxFall = FormulaParser.parse(maxDistanceConfig.Value) ?? FormulaParser.parse("60", true, "Bomb max fall distance");
             Bfuse = FormulaParser.parse(fuseTimeConfig.Value) ?? FormulaParser.parse("8", true, "Bomb fuse time");
@@ -66,7 +66,7 @@ namespace RoROverhaul.HOOKS
             Dictionary<string, float> variables = ROROverhaul.getDictionary();
             // Each bomb spawns at the victim's core, raised to at least 4 units above the ground
             // hit. It bounces toward the random point flattened to ground height.
-            GameObject bomb = UnityEngine.Object.Instantiate<GameObject>(bombPrefab, spawnPosition, UnityEngine.Random.rotation);
+            GameObject bomb = UnityEngine.Object.Instantiate(bombPrefab, spawnPosition, UnityEngine.Random.rotation);
             SpiteBombController spiteBombController = bomb.GetComponent<SpiteBombController>();
             DelayBlast delayBlast = spiteBombController.delayBlast;
             TeamFilter teamFilter = bomb.GetComponent<TeamFilter>();
@@ -79,7 +79,7 @@ namespace RoROverhaul.HOOKS
             // "b" carries the default value for each formula (7 here, 8 for the fuse), so a
             // formula can scale its own default.
             variables["b"] = 7f;
-            delayBlast.radius = BBR.Evaluate(variables);
+            delayBlast.radius = BblastRadius.Evaluate(variables);
             delayBlast.crit = false;
             delayBlast.procCoefficient = 0.75f;
             variables["b"] = 8f;
@@ -106,13 +106,11 @@ namespace RoROverhaul.HOOKS
                 // 60 the ray is 68 long.
                 Ray ray = new Ray(request.raycastOrigin + new Vector3(0f, 8f, 0f), Vector3.down);
                 variables["b"] = 60f;
-                float maximumDistance = 8f + BmaxFall.Evaluate(variables);
-                Ray ray2 = ray;
-                float maxDistance = maximumDistance;
+                float maxDistance = 8f + BmaxFall.Evaluate(variables);
                 RaycastHit raycastHit;
                 // If no world geometry lies within reach (for example over a pit), the request is
                 // dropped without spawning anything.
-                if (Physics.Raycast(ray2, out raycastHit, maxDistance, LayerIndex.world.mask, QueryTriggerInteraction.Ignore))
+                if (Physics.Raycast(ray, out raycastHit, maxDistance, LayerIndex.world.mask, QueryTriggerInteraction.Ignore))
                 {
                     SpawnBombs(request, raycastHit.point.y);
                 }
@@ -134,7 +132,7 @@ namespace RoROverhaul.HOOKS
             // A negative maximum is clamped to zero, which spawns no bombs.
             int maxBombs = Mathf.RoundToInt(Mathf.Max(0f, BmaxBombs.Evaluate(variables)));
             variables["b"] = 4f;
-            float bombsPerRadius = Bebpr.Evaluate(variables);
+            float bombsPerRadius = BbombsPerRadius.Evaluate(variables);
             // Example: a body radius of 1.2 times 4 per radius is 4.8, rounded up to 5. The result
             // is capped by the maximum count formula.
             int toSpawn = Mathf.Min(maxBombs, Mathf.CeilToInt(victimBody.bestFitRadius * bombsPerRadius));
