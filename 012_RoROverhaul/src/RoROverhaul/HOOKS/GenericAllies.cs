@@ -146,24 +146,24 @@ namespace RoROverhaul.HOOKS
                         ignoreTeamMemberLimit = true,
                         teamIndexOverride = new TeamIndex?(TeamIndex.Player)
                     };
-                    var gameObject2 = RoR2.DirectorCore.instance.TrySpawnObject(directorSpawnRequest);
-                    if (gameObject2)
+                    var titanObject = RoR2.DirectorCore.instance.TrySpawnObject(directorSpawnRequest);
+                    if (titanObject)
                     {
-                        var component2 = gameObject2.GetComponent<CharacterMaster>();
+                        var titanMaster = titanObject.GetComponent<CharacterMaster>();
                         // Registered before stats are applied so TeleporterCharged can kill it
                         // even if a later step fails.
-                        ROROverhaul.instance.genericAlliesInstance.titanGoldBossMasters.Add(component2);
+                        ROROverhaul.instance.genericAlliesInstance.titanGoldBossMasters.Add(titanMaster);
 
                         // "b" is set as a baseline value that formulas may reference; it is reset
                         // to 0 before the random-item roll.
                         dict["b"] = 10;
-                        component2.inventory.GiveItem(ItemIndex.BoostHp, (int)Mathf.RoundToInt(ROROverhaul.instance.genericAlliesInstance.goldTitanHP.Evaluate(dict)));
+                        titanMaster.inventory.GiveItem(ItemIndex.BoostHp, Mathf.RoundToInt(ROROverhaul.instance.genericAlliesInstance.goldTitanHP.Evaluate(dict)));
                         dict["b"] = 10;
-                        component2.inventory.GiveItem(ItemIndex.BoostDamage, (int)Mathf.RoundToInt(ROROverhaul.instance.genericAlliesInstance.goldTitanDmg.Evaluate(dict)));
+                        titanMaster.inventory.GiveItem(ItemIndex.BoostDamage, Mathf.RoundToInt(ROROverhaul.instance.genericAlliesInstance.goldTitanDmg.Evaluate(dict)));
                         dict["b"] = 0;
                         // Unlike the beetle path, the result is passed straight through with no
                         // check that it is at least 1.
-                        component2.inventory.GiveRandomItems((int)Mathf.RoundToInt(ROROverhaul.instance.genericAlliesInstance.goldTitanOther.Evaluate(dict)));
+                        titanMaster.inventory.GiveRandomItems(Mathf.RoundToInt(ROROverhaul.instance.genericAlliesInstance.goldTitanOther.Evaluate(dict)));
                     }
                 }
             }
@@ -210,13 +210,13 @@ namespace RoROverhaul.HOOKS
                                 spawnOnTarget = __instance.transform
                             }, RoR2.RoR2Application.rng);
                             directorSpawnRequest.summonerBodyObject = __instance.gameObject;
-                            var gameObject = RoR2.DirectorCore.instance.TrySpawnObject(directorSpawnRequest);
-                            if (gameObject)
+                            var guardObject = RoR2.DirectorCore.instance.TrySpawnObject(directorSpawnRequest);
+                            if (guardObject)
                             {
-                                var component = gameObject.GetComponent<CharacterMaster>();
-                                var component2 = gameObject.GetComponent<RoR2.CharacterAI.AIOwnership>();
-                                var component3 = gameObject.GetComponent<RoR2.CharacterAI.BaseAI>();
-                                if (component)
+                                var guardMaster = guardObject.GetComponent<CharacterMaster>();
+                                var aiOwnership = guardObject.GetComponent<RoR2.CharacterAI.AIOwnership>();
+                                var baseAI = guardObject.GetComponent<RoR2.CharacterAI.BaseAI>();
+                                if (guardMaster)
                                 {
                                     // "n" is the number of allies alive before this spawn, so the
                                     // first guard is evaluated with n = 0.
@@ -229,37 +229,37 @@ namespace RoROverhaul.HOOKS
                                     dict.Add("n", activeAlliesOfIndex);
                                     dict.Add("l", RoR2.Util.GetItemCountForTeam(TeamIndex.Player, ItemIndex.Clover, true, true));
                                     dict["b"] = 10;
-                                    component.inventory.GiveItem(ItemIndex.BoostDamage, (int)(Mathf.RoundToInt(ROROverhaul.instance.genericAlliesInstance.beetleDmg.Evaluate(dict))));
+                                    guardMaster.inventory.GiveItem(ItemIndex.BoostDamage, Mathf.RoundToInt(ROROverhaul.instance.genericAlliesInstance.beetleDmg.Evaluate(dict)));
 
                                     dict["b"] = 30;
-                                    component.inventory.GiveItem(ItemIndex.BoostHp, (int)(Mathf.RoundToInt(ROROverhaul.instance.genericAlliesInstance.beetleHP.Evaluate(dict))));
+                                    guardMaster.inventory.GiveItem(ItemIndex.BoostHp, Mathf.RoundToInt(ROROverhaul.instance.genericAlliesInstance.beetleHP.Evaluate(dict)));
                                     dict["b"] = 0;
-                                    int stuff = (int)(Mathf.RoundToInt(ROROverhaul.instance.genericAlliesInstance.beetleOther.Evaluate(dict)));
+                                    int randomItems = Mathf.RoundToInt(ROROverhaul.instance.genericAlliesInstance.beetleOther.Evaluate(dict));
                                     // Results below 1 give no random items, so zero or negative
                                     // formulas are ignored.
-                                    if (stuff >= 1)
+                                    if (randomItems >= 1)
                                     {
-                                        component.inventory.GiveRandomItems(stuff);
+                                        guardMaster.inventory.GiveRandomItems(randomItems);
                                     }
 
-                                    var gameObject2 = component.GetBodyObject();
-                                    if (gameObject2)
+                                    var guardBody = guardMaster.GetBodyObject();
+                                    if (guardBody)
                                     {
-                                        var component4 = gameObject2.GetComponent<Deployable>();
+                                        var deployable = guardBody.GetComponent<Deployable>();
                                         // Registering the deployable in the BeetleGuardAlly slot
                                         // is what makes the count above rise, capping later
                                         // spawns.
-                                        __instance.master.AddDeployable(component4, DeployableSlot.BeetleGuardAlly);
+                                        __instance.master.AddDeployable(deployable, DeployableSlot.BeetleGuardAlly);
                                     }
                                 }
-                                if (component2)
+                                if (aiOwnership)
                                 {
-                                    component2.ownerMaster = __instance.master;
+                                    aiOwnership.ownerMaster = __instance.master;
                                 }
-                                if (component3)
+                                if (baseAI)
                                 {
                                     // Setting the leader makes the AI follow the summoning body.
-                                    component3.leader.gameObject = __instance.gameObject;
+                                    baseAI.leader.gameObject = __instance.gameObject;
                                 }
                             }
                             // activeAlliesOfIndex was read before this spawn and the outer branch
