@@ -30,17 +30,18 @@ namespace RoROverhaul.HOOKS
         /// Gives items until the counter exceeds the formula result; stageClearCount is used for
         /// both "b" and "n".
         /// </summary>
-        public void HandleSpawnNewItems(Stage stage, ref int CII, Inventory i)
+        public void HandleSpawnNewItems(Stage stage, ref int currentItemIterator, Inventory inventory)
         {
-            var v = ROROverhaul.getDictionary();
-            v["b"] = Run.instance.stageClearCount;
-            v["n"] = Run.instance.stageClearCount;
-            var amountOfItems = Mathf.RoundToInt(Mathf.Max(0, MIAmount.Evaluate(v)));
-            // The loop runs while CII <= amount, so with CII = 0 and amount = 2 it hands out three
-            // rolls, and always at least one whenever CII starts at or below the amount.
-            while (!(CII > amountOfItems))
+            var variables = ROROverhaul.getDictionary();
+            variables["b"] = Run.instance.stageClearCount;
+            variables["n"] = Run.instance.stageClearCount;
+            var amountOfItems = Mathf.RoundToInt(Mathf.Max(0, MIAmount.Evaluate(variables)));
+            // The loop runs while currentItemIterator <= amount, so with currentItemIterator = 0
+            // and amount = 2 it hands out three rolls, and always at least one whenever
+            // currentItemIterator starts at or below the amount.
+            while (!(currentItemIterator > amountOfItems))
             {
-                HandleMonsterTeamSpawn(ref CII, i);
+                HandleMonsterTeamSpawn(ref currentItemIterator, inventory);
             }
         }
 
@@ -50,17 +51,17 @@ namespace RoROverhaul.HOOKS
         /// </summary>
         public void Config()
         {
-            var allies = new ConfigFile(Paths.ConfigPath + ROROverhaul.instance.baseConfigPath + "evolution.cfg", true);
+            var evolution = new ConfigFile(Paths.ConfigPath + ROROverhaul.instance.baseConfigPath + "evolution.cfg", true);
             Debug.Log("Loading Evolution Artifact Config");
-            var numItems = allies.Bind("EvolutionArtifact", "NumberOfItems", "n", "A custom drop function. See functionHelper for everything. n stands for stage number.");
-            var tier1s = allies.Bind("EvolutionArtifact", "Tier1Chance", "0.8", "A custom drop function. See functionHelper for everything. n stands for stage number. The weight to give to tier 1 items.");
-            var tier2s = allies.Bind("EvolutionArtifact", "Tier2Chance", "0.2", "A custom drop function. See functionHelper for everything. n stands for stage number. The weight to give to tier 2 items.");
+            var numItems = evolution.Bind("EvolutionArtifact", "NumberOfItems", "n", "A custom drop function. See functionHelper for everything. n stands for stage number.");
+            var tier1s = evolution.Bind("EvolutionArtifact", "Tier1Chance", "0.8", "A custom drop function. See functionHelper for everything. n stands for stage number. The weight to give to tier 1 items.");
+            var tier2s = evolution.Bind("EvolutionArtifact", "Tier2Chance", "0.2", "A custom drop function. See functionHelper for everything. n stands for stage number. The weight to give to tier 2 items.");
             // This key is bound under a different section from the other tier weights, so it is
             // stored separately in the config file.
-            var tier3s = allies.Bind("EnemyItemsArtifact", "Tier3Chance", "0.01", "A custom drop function. See functionHelper for everything. n stands for stage number. The weight to give to tier 3 items.");
-            var tierLs = allies.Bind("EvolutionArtifact", "TierLChance", "0.001", "A custom drop function. See functionHelper for everything. n stands for stage number. The weight to give to lunar items.");
-            var tierMs = allies.Bind("EvolutionArtifact", "TierMChance", "0.02", "A custom drop function. See functionHelper for everything. n stands for stage number. The weight to give multiple items (3), all items are available.");
-            var any = allies.Bind("EvolutionArtifact", "RollAmount", "3", "A custom drop function. See functionHelper for everything. n stands for stage number. The number of items to give when the multiple items is rolled.");
+            var tier3s = evolution.Bind("EnemyItemsArtifact", "Tier3Chance", "0.01", "A custom drop function. See functionHelper for everything. n stands for stage number. The weight to give to tier 3 items.");
+            var tierLs = evolution.Bind("EvolutionArtifact", "TierLChance", "0.001", "A custom drop function. See functionHelper for everything. n stands for stage number. The weight to give to lunar items.");
+            var tierMs = evolution.Bind("EvolutionArtifact", "TierMChance", "0.02", "A custom drop function. See functionHelper for everything. n stands for stage number. The weight to give multiple items (3), all items are available.");
+            var any = evolution.Bind("EvolutionArtifact", "RollAmount", "3", "A custom drop function. See functionHelper for everything. n stands for stage number. The number of items to give when the multiple items is rolled.");
 
             this.MIAmount = FormulaParser.parse(numItems.Value) ?? FormulaParser.parse("n", true, "Number of items to give to enemies.");
             this.MIChance1 = FormulaParser.parse(tier1s.Value) ?? FormulaParser.parse("0.8", true, "Chance for a tier 1 item given");
@@ -75,44 +76,43 @@ namespace RoROverhaul.HOOKS
         /// Cumulative weights: each threshold adds the next clamped weight, so negative formulas
         /// count as 0.
         /// </summary>
-        public void HandleMonsterTeamSpawn(ref int CII, Inventory I)
+        public void HandleMonsterTeamSpawn(ref int currentItemIterator, Inventory inventory)
         {
-            var dicer = ROROverhaul.getDictionary();
-            dicer.Add("n", Run.instance.stageClearCount);
+            var variables = ROROverhaul.getDictionary();
+            variables.Add("n", Run.instance.stageClearCount);
             // Worked example with defaults 0.8, 0.2, 0.01, 0.001 and 0.02: thresholds 0.8, 1.0,
             // 1.01, 1.011, 1.031, so tier 1 is about 78% likely.
-            var c1 = Mathf.Max(0, MIChance1.Evaluate(dicer));
-            var c2 = Mathf.Max(0, MIChance2.Evaluate(dicer)) + c1;
-            var c3 = Mathf.Max(0, MIChance3.Evaluate(dicer)) + c2;
-            var c4 = Mathf.Max(0, MIChanceL.Evaluate(dicer)) + c3;
-            var c5 = Mathf.Max(0, MIChanceA.Evaluate(dicer)) + c4;
-            var total = c5;
-            // If every weight is 0, total is 0 and random is 0, which passes the first check and
-            // always gives a tier 1 item.
-            var random = Run.instance.spawnRng.nextNormalizedFloat * total;
+            var c1 = Mathf.Max(0, MIChance1.Evaluate(variables));
+            var c2 = Mathf.Max(0, MIChance2.Evaluate(variables)) + c1;
+            var c3 = Mathf.Max(0, MIChance3.Evaluate(variables)) + c2;
+            var c4 = Mathf.Max(0, MIChanceL.Evaluate(variables)) + c3;
+            var c5 = Mathf.Max(0, MIChanceA.Evaluate(variables)) + c4;
+            // If every weight is 0, the total c5 is 0 and random is 0, which passes the first check
+            // and always gives a tier 1 item.
+            var random = Run.instance.spawnRng.nextNormalizedFloat * c5;
             if (random <= c1)
             {
-                I.GiveItem(Run.instance.spawnRng.NextElementUniform<ItemIndex>(ItemCatalog.tier1ItemList), 1);
+                inventory.GiveItem(Run.instance.spawnRng.NextElementUniform(ItemCatalog.tier1ItemList), 1);
             }
             else if (random < c2)
             {
-                I.GiveItem(Run.instance.spawnRng.NextElementUniform<ItemIndex>(ItemCatalog.tier2ItemList), 1);
+                inventory.GiveItem(Run.instance.spawnRng.NextElementUniform(ItemCatalog.tier2ItemList), 1);
             }
             else if (random < c3)
             {
-                I.GiveItem(Run.instance.spawnRng.NextElementUniform<ItemIndex>(ItemCatalog.tier3ItemList), 1);
+                inventory.GiveItem(Run.instance.spawnRng.NextElementUniform(ItemCatalog.tier3ItemList), 1);
             }
             else if (random < c4)
             {
-                I.GiveItem(Run.instance.spawnRng.NextElementUniform<ItemIndex>(ItemCatalog.lunarItemList), 1);
+                inventory.GiveItem(Run.instance.spawnRng.NextElementUniform(ItemCatalog.lunarItemList), 1);
             }
             else
             {
-                I.GiveRandomItems(Mathf.RoundToInt(Mathf.Max(0, MIAnyNum.Evaluate(dicer))));
+                inventory.GiveRandomItems(Mathf.RoundToInt(Mathf.Max(0, MIAnyNum.Evaluate(variables))));
             }
             // Incremented on every roll, including the multi-item branch, so each call counts as
             // one step regardless of items given.
-            CII++;
+            currentItemIterator++;
         }
     }
 
