@@ -9,9 +9,9 @@ using Sacrifice2;
 
 namespace RoROverhaul
 {
-    public class SI
+    public class DirectorRecord
     {
-        public int i;
+        public int number;
     }
 
     class ConfigSpawn
@@ -69,13 +69,13 @@ namespace RoROverhaul
         public static Dictionary<String, EvalNode> costs = new Dictionary<string, EvalNode>();
         public static Dictionary<String, SpawnCard> cards = new Dictionary<string, SpawnCard>();
 
-        public static int C = 0;
+        public static int directorsRegistered = 0;
 
         /// <summary>
         /// Keyed by director instance. OnEnabledCD assigns an increasing number used only for
         /// logging.
         /// </summary>
-        public static Dictionary<RoR2.CombatDirector, SI> recorded = new Dictionary<RoR2.CombatDirector, SI>();
+        public static Dictionary<RoR2.CombatDirector, DirectorRecord> recorded = new Dictionary<RoR2.CombatDirector, DirectorRecord>();
         /// <summary>
         /// The empty group name is listed on purpose, next to "Boss" and "Monsters".
         /// </summary>
@@ -123,35 +123,35 @@ namespace RoROverhaul
             blacklistedItems.Add("CategoryChestUtility");
         }
 
-        public static void OnEnabledCD(CombatDirector i)
+        public static void OnEnabledCD(CombatDirector director)
         {
             // Dictionary.Add throws if the same director is enabled twice without being disabled
             // in between.
-            recorded.Add(i, new SI() { i = C++ });
-            Debug.Log("REGISTERED " + i.customName + " with " + (C-1));
+            recorded.Add(director, new DirectorRecord() { number = directorsRegistered++ });
+            Debug.Log("REGISTERED " + director.customName + " with " + (directorsRegistered-1));
         }
 
-        public static void OnDisabledCD(CombatDirector i)
+        public static void OnDisabledCD(CombatDirector director)
         {
             // Throws KeyNotFoundException for a director that was never registered.
-            Debug.Log("UNREGISTERED " + i.customName + " with " + recorded[i].i);
-            recorded.Remove(i);
+            Debug.Log("UNREGISTERED " + director.customName + " with " + recorded[director].number);
+            recorded.Remove(director);
         }
 
         //Sets the spawn limit of the director.
-        public static void OnActivatedCD(CombatDirector i)
+        public static void OnActivatedCD(CombatDirector director)
         {
             Dictionary<String, float> dict = ROROverhaul.getDictionary();
             // "b" is the default value for formulas, here 6. The dictionary from getDictionary is
             // changed in place.
             dict["b"] = 6;
 
-            if ( enemySpawnLimit.ContainsKey(i.customName))
+            if ( enemySpawnLimit.ContainsKey(director.customName))
             {
                 // The result is clamped to [0, 600] and then rounded. NaN passes through Min and
                 // Max, and RoundToInt turns it into an int that cannot be predicted.
-                int x = Mathf.RoundToInt(Mathf.Max(0, Mathf.Min(600, enemySpawnLimit[i.customName].Evaluate(dict))));
-                i.maximumNumberToSpawnBeforeSkipping = x;
+                int spawnLimit = Mathf.RoundToInt(Mathf.Max(0, Mathf.Min(600, enemySpawnLimit[director.customName].Evaluate(dict))));
+                director.maximumNumberToSpawnBeforeSkipping = spawnLimit;
             }
         }
         #endregion
@@ -246,16 +246,16 @@ namespace RoROverhaul
             }
         }
 
-        public static void SceneSpawnPointsSet(SceneDirector s)
+        public static void SceneSpawnPointsSet(SceneDirector sceneDirector)
         {
             if (Run.instance)
             {
-                DirectorPlacementRule dpr = new DirectorPlacementRule
+                DirectorPlacementRule placementRule = new DirectorPlacementRule
                 {
                     placementMode = DirectorPlacementRule.PlacementMode.Random
                 };
 
-                Xoroshiro128Plus rng = Reflection.GetFieldValue<Xoroshiro128Plus>(s, "rng");
+                Xoroshiro128Plus rng = Reflection.GetFieldValue<Xoroshiro128Plus>(sceneDirector, "rng");
 
                 Dictionary<String, float> dict = ROROverhaul.getDictionary();
                 // The forced-spawn formulas see b = 0.
@@ -273,11 +273,11 @@ namespace RoROverhaul
                             // dropped silently, so fewer objects than requested can appear.
                             for (int k = 0; k < 10; k++)
                             {
-                                GameObject theLightOfGod = DirectorCore.instance.TrySpawnObject(new DirectorSpawnRequest(cards[resourcesToConfig[i]], dpr, rng));
-                                if (theLightOfGod)
+                                GameObject spawnedObject = DirectorCore.instance.TrySpawnObject(new DirectorSpawnRequest(cards[resourcesToConfig[i]], placementRule, rng));
+                                if (spawnedObject)
                                 {
                                     //Spawned terminals need their cost scaled to the difficulty
-                                    PurchaseInteraction cheapShopTerminal = theLightOfGod.GetComponent<PurchaseInteraction>();
+                                    PurchaseInteraction cheapShopTerminal = spawnedObject.GetComponent<PurchaseInteraction>();
                                     // The cost is rescaled only for money purchases, because the
                                     // spawn here skips the normal director path that scales cost
                                     // with difficulty.
