@@ -120,6 +120,8 @@ namespace Tests
                 {
                     Run.instance.AdvanceStage();
                     EngineLoop.Step(2);
+                    Run.instance.AdvanceStage();
+                    EngineLoop.Step(2);
                 }));
 
             DirectorCard[] cards = ClassicStageInfo.instance.interactableCategories.categories.SelectMany(c => c.cards).ToArray();

@@ -11,6 +11,9 @@ namespace RoROverhaul.HOOKS
 	class InteractableCardSelectionPatch
 	{
 		static float BarrelCosts = 1f;
+		// Cost and weight as they were before the formulas first ran: the cards are shared from stage to stage.
+		static Dictionary<SpawnCard, int> baseCosts = new Dictionary<SpawnCard, int>();
+		static Dictionary<DirectorCard, int> baseWeights = new Dictionary<DirectorCard, int>();
 		/// <summary>
 		/// Copies the stage's interactable categories and runs the subscribed hook on that copy. It
 		/// then rewrites cost and weight for each card whose spawn card name is in
@@ -37,15 +40,17 @@ namespace RoROverhaul.HOOKS
 						// throws KeyNotFoundException.
 						if (ConfigSpawn.weights.ContainsKey(directorCard.spawnCard.name))
                         {
-							// The cost formula sees bb = BarrelCosts and b = the current credit
-							// cost. The weight formula sees b = the card weight and bb = the
+							// The cost formula sees bb = BarrelCosts and b = the original credit
+							// cost. The weight formula sees b = the original card weight and bb = the
 							// category weight.
+							if (!baseCosts.ContainsKey(directorCard.spawnCard)) baseCosts[directorCard.spawnCard] = directorCard.spawnCard.directorCreditCost;
+							if (!baseWeights.ContainsKey(directorCard)) baseWeights[directorCard] = directorCard.selectionWeight;
 							vars["bb"] = BarrelCosts;
-							vars["b"] = (float)directorCard.spawnCard.directorCreditCost;
+							vars["b"] = (float)baseCosts[directorCard.spawnCard];
 							// Results are kept at least 1 before rounding, so 0.3 becomes 1 and
 							// 12.6 becomes 13.
 							directorCard.spawnCard.directorCreditCost = Mathf.RoundToInt(Mathf.Max(1f, ConfigSpawn.costs[directorCard.spawnCard.name].Evaluate(vars)));
-							vars["b"] = (float)directorCard.selectionWeight;
+							vars["b"] = (float)baseWeights[directorCard];
 							vars["bb"] = (float)category.selectionWeight;
 							directorCard.selectionWeight = Mathf.RoundToInt(Mathf.Max(1f, ConfigSpawn.weights[directorCard.spawnCard.name].Evaluate(vars)));
 						}
